@@ -1,0 +1,167 @@
+using System;
+using System.ComponentModel;
+using AppLib;
+using CommonLib;
+using DataBaseLib.DB;
+using GlassCtrl;
+using GfxLib.Screen.Scale;
+using System.Windows.Forms;
+
+namespace TelreRio {
+	public partial class EnterPayment : Form {
+		public EnterPayment(){
+			InitializeComponent();
+			Factor.Controls.Set(this.Controls, components);
+		}
+
+		private void Enter_Load(object sender, EventArgs e) {
+			Ed_Amount.Symbol = Culture.CurrencySymbolString;
+
+			// An Id_Payment of -1 means a new entry: a blank row is inserted up front so the
+			// dialog always edits an existing record, and closing without OK deletes it again.
+			if (Id_Payment == -1) {
+				Add = true;
+				Id_Payment = Tools.AddNewEmptyRecord("[PAYMENT]");
+			}
+
+			Query_Payment.Sql.Lines.Add("SELECT * FROM [PAYMENT] WHERE [PAYMENT].[Id]=" + Id_Payment.ToString());
+			try { Query_Payment.Open(); } catch(Exception) { }
+			
+
+			if (Add) {
+				Query_Payment.SetField("Id_File", AppData.Id_File);
+				Query_Payment.SetField("Id_Lease", Id_Lease);
+				Query_Payment.SetField("Id_Ref", -1);
+				Query_Payment.SetField("Id_Adjustement", -1);
+				Query_Payment.SetField("Add_Date", DateTime.Now);
+				Query_Payment.SetField("Mod_Date", DateTime.Now);
+				Query_Payment.SetField("PaymentType", Convert.ToInt32(Operation.Type.Item.Rent));
+				Query_Payment.SetField("PaymentDate", DateTime.Now);
+				Query_Payment.SetField("Amount", 0);
+				Query_Payment.SetField("VatRate", 0);
+				Query_Payment.SetField("VatRound", 10000);
+				Query_Payment.SetField("MethodOfPayment", Properties.Rent.Payment.MethodOfPayment.Get());
+				Query_Payment.Post();
+                // New entries offer only Rent and Expenses; RefreshComboBox must follow the flag
+                // changes to rebuild the list.
+                PaymentOperationTypeCtrl.AddNone = false;
+                PaymentOperationTypeCtrl.AddRent = true;
+                PaymentOperationTypeCtrl.AddSubsidy = false;
+                PaymentOperationTypeCtrl.AddExpensesProvisions = false;
+                PaymentOperationTypeCtrl.AddExpensesAdjustement = false;
+                PaymentOperationTypeCtrl.AddExpenses = true;
+                PaymentOperationTypeCtrl.AddGuarantee = false;
+                PaymentOperationTypeCtrl.RefreshComboBox();
+            }
+
+			Loading = false;
+
+			LoadData();
+
+			if (!Add) {
+				Id_Lease = Payment.GetLeaseId(Id_Payment);
+				SelectLeaseCtrl.Id = Id_Lease;
+				SelectLeaseCtrl.ReadOnly = true;
+                PaymentOperationTypeCtrl.ReadOnly = true;
+
+                // Closed leases are included and the list is dated by the payment so an older
+                // payment's lease can still be shown; the Id is set again once the list is
+                // reloaded.
+                SelectLeaseCtrl.AddClosedLease = true;
+                SelectLeaseCtrl.Date = DateTime_PaymentDate.Date;
+				SelectLeaseCtrl.LoadData();
+				SelectLeaseCtrl.Id = Id_Lease;
+			}
+
+			// A negative guarantee amount cannot be edited.
+			if(PaymentOperationTypeCtrl.Value == Operation.Type.Item.Guarantee && Ed_Amount.Value < 0) {
+				Ed_Amount.ReadOnly = true;
+			}
+
+			ControlsState();
+
+		}
+
+		private void Enter_Activated(object sender, EventArgs e) {
+			DateTime_PaymentDate.Focus();
+		}
+
+		private void Enter_FormClosing(object sender, FormClosingEventArgs e) {
+			// Any close other than OK, including the window's close box, removes the row created
+			// in Enter_Load; edits to an existing payment are simply not posted.
+			if (DialogResult != DialogResult.OK && Add) {
+				Payment.Delete(Id_Payment);
+			}
+			Query_Payment.Dispose();
+		}
+
+		private void Btn_Cancel_Click(object sender, EventArgs e) {
+			DialogResult = DialogResult.Cancel;
+		}
+
+		private void Btn_Ok_Click(object sender, EventArgs e) {
+			((Control)sender).Focus();
+			SaveData();
+			Query_Payment.Post();
+			DialogResult = DialogResult.OK;
+		}
+
+		private void ControlsState() {
+			// OK needs a title, a non-zero amount (negative is allowed) and a selected lease.
+			if (Ed_Title.Text == "" || Ed_Amount.Value == 0 || SelectLeaseCtrl.Id == -1) {
+				Btn_Ok.Enabled = false;
+			}
+			else {
+				Btn_Ok.Enabled = true;
+			}
+		}
+
+		private void Ed_TextChanged(object sender, EventArgs e) {
+			ControlsState();
+		}
+
+		private void LoadData() {
+
+			PaymentOperationTypeCtrl.Value = (Operation.Type.Item)Convert.ToInt32(Query_Payment.GetField("PaymentType"));
+
+			if (Query_Payment.GetField("PaymentDate") != DBNull.Value)
+				DateTime_PaymentDate.Value = Convert.ToDateTime(Query_Payment.GetField("PaymentDate"));
+			else
+				DateTime_PaymentDate.Value = DateTime.Now;
+
+			Ed_Title.Text = Query_Payment.GetField("Title").ToString();
+			Ed_Amount.Value = Convert.ToDecimal(Query_Payment.GetField("Amount"));
+
+			Cb_MethodOfPayment.Text = Query_Payment.GetField("MethodOfPayment").ToString();
+			Ed_PaymentRef.Text = Query_Payment.GetField("PaymentRef").ToString();
+
+        }
+
+		private void SaveData() {
+
+			// Lease and type are written only for new entries, since both are read-only when
+			// editing.
+			if (Add) {
+                Query_Payment.SetField("Id_Lease", SelectLeaseCtrl.Id);
+                Query_Payment.SetField("PaymentType", PaymentOperationTypeCtrl.Value);
+			}
+
+			Query_Payment.SetField("PaymentDate", DateTime_PaymentDate.Value);
+
+			Query_Payment.SetField("Title", Ed_Title.Text);
+
+			Query_Payment.SetField("Amount", Ed_Amount.Value);
+
+			Query_Payment.SetField("MethodOfPayment", Cb_MethodOfPayment.Text);
+
+			Query_Payment.SetField("PaymentRef", Ed_PaymentRef.Text);
+
+			Query_Payment.SetField("Mod_Date", DateTime.Now);
+		}
+
+		private void DateTime_PaymentDate_ValueChanged(object sender, EventArgs e) {
+			SelectLeaseCtrl.Date = DateTime_PaymentDate.Date;
+			SelectLeaseCtrl.RefreshData();
+		}
+    }
+}

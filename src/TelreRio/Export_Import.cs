@@ -1,0 +1,11 @@
+namespace TelreRio
+{
+    public class Export
+    {
+    }
+
+
+    public class Import
+    {
+    }
+}

@@ -1,0 +1,1097 @@
+#pragma warning disable 1591
+
+namespace TelreRio
+{
+	partial class RentCallList
+	{
+		/// <summary>
+		/// Variable nécessaire au concepteur.
+		/// </summary>
+		private System.ComponentModel.IContainer components = null;
+
+		/// <summary>
+		/// Nettoyage des ressources utilisées.
+		/// </summary>
+		/// <param name="disposing">true si les ressources managées doivent être supprimées ; sinon, false.</param>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region Code généré par le Concepteur Windows Form
+
+		/// <summary>
+		/// Méthode requise pour la prise en charge du concepteur - ne modifiez pas
+		/// le contenu de cette méthode avec l'éditeur de code.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RentCallList));
+			this.ToolTip_Std = new System.Windows.Forms.ToolTip(this.components);
+			this.Btn_Add = new MiscCtrl.ImageBtn();
+			this.Btn_Delete = new MiscCtrl.ImageBtn();
+			this.Btn_Edit = new MiscCtrl.ImageBtn();
+			this.Btn_Email = new MiscCtrl.ImageBtn();
+			this.Btn_Print = new MiscCtrl.ImageBtn();
+			this.Btn_Payment = new MiscCtrl.ImageBtn();
+			this.Menu_Email = new System.Windows.Forms.ContextMenuStrip(this.components);
+			this.Menu_Email_NoticeToPay = new System.Windows.Forms.ToolStripMenuItem();
+			this.Menu_Email_RentReceipt = new System.Windows.Forms.ToolStripMenuItem();
+			this.Menu_Report = new System.Windows.Forms.ContextMenuStrip(this.components);
+			this.Menu_Report_List = new System.Windows.Forms.ToolStripMenuItem();
+			this.Menu_Report_NoticeToPay = new System.Windows.Forms.ToolStripMenuItem();
+			this.Menu_Report_AllNoticeToPay = new System.Windows.Forms.ToolStripMenuItem();
+			this.Menu_Report_RentReceipt = new System.Windows.Forms.ToolStripMenuItem();
+			this.Menu_Report_AllRentReceipt = new System.Windows.Forms.ToolStripMenuItem();
+			this.Menu_Payment_Total = new System.Windows.Forms.ToolStripMenuItem();
+			this.Menu_Payment_Partial_Expenses = new System.Windows.Forms.ToolStripMenuItem();
+			this.Menu_Payment_Partial_Rent = new System.Windows.Forms.ToolStripMenuItem();
+			this.Menu_Payment_Partial_Subsidy = new System.Windows.Forms.ToolStripMenuItem();
+			this.Menu_Payment = new System.Windows.Forms.ContextMenuStrip(this.components);
+			this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+			this.RentListCtrl = new TelreRio.Components.RentListCtrl();
+			this.Pan_BottomDlg = new MiscCtrl.ModPanel();
+			this.KeywordSearchCtrl = new MiscCtrl.KeywordSearchCtrl();
+			this.glassSeparator4 = new GlassCtrl.GlassSeparator();
+			this.Btn_Filter = new MiscCtrl.FilterBtnCtrl();
+			this.Sep_Filter = new GlassCtrl.GlassSeparator();
+			this.Btn_Ok = new GlassCtrl.GlassBtn();
+			this.emptyCtrl1 = new MiscCtrl.EmptyCtrl();
+			this.Btn_Cancel = new GlassCtrl.GlassBtn();
+			this.Btn_Close = new GlassCtrl.GlassBtn();
+			this.Sep_Print = new GlassCtrl.GlassSeparator();
+			this.Sep_Payment = new GlassCtrl.GlassSeparator();
+			this.Menu_Email.SuspendLayout();
+			this.Menu_Report.SuspendLayout();
+			this.Menu_Payment.SuspendLayout();
+			this.Pan_BottomDlg.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// ToolTip_Std
+			// 
+			this.ToolTip_Std.UseAnimation = false;
+			this.ToolTip_Std.UseFading = false;
+			// 
+			// Btn_Add
+			// 
+			this.Btn_Add.BackColor = System.Drawing.Color.Transparent;
+			this.Btn_Add.BlinkImage = null;
+			this.Btn_Add.Checked = false;
+			this.Btn_Add.CheckedImage = null;
+			this.Btn_Add.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.Btn_Add.DisableImageAlpha = -100;
+			this.Btn_Add.Dock = System.Windows.Forms.DockStyle.Left;
+			this.Btn_Add.EnabledLeaveTimer = false;
+			this.Btn_Add.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Btn_Add.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Add.Image")));
+			this.Btn_Add.ImageAlpha = -20;
+			this.Btn_Add.ImageBlink = false;
+			this.Btn_Add.ImageBlinkInterval = 700;
+			this.Btn_Add.ImageGrey = false;
+			this.Btn_Add.ImageGreyAlpha = -80;
+			this.Btn_Add.ImageLocation = new System.Drawing.Point(1, 3);
+			this.Btn_Add.ImageShadowAlpha = -150;
+			this.Btn_Add.ImageShadowWidth = 1;
+			this.Btn_Add.ImageSize = new System.Drawing.Size(-1, -1);
+			this.Btn_Add.Location = new System.Drawing.Point(10, 5);
+			this.Btn_Add.Margin = new System.Windows.Forms.Padding(0);
+			this.Btn_Add.Name = "Btn_Add";
+			this.Btn_Add.OverImage = null;
+			this.Btn_Add.OverImageAlpha = 0;
+			this.Btn_Add.OverImageGrey = false;
+			this.Btn_Add.OverImageGreyAlpha = -80;
+			this.Btn_Add.OverImageLocation = new System.Drawing.Point(0, 2);
+			this.Btn_Add.OverImageShadowAlpha = -150;
+			this.Btn_Add.OverImageShadowWidth = 1;
+			this.Btn_Add.OverImageSize = new System.Drawing.Size(-1, -1);
+			this.Btn_Add.PressImage = null;
+			this.Btn_Add.PressImageAlpha = 0;
+			this.Btn_Add.PressImageGrey = false;
+			this.Btn_Add.PressImageGreyAlpha = -80;
+			this.Btn_Add.PressImageLocation = new System.Drawing.Point(1, 3);
+			this.Btn_Add.PressImageShadowAlpha = -150;
+			this.Btn_Add.PressImageShadowWidth = 0;
+			this.Btn_Add.PressImageSize = new System.Drawing.Size(-1, -1);
+			this.Btn_Add.SecondImage = null;
+			this.Btn_Add.SecondImageBlink = false;
+			this.Btn_Add.SecondImageBlinkInterval = 700;
+			this.Btn_Add.SecondImageRect = new System.Drawing.Rectangle(26, 3, 48, 48);
+			this.Btn_Add.SecondImageVisible = true;
+			this.Btn_Add.Size = new System.Drawing.Size(25, 20);
+			this.Btn_Add.StretchImage = false;
+			this.Btn_Add.TabIndex = 203;
+			this.Btn_Add.TabStop = false;
+			this.Btn_Add.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+			this.Btn_Add.TextBlink = false;
+			this.Btn_Add.TextBlinkInterval = 700;
+			this.Btn_Add.TextColor = System.Drawing.Color.Black;
+			this.Btn_Add.TextFont = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
+			this.Btn_Add.TextRect = new System.Drawing.Rectangle(0, 0, 10, 10);
+			this.Btn_Add.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+			this.Btn_Add.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(40)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+			this.Btn_Add.TextShadowDepth = 1;
+			this.Btn_Add.TextShape = true;
+			this.Btn_Add.TextShapeColor = System.Drawing.Color.Red;
+			this.Btn_Add.TextShapeShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(40)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+			this.Btn_Add.TextShapeShadowDepth = 1;
+			this.Btn_Add.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
+			this.ToolTip_Std.SetToolTip(this.Btn_Add, "Appel(s) de loyers(s)");
+			// 
+			// Btn_Delete
+			// 
+			this.Btn_Delete.BackColor = System.Drawing.Color.Transparent;
+			this.Btn_Delete.BlinkImage = null;
+			this.Btn_Delete.Checked = false;
+			this.Btn_Delete.CheckedImage = null;
+			this.Btn_Delete.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.Btn_Delete.DisableImageAlpha = -100;
+			this.Btn_Delete.Dock = System.Windows.Forms.DockStyle.Left;
+			this.Btn_Delete.EnabledLeaveTimer = false;
+			this.Btn_Delete.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Btn_Delete.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Delete.Image")));
+			this.Btn_Delete.ImageAlpha = -20;
+			this.Btn_Delete.ImageBlink = false;
+			this.Btn_Delete.ImageBlinkInterval = 700;
+			this.Btn_Delete.ImageGrey = false;
+			this.Btn_Delete.ImageGreyAlpha = -80;
+			this.Btn_Delete.ImageLocation = new System.Drawing.Point(1, 3);
+			this.Btn_Delete.ImageShadowAlpha = -150;
+			this.Btn_Delete.ImageShadowWidth = 1;
+			this.Btn_Delete.ImageSize = new System.Drawing.Size(-1, -1);
+			this.Btn_Delete.Location = new System.Drawing.Point(60, 5);
+			this.Btn_Delete.Margin = new System.Windows.Forms.Padding(0);
+			this.Btn_Delete.Name = "Btn_Delete";
+			this.Btn_Delete.OverImage = null;
+			this.Btn_Delete.OverImageAlpha = 0;
+			this.Btn_Delete.OverImageGrey = false;
+			this.Btn_Delete.OverImageGreyAlpha = -80;
+			this.Btn_Delete.OverImageLocation = new System.Drawing.Point(0, 2);
+			this.Btn_Delete.OverImageShadowAlpha = -150;
+			this.Btn_Delete.OverImageShadowWidth = 1;
+			this.Btn_Delete.OverImageSize = new System.Drawing.Size(-1, -1);
+			this.Btn_Delete.PressImage = null;
+			this.Btn_Delete.PressImageAlpha = 0;
+			this.Btn_Delete.PressImageGrey = false;
+			this.Btn_Delete.PressImageGreyAlpha = -80;
+			this.Btn_Delete.PressImageLocation = new System.Drawing.Point(1, 3);
+			this.Btn_Delete.PressImageShadowAlpha = -150;
+			this.Btn_Delete.PressImageShadowWidth = 0;
+			this.Btn_Delete.PressImageSize = new System.Drawing.Size(-1, -1);
+			this.Btn_Delete.SecondImage = null;
+			this.Btn_Delete.SecondImageBlink = false;
+			this.Btn_Delete.SecondImageBlinkInterval = 700;
+			this.Btn_Delete.SecondImageRect = new System.Drawing.Rectangle(26, 3, 48, 48);
+			this.Btn_Delete.SecondImageVisible = true;
+			this.Btn_Delete.Size = new System.Drawing.Size(25, 20);
+			this.Btn_Delete.StretchImage = false;
+			this.Btn_Delete.TabIndex = 201;
+			this.Btn_Delete.TabStop = false;
+			this.Btn_Delete.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+			this.Btn_Delete.TextBlink = false;
+			this.Btn_Delete.TextBlinkInterval = 700;
+			this.Btn_Delete.TextColor = System.Drawing.Color.Black;
+			this.Btn_Delete.TextFont = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
+			this.Btn_Delete.TextRect = new System.Drawing.Rectangle(0, 0, 10, 10);
+			this.Btn_Delete.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+			this.Btn_Delete.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(40)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+			this.Btn_Delete.TextShadowDepth = 1;
+			this.Btn_Delete.TextShape = true;
+			this.Btn_Delete.TextShapeColor = System.Drawing.Color.Red;
+			this.Btn_Delete.TextShapeShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(40)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+			this.Btn_Delete.TextShapeShadowDepth = 1;
+			this.Btn_Delete.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
+			this.ToolTip_Std.SetToolTip(this.Btn_Delete, "Supprimer un appel de loyer");
+			// 
+			// Btn_Edit
+			// 
+			this.Btn_Edit.BackColor = System.Drawing.Color.Transparent;
+			this.Btn_Edit.BlinkImage = null;
+			this.Btn_Edit.Checked = false;
+			this.Btn_Edit.CheckedImage = null;
+			this.Btn_Edit.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.Btn_Edit.DisableImageAlpha = -100;
+			this.Btn_Edit.Dock = System.Windows.Forms.DockStyle.Left;
+			this.Btn_Edit.EnabledLeaveTimer = false;
+			this.Btn_Edit.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Btn_Edit.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Edit.Image")));
+			this.Btn_Edit.ImageAlpha = -20;
+			this.Btn_Edit.ImageBlink = false;
+			this.Btn_Edit.ImageBlinkInterval = 700;
+			this.Btn_Edit.ImageGrey = false;
+			this.Btn_Edit.ImageGreyAlpha = -80;
+			this.Btn_Edit.ImageLocation = new System.Drawing.Point(1, 3);
+			this.Btn_Edit.ImageShadowAlpha = -150;
+			this.Btn_Edit.ImageShadowWidth = 1;
+			this.Btn_Edit.ImageSize = new System.Drawing.Size(-1, -1);
+			this.Btn_Edit.Location = new System.Drawing.Point(35, 5);
+			this.Btn_Edit.Margin = new System.Windows.Forms.Padding(0);
+			this.Btn_Edit.Name = "Btn_Edit";
+			this.Btn_Edit.OverImage = null;
+			this.Btn_Edit.OverImageAlpha = 0;
+			this.Btn_Edit.OverImageGrey = false;
+			this.Btn_Edit.OverImageGreyAlpha = -80;
+			this.Btn_Edit.OverImageLocation = new System.Drawing.Point(0, 2);
+			this.Btn_Edit.OverImageShadowAlpha = -150;
+			this.Btn_Edit.OverImageShadowWidth = 1;
+			this.Btn_Edit.OverImageSize = new System.Drawing.Size(-1, -1);
+			this.Btn_Edit.PressImage = null;
+			this.Btn_Edit.PressImageAlpha = 0;
+			this.Btn_Edit.PressImageGrey = false;
+			this.Btn_Edit.PressImageGreyAlpha = -80;
+			this.Btn_Edit.PressImageLocation = new System.Drawing.Point(1, 3);
+			this.Btn_Edit.PressImageShadowAlpha = -150;
+			this.Btn_Edit.PressImageShadowWidth = 0;
+			this.Btn_Edit.PressImageSize = new System.Drawing.Size(-1, -1);
+			this.Btn_Edit.SecondImage = null;
+			this.Btn_Edit.SecondImageBlink = false;
+			this.Btn_Edit.SecondImageBlinkInterval = 700;
+			this.Btn_Edit.SecondImageRect = new System.Drawing.Rectangle(26, 3, 48, 48);
+			this.Btn_Edit.SecondImageVisible = true;
+			this.Btn_Edit.Size = new System.Drawing.Size(25, 20);
+			this.Btn_Edit.StretchImage = false;
+			this.Btn_Edit.TabIndex = 202;
+			this.Btn_Edit.TabStop = false;
+			this.Btn_Edit.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+			this.Btn_Edit.TextBlink = false;
+			this.Btn_Edit.TextBlinkInterval = 700;
+			this.Btn_Edit.TextColor = System.Drawing.Color.Black;
+			this.Btn_Edit.TextFont = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
+			this.Btn_Edit.TextRect = new System.Drawing.Rectangle(0, 0, 10, 10);
+			this.Btn_Edit.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+			this.Btn_Edit.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(40)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+			this.Btn_Edit.TextShadowDepth = 1;
+			this.Btn_Edit.TextShape = true;
+			this.Btn_Edit.TextShapeColor = System.Drawing.Color.Red;
+			this.Btn_Edit.TextShapeShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(40)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+			this.Btn_Edit.TextShapeShadowDepth = 1;
+			this.Btn_Edit.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
+			this.ToolTip_Std.SetToolTip(this.Btn_Edit, "Editer un appel de loyer");
+			// 
+			// Btn_Email
+			// 
+			this.Btn_Email.BackColor = System.Drawing.Color.Transparent;
+			this.Btn_Email.BlinkImage = null;
+			this.Btn_Email.Checked = false;
+			this.Btn_Email.CheckedImage = null;
+			this.Btn_Email.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.Btn_Email.DisableImageAlpha = -100;
+			this.Btn_Email.Dock = System.Windows.Forms.DockStyle.Left;
+			this.Btn_Email.EnabledLeaveTimer = false;
+			this.Btn_Email.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Btn_Email.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Email.Image")));
+			this.Btn_Email.ImageAlpha = -20;
+			this.Btn_Email.ImageBlink = false;
+			this.Btn_Email.ImageBlinkInterval = 700;
+			this.Btn_Email.ImageGrey = false;
+			this.Btn_Email.ImageGreyAlpha = -80;
+			this.Btn_Email.ImageLocation = new System.Drawing.Point(1, 3);
+			this.Btn_Email.ImageShadowAlpha = -150;
+			this.Btn_Email.ImageShadowWidth = 1;
+			this.Btn_Email.ImageSize = new System.Drawing.Size(-1, -1);
+			this.Btn_Email.Location = new System.Drawing.Point(151, 5);
+			this.Btn_Email.Margin = new System.Windows.Forms.Padding(0);
+			this.Btn_Email.Name = "Btn_Email";
+			this.Btn_Email.OverImage = null;
+			this.Btn_Email.OverImageAlpha = 0;
+			this.Btn_Email.OverImageGrey = false;
+			this.Btn_Email.OverImageGreyAlpha = -80;
+			this.Btn_Email.OverImageLocation = new System.Drawing.Point(0, 2);
+			this.Btn_Email.OverImageShadowAlpha = -150;
+			this.Btn_Email.OverImageShadowWidth = 1;
+			this.Btn_Email.OverImageSize = new System.Drawing.Size(-1, -1);
+			this.Btn_Email.PressImage = null;
+			this.Btn_Email.PressImageAlpha = 0;
+			this.Btn_Email.PressImageGrey = false;
+			this.Btn_Email.PressImageGreyAlpha = -80;
+			this.Btn_Email.PressImageLocation = new System.Drawing.Point(1, 3);
+			this.Btn_Email.PressImageShadowAlpha = -150;
+			this.Btn_Email.PressImageShadowWidth = 0;
+			this.Btn_Email.PressImageSize = new System.Drawing.Size(-1, -1);
+			this.Btn_Email.SecondImage = null;
+			this.Btn_Email.SecondImageBlink = false;
+			this.Btn_Email.SecondImageBlinkInterval = 700;
+			this.Btn_Email.SecondImageRect = new System.Drawing.Rectangle(26, 3, 48, 48);
+			this.Btn_Email.SecondImageVisible = true;
+			this.Btn_Email.Size = new System.Drawing.Size(25, 20);
+			this.Btn_Email.StretchImage = false;
+			this.Btn_Email.TabIndex = 211;
+			this.Btn_Email.TabStop = false;
+			this.Btn_Email.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+			this.Btn_Email.TextBlink = false;
+			this.Btn_Email.TextBlinkInterval = 700;
+			this.Btn_Email.TextColor = System.Drawing.Color.Black;
+			this.Btn_Email.TextFont = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
+			this.Btn_Email.TextRect = new System.Drawing.Rectangle(0, 0, 10, 10);
+			this.Btn_Email.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+			this.Btn_Email.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(40)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+			this.Btn_Email.TextShadowDepth = 1;
+			this.Btn_Email.TextShape = true;
+			this.Btn_Email.TextShapeColor = System.Drawing.Color.Red;
+			this.Btn_Email.TextShapeShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(40)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+			this.Btn_Email.TextShapeShadowDepth = 1;
+			this.Btn_Email.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
+			this.ToolTip_Std.SetToolTip(this.Btn_Email, "Envoyer le reçu par email");
+			this.Btn_Email.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Btn_Email_MouseClick);
+			// 
+			// Btn_Print
+			// 
+			this.Btn_Print.BackColor = System.Drawing.Color.Transparent;
+			this.Btn_Print.BlinkImage = null;
+			this.Btn_Print.Checked = false;
+			this.Btn_Print.CheckedImage = null;
+			this.Btn_Print.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.Btn_Print.DisableImageAlpha = -100;
+			this.Btn_Print.Dock = System.Windows.Forms.DockStyle.Left;
+			this.Btn_Print.EnabledLeaveTimer = false;
+			this.Btn_Print.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Btn_Print.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Print.Image")));
+			this.Btn_Print.ImageAlpha = -20;
+			this.Btn_Print.ImageBlink = false;
+			this.Btn_Print.ImageBlinkInterval = 700;
+			this.Btn_Print.ImageGrey = false;
+			this.Btn_Print.ImageGreyAlpha = -80;
+			this.Btn_Print.ImageLocation = new System.Drawing.Point(1, 3);
+			this.Btn_Print.ImageShadowAlpha = -150;
+			this.Btn_Print.ImageShadowWidth = 1;
+			this.Btn_Print.ImageSize = new System.Drawing.Size(-1, -1);
+			this.Btn_Print.Location = new System.Drawing.Point(126, 5);
+			this.Btn_Print.Margin = new System.Windows.Forms.Padding(0);
+			this.Btn_Print.Name = "Btn_Print";
+			this.Btn_Print.OverImage = null;
+			this.Btn_Print.OverImageAlpha = 0;
+			this.Btn_Print.OverImageGrey = false;
+			this.Btn_Print.OverImageGreyAlpha = -80;
+			this.Btn_Print.OverImageLocation = new System.Drawing.Point(0, 2);
+			this.Btn_Print.OverImageShadowAlpha = -150;
+			this.Btn_Print.OverImageShadowWidth = 1;
+			this.Btn_Print.OverImageSize = new System.Drawing.Size(-1, -1);
+			this.Btn_Print.PressImage = null;
+			this.Btn_Print.PressImageAlpha = 0;
+			this.Btn_Print.PressImageGrey = false;
+			this.Btn_Print.PressImageGreyAlpha = -80;
+			this.Btn_Print.PressImageLocation = new System.Drawing.Point(1, 3);
+			this.Btn_Print.PressImageShadowAlpha = -150;
+			this.Btn_Print.PressImageShadowWidth = 0;
+			this.Btn_Print.PressImageSize = new System.Drawing.Size(-1, -1);
+			this.Btn_Print.SecondImage = null;
+			this.Btn_Print.SecondImageBlink = false;
+			this.Btn_Print.SecondImageBlinkInterval = 700;
+			this.Btn_Print.SecondImageRect = new System.Drawing.Rectangle(26, 3, 48, 48);
+			this.Btn_Print.SecondImageVisible = true;
+			this.Btn_Print.Size = new System.Drawing.Size(25, 20);
+			this.Btn_Print.StretchImage = false;
+			this.Btn_Print.TabIndex = 204;
+			this.Btn_Print.TabStop = false;
+			this.Btn_Print.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+			this.Btn_Print.TextBlink = false;
+			this.Btn_Print.TextBlinkInterval = 700;
+			this.Btn_Print.TextColor = System.Drawing.Color.Black;
+			this.Btn_Print.TextFont = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
+			this.Btn_Print.TextRect = new System.Drawing.Rectangle(0, 0, 10, 10);
+			this.Btn_Print.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+			this.Btn_Print.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(40)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+			this.Btn_Print.TextShadowDepth = 1;
+			this.Btn_Print.TextShape = true;
+			this.Btn_Print.TextShapeColor = System.Drawing.Color.Red;
+			this.Btn_Print.TextShapeShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(40)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+			this.Btn_Print.TextShapeShadowDepth = 1;
+			this.Btn_Print.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
+			this.ToolTip_Std.SetToolTip(this.Btn_Print, "Imprimer");
+			this.Btn_Print.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Btn_Print_MouseClick);
+			// 
+			// Btn_Payment
+			// 
+			this.Btn_Payment.BackColor = System.Drawing.Color.Transparent;
+			this.Btn_Payment.BlinkImage = null;
+			this.Btn_Payment.Checked = false;
+			this.Btn_Payment.CheckedImage = null;
+			this.Btn_Payment.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.Btn_Payment.DisableImageAlpha = -100;
+			this.Btn_Payment.Dock = System.Windows.Forms.DockStyle.Left;
+			this.Btn_Payment.EnabledLeaveTimer = false;
+			this.Btn_Payment.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Btn_Payment.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Payment.Image")));
+			this.Btn_Payment.ImageAlpha = -20;
+			this.Btn_Payment.ImageBlink = false;
+			this.Btn_Payment.ImageBlinkInterval = 700;
+			this.Btn_Payment.ImageGrey = false;
+			this.Btn_Payment.ImageGreyAlpha = -80;
+			this.Btn_Payment.ImageLocation = new System.Drawing.Point(1, 3);
+			this.Btn_Payment.ImageShadowAlpha = -150;
+			this.Btn_Payment.ImageShadowWidth = 1;
+			this.Btn_Payment.ImageSize = new System.Drawing.Size(-1, -1);
+			this.Btn_Payment.Location = new System.Drawing.Point(93, 5);
+			this.Btn_Payment.Margin = new System.Windows.Forms.Padding(0);
+			this.Btn_Payment.Name = "Btn_Payment";
+			this.Btn_Payment.OverImage = null;
+			this.Btn_Payment.OverImageAlpha = 0;
+			this.Btn_Payment.OverImageGrey = false;
+			this.Btn_Payment.OverImageGreyAlpha = -80;
+			this.Btn_Payment.OverImageLocation = new System.Drawing.Point(0, 2);
+			this.Btn_Payment.OverImageShadowAlpha = -150;
+			this.Btn_Payment.OverImageShadowWidth = 1;
+			this.Btn_Payment.OverImageSize = new System.Drawing.Size(-1, -1);
+			this.Btn_Payment.PressImage = null;
+			this.Btn_Payment.PressImageAlpha = 0;
+			this.Btn_Payment.PressImageGrey = false;
+			this.Btn_Payment.PressImageGreyAlpha = -80;
+			this.Btn_Payment.PressImageLocation = new System.Drawing.Point(1, 3);
+			this.Btn_Payment.PressImageShadowAlpha = -150;
+			this.Btn_Payment.PressImageShadowWidth = 0;
+			this.Btn_Payment.PressImageSize = new System.Drawing.Size(-1, -1);
+			this.Btn_Payment.SecondImage = null;
+			this.Btn_Payment.SecondImageBlink = false;
+			this.Btn_Payment.SecondImageBlinkInterval = 700;
+			this.Btn_Payment.SecondImageRect = new System.Drawing.Rectangle(26, 3, 48, 48);
+			this.Btn_Payment.SecondImageVisible = true;
+			this.Btn_Payment.Size = new System.Drawing.Size(25, 20);
+			this.Btn_Payment.StretchImage = false;
+			this.Btn_Payment.TabIndex = 212;
+			this.Btn_Payment.TabStop = false;
+			this.Btn_Payment.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+			this.Btn_Payment.TextBlink = false;
+			this.Btn_Payment.TextBlinkInterval = 700;
+			this.Btn_Payment.TextColor = System.Drawing.Color.Black;
+			this.Btn_Payment.TextFont = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
+			this.Btn_Payment.TextRect = new System.Drawing.Rectangle(0, 0, 10, 10);
+			this.Btn_Payment.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+			this.Btn_Payment.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(40)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+			this.Btn_Payment.TextShadowDepth = 1;
+			this.Btn_Payment.TextShape = true;
+			this.Btn_Payment.TextShapeColor = System.Drawing.Color.Red;
+			this.Btn_Payment.TextShapeShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(40)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+			this.Btn_Payment.TextShapeShadowDepth = 1;
+			this.Btn_Payment.TextTrimming = System.Drawing.StringTrimming.EllipsisCharacter;
+			this.ToolTip_Std.SetToolTip(this.Btn_Payment, "Encaissement (total ou partiel)");
+			this.Btn_Payment.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Btn_Payment_MouseDown);
+			// 
+			// Menu_Email
+			// 
+			this.Menu_Email.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Menu_Email_NoticeToPay,
+            this.Menu_Email_RentReceipt});
+			this.Menu_Email.Name = "ContextMenu_Img";
+			this.Menu_Email.Size = new System.Drawing.Size(261, 48);
+			// 
+			// Menu_Email_NoticeToPay
+			// 
+			this.Menu_Email_NoticeToPay.Image = ((System.Drawing.Image)(resources.GetObject("Menu_Email_NoticeToPay.Image")));
+			this.Menu_Email_NoticeToPay.Name = "Menu_Email_NoticeToPay";
+			this.Menu_Email_NoticeToPay.Size = new System.Drawing.Size(260, 22);
+			this.Menu_Email_NoticeToPay.Text = "Envoyer l\'avis d\'é&chéance par e&mail";
+			// 
+			// Menu_Email_RentReceipt
+			// 
+			this.Menu_Email_RentReceipt.Image = ((System.Drawing.Image)(resources.GetObject("Menu_Email_RentReceipt.Image")));
+			this.Menu_Email_RentReceipt.Name = "Menu_Email_RentReceipt";
+			this.Menu_Email_RentReceipt.Size = new System.Drawing.Size(260, 22);
+			this.Menu_Email_RentReceipt.Text = "Envoyer la quittance par e&mail";
+			// 
+			// Menu_Report
+			// 
+			this.Menu_Report.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Menu_Report_List,
+            this.Menu_Report_NoticeToPay,
+            this.Menu_Report_AllNoticeToPay,
+            this.Menu_Report_RentReceipt,
+            this.Menu_Report_AllRentReceipt});
+			this.Menu_Report.Name = "ContextMenu_Img";
+			this.Menu_Report.Size = new System.Drawing.Size(253, 114);
+			// 
+			// Menu_Report_List
+			// 
+			this.Menu_Report_List.Image = ((System.Drawing.Image)(resources.GetObject("Menu_Report_List.Image")));
+			this.Menu_Report_List.ImageTransparentColor = System.Drawing.Color.Transparent;
+			this.Menu_Report_List.Name = "Menu_Report_List";
+			this.Menu_Report_List.Size = new System.Drawing.Size(252, 22);
+			this.Menu_Report_List.Text = "Imprimer la &liste";
+			// 
+			// Menu_Report_NoticeToPay
+			// 
+			this.Menu_Report_NoticeToPay.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
+			this.Menu_Report_NoticeToPay.Image = ((System.Drawing.Image)(resources.GetObject("Menu_Report_NoticeToPay.Image")));
+			this.Menu_Report_NoticeToPay.ImageTransparentColor = System.Drawing.Color.Transparent;
+			this.Menu_Report_NoticeToPay.Name = "Menu_Report_NoticeToPay";
+			this.Menu_Report_NoticeToPay.Size = new System.Drawing.Size(252, 22);
+			this.Menu_Report_NoticeToPay.Text = "Imprimer l\'avis d\'é&chéance";
+			// 
+			// Menu_Report_AllNoticeToPay
+			// 
+			this.Menu_Report_AllNoticeToPay.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
+			this.Menu_Report_AllNoticeToPay.Image = ((System.Drawing.Image)(resources.GetObject("Menu_Report_AllNoticeToPay.Image")));
+			this.Menu_Report_AllNoticeToPay.ImageTransparentColor = System.Drawing.Color.Transparent;
+			this.Menu_Report_AllNoticeToPay.Name = "Menu_Report_AllNoticeToPay";
+			this.Menu_Report_AllNoticeToPay.Size = new System.Drawing.Size(252, 22);
+			this.Menu_Report_AllNoticeToPay.Text = "Imprimer &tous les avis d\'échéance";
+			// 
+			// Menu_Report_RentReceipt
+			// 
+			this.Menu_Report_RentReceipt.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
+			this.Menu_Report_RentReceipt.Image = ((System.Drawing.Image)(resources.GetObject("Menu_Report_RentReceipt.Image")));
+			this.Menu_Report_RentReceipt.ImageTransparentColor = System.Drawing.Color.Transparent;
+			this.Menu_Report_RentReceipt.Name = "Menu_Report_RentReceipt";
+			this.Menu_Report_RentReceipt.Size = new System.Drawing.Size(252, 22);
+			this.Menu_Report_RentReceipt.Text = "Imprimer la quittance";
+			// 
+			// Menu_Report_AllRentReceipt
+			// 
+			this.Menu_Report_AllRentReceipt.Image = ((System.Drawing.Image)(resources.GetObject("Menu_Report_AllRentReceipt.Image")));
+			this.Menu_Report_AllRentReceipt.ImageTransparentColor = System.Drawing.Color.Transparent;
+			this.Menu_Report_AllRentReceipt.Name = "Menu_Report_AllRentReceipt";
+			this.Menu_Report_AllRentReceipt.Size = new System.Drawing.Size(252, 22);
+			this.Menu_Report_AllRentReceipt.Text = "Imprimer toutes les quittances";
+			// 
+			// Menu_Payment_Total
+			// 
+			this.Menu_Payment_Total.Image = ((System.Drawing.Image)(resources.GetObject("Menu_Payment_Total.Image")));
+			this.Menu_Payment_Total.Name = "Menu_Payment_Total";
+			this.Menu_Payment_Total.Size = new System.Drawing.Size(260, 22);
+			this.Menu_Payment_Total.Text = "&Encaissement de la totalité";
+			// 
+			// Menu_Payment_Partial_Expenses
+			// 
+			this.Menu_Payment_Partial_Expenses.Image = ((System.Drawing.Image)(resources.GetObject("Menu_Payment_Partial_Expenses.Image")));
+			this.Menu_Payment_Partial_Expenses.Name = "Menu_Payment_Partial_Expenses";
+			this.Menu_Payment_Partial_Expenses.Size = new System.Drawing.Size(260, 22);
+			this.Menu_Payment_Partial_Expenses.Text = "Encaissement des &charges";
+			// 
+			// Menu_Payment_Partial_Rent
+			// 
+			this.Menu_Payment_Partial_Rent.Image = ((System.Drawing.Image)(resources.GetObject("Menu_Payment_Partial_Rent.Image")));
+			this.Menu_Payment_Partial_Rent.Name = "Menu_Payment_Partial_Rent";
+			this.Menu_Payment_Partial_Rent.Size = new System.Drawing.Size(260, 22);
+			this.Menu_Payment_Partial_Rent.Text = "Encaissement du &loyer";
+			// 
+			// Menu_Payment_Partial_Subsidy
+			// 
+			this.Menu_Payment_Partial_Subsidy.Image = ((System.Drawing.Image)(resources.GetObject("Menu_Payment_Partial_Subsidy.Image")));
+			this.Menu_Payment_Partial_Subsidy.Name = "Menu_Payment_Partial_Subsidy";
+			this.Menu_Payment_Partial_Subsidy.Size = new System.Drawing.Size(260, 22);
+			this.Menu_Payment_Partial_Subsidy.Text = "Encaissement des &allocations (CAF)";
+			// 
+			// Menu_Payment
+			// 
+			this.Menu_Payment.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.Menu_Payment_Total,
+            this.toolStripSeparator1,
+            this.Menu_Payment_Partial_Rent,
+            this.Menu_Payment_Partial_Expenses,
+            this.Menu_Payment_Partial_Subsidy});
+			this.Menu_Payment.Name = "ContextMenu_Img";
+			this.Menu_Payment.Size = new System.Drawing.Size(261, 98);
+			// 
+			// toolStripSeparator1
+			// 
+			this.toolStripSeparator1.Name = "toolStripSeparator1";
+			this.toolStripSeparator1.Size = new System.Drawing.Size(257, 6);
+			// 
+			// RentListCtrl
+			// 
+			this.RentListCtrl.AdjustedColumnSize = "TenantPropertyOwner";
+			this.RentListCtrl.AlarmOnly = false;
+			this.RentListCtrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
+			this.RentListCtrl.ControlAdd = this.Btn_Add;
+			this.RentListCtrl.ControlDelete = this.Btn_Delete;
+			this.RentListCtrl.ControlEdit = this.Btn_Edit;
+			this.RentListCtrl.ControlLock = null;
+			this.RentListCtrl.ControlPayment = this.Menu_Payment_Total;
+			this.RentListCtrl.ControlPaymentExpenses = this.Menu_Payment_Partial_Expenses;
+			this.RentListCtrl.ControlPaymentRent = this.Menu_Payment_Partial_Rent;
+			this.RentListCtrl.ControlPaymentSubsidy = this.Menu_Payment_Partial_Subsidy;
+			this.RentListCtrl.ControlPrintAllNoticeToPay = this.Menu_Report_AllNoticeToPay;
+			this.RentListCtrl.ControlPrintAllRentReceipt = this.Menu_Report_AllRentReceipt;
+			this.RentListCtrl.ControlPrintList = this.Menu_Report_List;
+			this.RentListCtrl.ControlPrintNoticeToPay = this.Menu_Report_NoticeToPay;
+			this.RentListCtrl.ControlPrintRentReceipt = this.Menu_Report_RentReceipt;
+			this.RentListCtrl.ControlSendEmailNoticeToPay = this.Menu_Email_NoticeToPay;
+			this.RentListCtrl.ControlSendEmailRentReceipt = this.Menu_Email_RentReceipt;
+			this.RentListCtrl.ControlUnLock = null;
+			this.RentListCtrl.CurrentOnly = true;
+			this.RentListCtrl.Date1 = new System.DateTime(2010, 6, 10, 16, 0, 2, 794);
+			this.RentListCtrl.Date2 = new System.DateTime(2010, 6, 10, 16, 0, 2, 794);
+			this.RentListCtrl.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.RentListCtrl.DoubleClickEdit = true;
+			this.RentListCtrl.EmptyIfNoSelectedLease = false;
+			this.RentListCtrl.EnableSortColumns = true;
+			this.RentListCtrl.Id = -1;
+			this.RentListCtrl.KeyWordFieldsList = null;
+			this.RentListCtrl.LeaseId = -1;
+			this.RentListCtrl.LegendVisible = true;
+			this.RentListCtrl.Location = new System.Drawing.Point(0, 0);
+			this.RentListCtrl.Name = "RentListCtrl";
+			this.RentListCtrl.PaymentState = Payment.State.Type.Item.None;
+			this.RentListCtrl.PropertyId = -1;
+			this.RentListCtrl.QueryList = null;
+			this.RentListCtrl.RentState = Types.Rent.State.None;
+			this.RentListCtrl.RowCount = 0;
+			this.RentListCtrl.RowHeaderFont = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
+			this.RentListCtrl.RowHeaderHeight = 35;
+			this.RentListCtrl.RowsFont = new System.Drawing.Font("Arial", 8F);
+			this.RentListCtrl.RowsHeight = 45;
+			this.RentListCtrl.SearchKeyWord = null;
+			this.RentListCtrl.ShadowTopVisible = false;
+			this.RentListCtrl.ShowContextMenuStrip = true;
+			this.RentListCtrl.ShowState = false;
+			this.RentListCtrl.Size = new System.Drawing.Size(964, 482);
+			this.RentListCtrl.SortFieldsList = null;
+			this.RentListCtrl.SqlExpression = null;
+			this.RentListCtrl.TabIndex = 50;
+			this.RentListCtrl.TenantId = -1;
+			this.RentListCtrl.VisibleColumns = new string[] {
+        "Tag",
+        "State",
+        "Designation",
+        "TenantPropertyOwner",
+        "RentCallTotalTTC",
+        "RentCallPaymentTotalTTC",
+        "RentCallBalance"};
+			this.RentListCtrl.XmlDataBaseFieldsModel = null;
+			this.RentListCtrl.Year = 2010;
+			this.RentListCtrl.YearPeriod = true;
+			this.RentListCtrl.YearsTabsVisible = true;
+			this.RentListCtrl.RefreshGrid += new TelreRio.Components.RentListCtrl.RefreshGridEventHandler(this.Grid_RefreshGrid);
+			this.RentListCtrl.AfterRentCall += new TelreRio.Components.RentListCtrl.AfterRentCallHandler(this.Grid_AfterMod);
+			this.RentListCtrl.DoubleClick += new System.EventHandler(this.RentListCtrl_DoubleClick);
+			// 
+			// Pan_BottomDlg
+			// 
+			this.Pan_BottomDlg.Appearance = MiscCtrl.ModPanel.Appearances.BottomDialogBar;
+			this.Pan_BottomDlg.AutoHide = false;
+			this.Pan_BottomDlg.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(235)))), ((int)(((byte)(235)))));
+			this.Pan_BottomDlg.Borders.BottomColor = System.Drawing.Color.Gray;
+			this.Pan_BottomDlg.Borders.BottomVisible = false;
+			this.Pan_BottomDlg.Borders.BottomWidth = 1;
+			this.Pan_BottomDlg.Borders.LeftColor = System.Drawing.Color.Gray;
+			this.Pan_BottomDlg.Borders.LeftVisible = false;
+			this.Pan_BottomDlg.Borders.LeftWidth = 1;
+			this.Pan_BottomDlg.Borders.RightColor = System.Drawing.Color.Gray;
+			this.Pan_BottomDlg.Borders.RightVisible = false;
+			this.Pan_BottomDlg.Borders.RightWidth = 1;
+			this.Pan_BottomDlg.Borders.TopColor = System.Drawing.Color.Gray;
+			this.Pan_BottomDlg.Borders.TopVisible = false;
+			this.Pan_BottomDlg.Borders.TopWidth = 1;
+			this.Pan_BottomDlg.BottomColor = System.Drawing.Color.Silver;
+			this.Pan_BottomDlg.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
+			this.Pan_BottomDlg.Controls.Add(this.KeywordSearchCtrl);
+			this.Pan_BottomDlg.Controls.Add(this.glassSeparator4);
+			this.Pan_BottomDlg.Controls.Add(this.Btn_Filter);
+			this.Pan_BottomDlg.Controls.Add(this.Sep_Filter);
+			this.Pan_BottomDlg.Controls.Add(this.Btn_Email);
+			this.Pan_BottomDlg.Controls.Add(this.Btn_Print);
+			this.Pan_BottomDlg.Controls.Add(this.Btn_Ok);
+			this.Pan_BottomDlg.Controls.Add(this.emptyCtrl1);
+			this.Pan_BottomDlg.Controls.Add(this.Btn_Cancel);
+			this.Pan_BottomDlg.Controls.Add(this.Btn_Close);
+			this.Pan_BottomDlg.Controls.Add(this.Sep_Print);
+			this.Pan_BottomDlg.Controls.Add(this.Btn_Payment);
+			this.Pan_BottomDlg.Controls.Add(this.Sep_Payment);
+			this.Pan_BottomDlg.Controls.Add(this.Btn_Delete);
+			this.Pan_BottomDlg.Controls.Add(this.Btn_Edit);
+			this.Pan_BottomDlg.Controls.Add(this.Btn_Add);
+			this.Pan_BottomDlg.Dock = System.Windows.Forms.DockStyle.Bottom;
+			this.Pan_BottomDlg.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Pan_BottomDlg.GradientBackground.Color1 = System.Drawing.Color.Blue;
+			this.Pan_BottomDlg.GradientBackground.Color2 = System.Drawing.Color.White;
+			this.Pan_BottomDlg.GradientBackground.Enabled = false;
+			this.Pan_BottomDlg.GradientBackground.GradientMode = Ctrls.Properties.GradientBackground.Mode.Horizontal;
+			this.Pan_BottomDlg.GradientBackground.Margin = new System.Drawing.Rectangle(-1, -1, 2, 2);
+			this.Pan_BottomDlg.Location = new System.Drawing.Point(0, 482);
+			this.Pan_BottomDlg.Name = "Pan_BottomDlg";
+			this.Pan_BottomDlg.Padding = new System.Windows.Forms.Padding(10, 5, 10, 5);
+			this.Pan_BottomDlg.ShadowBottomImage = null;
+			this.Pan_BottomDlg.ShadowBottomIntensity = 0;
+			this.Pan_BottomDlg.ShadowBottomLeftImage = null;
+			this.Pan_BottomDlg.ShadowBottomRightImage = null;
+			this.Pan_BottomDlg.ShadowLeftBottomImage = null;
+			this.Pan_BottomDlg.ShadowLeftImage = null;
+			this.Pan_BottomDlg.ShadowLeftIntensity = 0;
+			this.Pan_BottomDlg.ShadowLeftTopImage = null;
+			this.Pan_BottomDlg.ShadowRightBottomImage = null;
+			this.Pan_BottomDlg.ShadowRightImage = null;
+			this.Pan_BottomDlg.ShadowRightIntensity = 0;
+			this.Pan_BottomDlg.ShadowRightTopImage = null;
+			this.Pan_BottomDlg.ShadowTopImage = null;
+			this.Pan_BottomDlg.ShadowTopIntensity = 0;
+			this.Pan_BottomDlg.ShadowTopLeftImage = null;
+			this.Pan_BottomDlg.ShadowTopRightImage = null;
+			this.Pan_BottomDlg.ShapeBackgroundColor = System.Drawing.Color.White;
+			this.Pan_BottomDlg.ShapeBorder = false;
+			this.Pan_BottomDlg.ShapeBorderColor = System.Drawing.Color.White;
+			this.Pan_BottomDlg.ShapeBorderWidth = 1;
+			this.Pan_BottomDlg.ShapeStyle = MiscCtrl.ModPanel.ShapeStyles.None;
+			this.Pan_BottomDlg.Size = new System.Drawing.Size(964, 30);
+			this.Pan_BottomDlg.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			this.Pan_BottomDlg.TabIndex = 195;
+			this.Pan_BottomDlg.TopColor = System.Drawing.Color.White;
+			// 
+			// KeywordSearchCtrl
+			// 
+			this.KeywordSearchCtrl.DefaultFields = "";
+			this.KeywordSearchCtrl.Dock = System.Windows.Forms.DockStyle.Left;
+			this.KeywordSearchCtrl.KeywordTagName = "Payment";
+			this.KeywordSearchCtrl.Location = new System.Drawing.Point(217, 5);
+			this.KeywordSearchCtrl.Name = "KeywordSearchCtrl";
+			this.KeywordSearchCtrl.Padding = new System.Windows.Forms.Padding(5, 3, 5, 3);
+			this.KeywordSearchCtrl.Size = new System.Drawing.Size(205, 20);
+			this.KeywordSearchCtrl.TabIndex = 206;
+			this.KeywordSearchCtrl.XmlDataBaseFieldsModel = "";
+			this.KeywordSearchCtrl.XmlDataBaseFieldsModelFilename = "PaymentFields.xml";
+			this.KeywordSearchCtrl.Search += new MiscCtrl.KeywordSearchCtrl.SearchEventHandler(this.KeywordSearchCtrl_Search);
+			// 
+			// glassSeparator4
+			// 
+			this.glassSeparator4.Alignment = GlassCtrl.GlassSeparator.Alignments.Left;
+			this.glassSeparator4.BackColor = System.Drawing.Color.Transparent;
+			this.glassSeparator4.BottomMargin = 1;
+			this.glassSeparator4.ColorLeftTop = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+			this.glassSeparator4.ColorRightBottom = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+			this.glassSeparator4.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
+			this.glassSeparator4.Dock = System.Windows.Forms.DockStyle.Left;
+			this.glassSeparator4.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.glassSeparator4.LeftMargin = 1;
+			this.glassSeparator4.Location = new System.Drawing.Point(209, 5);
+			this.glassSeparator4.Name = "glassSeparator4";
+			this.glassSeparator4.Orientation = GlassCtrl.TOrientation.Vertical;
+			this.glassSeparator4.RightMargin = 1;
+			this.glassSeparator4.Size = new System.Drawing.Size(8, 20);
+			this.glassSeparator4.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			this.glassSeparator4.TabIndex = 209;
+			this.glassSeparator4.TabStop = false;
+			this.glassSeparator4.TopMargin = 1;
+			// 
+			// Btn_Filter
+			// 
+			this.Btn_Filter.ActivedFilter = false;
+			this.Btn_Filter.Dock = System.Windows.Forms.DockStyle.Left;
+			this.Btn_Filter.Location = new System.Drawing.Point(184, 5);
+			this.Btn_Filter.Name = "Btn_Filter";
+			this.Btn_Filter.ObjClassName = "";
+			this.Btn_Filter.Size = new System.Drawing.Size(25, 20);
+			this.Btn_Filter.TabIndex = 210;
+			this.Btn_Filter.XmlDataModelString = "";
+			this.Btn_Filter.FilterChanged += new System.EventHandler(this.Btn_Filter_FilterChanged);
+			// 
+			// Sep_Filter
+			// 
+			this.Sep_Filter.Alignment = GlassCtrl.GlassSeparator.Alignments.Left;
+			this.Sep_Filter.BackColor = System.Drawing.Color.Transparent;
+			this.Sep_Filter.BottomMargin = 1;
+			this.Sep_Filter.ColorLeftTop = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+			this.Sep_Filter.ColorRightBottom = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+			this.Sep_Filter.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
+			this.Sep_Filter.Dock = System.Windows.Forms.DockStyle.Left;
+			this.Sep_Filter.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Sep_Filter.LeftMargin = 1;
+			this.Sep_Filter.Location = new System.Drawing.Point(176, 5);
+			this.Sep_Filter.Name = "Sep_Filter";
+			this.Sep_Filter.Orientation = GlassCtrl.TOrientation.Vertical;
+			this.Sep_Filter.RightMargin = 1;
+			this.Sep_Filter.Size = new System.Drawing.Size(8, 20);
+			this.Sep_Filter.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			this.Sep_Filter.TabIndex = 207;
+			this.Sep_Filter.TabStop = false;
+			this.Sep_Filter.TopMargin = 1;
+			// 
+			// Btn_Ok
+			// 
+			this.Btn_Ok.Alignment = GlassCtrl.TAlignment.MiddleCenter;
+			this.Btn_Ok.Appearance = GlassCtrl.GlassBtn.Appearances.WebFlat;
+			this.Btn_Ok.BackColor = System.Drawing.Color.Transparent;
+			this.Btn_Ok.BorderInnerColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+			this.Btn_Ok.BorderInnerColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+			this.Btn_Ok.BorderInnerWidth = 0;
+			this.Btn_Ok.BorderMargin = 5;
+			this.Btn_Ok.BorderOuterColor1 = System.Drawing.Color.White;
+			this.Btn_Ok.BorderOuterColor2 = System.Drawing.Color.Silver;
+			this.Btn_Ok.BorderOuterWidth = 1;
+			this.Btn_Ok.BottomColor1 = System.Drawing.Color.Silver;
+			this.Btn_Ok.BottomColor2 = System.Drawing.Color.Gainsboro;
+			this.Btn_Ok.BottomRound = true;
+			this.Btn_Ok.Checked = true;
+			this.Btn_Ok.CheckedToolTip = "";
+			this.Btn_Ok.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
+			this.Btn_Ok.CornerAngle = 8;
+			this.Btn_Ok.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.Btn_Ok.DefaultRendering = GlassCtrl.TDefaultRendering.BorderImageText;
+			this.Btn_Ok.DisableImage = null;
+			this.Btn_Ok.Dock = System.Windows.Forms.DockStyle.Right;
+			this.Btn_Ok.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Btn_Ok.GlowColor = System.Drawing.Color.AliceBlue;
+			this.Btn_Ok.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Ok.Image")));
+			this.Btn_Ok.Image2TextSpacing = 2;
+			this.Btn_Ok.ImageBlink = false;
+			this.Btn_Ok.ImageBlinkInterval = 700;
+			this.Btn_Ok.Location = new System.Drawing.Point(686, 5);
+			this.Btn_Ok.Margin = new System.Windows.Forms.Padding(10, 0, 10, 0);
+			this.Btn_Ok.Name = "Btn_Ok";
+			this.Btn_Ok.Orientation = GlassCtrl.TOrientation.Horizontal;
+			this.Btn_Ok.OverRendering = GlassCtrl.TOverRendering.DrawAll;
+			this.Btn_Ok.Padding = new System.Windows.Forms.Padding(10, 0, 10, 0);
+			this.Btn_Ok.Size = new System.Drawing.Size(86, 20);
+			this.Btn_Ok.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			this.Btn_Ok.Style = GlassCtrl.TStyle.Vista;
+			this.Btn_Ok.SubText = "";
+			this.Btn_Ok.SubTextColor = System.Drawing.Color.Black;
+			this.Btn_Ok.SubTextFont = new System.Drawing.Font("Arial", 10F);
+			this.Btn_Ok.SubTextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+			this.Btn_Ok.SubTextShadowDepth = 0;
+			this.Btn_Ok.TabIndex = 35;
+			this.Btn_Ok.TabStop = false;
+			this.Btn_Ok.Tag = "BottomForm";
+			this.Btn_Ok.Text = "Ok";
+			this.Btn_Ok.Text2SubTextSpacing = 0;
+			this.Btn_Ok.TextBlink = false;
+			this.Btn_Ok.TextBlinkInterval = 700;
+			this.Btn_Ok.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+			this.Btn_Ok.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+			this.Btn_Ok.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+			this.Btn_Ok.TextShadowDepth = 0;
+			this.Btn_Ok.TopColor1 = System.Drawing.Color.WhiteSmoke;
+			this.Btn_Ok.TopColor2 = System.Drawing.Color.LightGray;
+			this.Btn_Ok.TopRound = true;
+			this.Btn_Ok.UnCheckedToolTip = "";
+			this.Btn_Ok.UnChekedImage = null;
+			this.Btn_Ok.Visible = false;
+			this.Btn_Ok.Click += new System.EventHandler(this.Btn_Ok_Click);
+			// 
+			// emptyCtrl1
+			// 
+			this.emptyCtrl1.BackColor = System.Drawing.Color.Transparent;
+			this.emptyCtrl1.Dock = System.Windows.Forms.DockStyle.Right;
+			this.emptyCtrl1.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.emptyCtrl1.Location = new System.Drawing.Point(772, 5);
+			this.emptyCtrl1.Name = "emptyCtrl1";
+			this.emptyCtrl1.Size = new System.Drawing.Size(10, 20);
+			this.emptyCtrl1.TabIndex = 36;
+			this.emptyCtrl1.Visible = false;
+			// 
+			// Btn_Cancel
+			// 
+			this.Btn_Cancel.Alignment = GlassCtrl.TAlignment.MiddleCenter;
+			this.Btn_Cancel.Appearance = GlassCtrl.GlassBtn.Appearances.WebFlat;
+			this.Btn_Cancel.BackColor = System.Drawing.Color.Transparent;
+			this.Btn_Cancel.BorderInnerColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+			this.Btn_Cancel.BorderInnerColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+			this.Btn_Cancel.BorderInnerWidth = 0;
+			this.Btn_Cancel.BorderMargin = 5;
+			this.Btn_Cancel.BorderOuterColor1 = System.Drawing.Color.White;
+			this.Btn_Cancel.BorderOuterColor2 = System.Drawing.Color.Silver;
+			this.Btn_Cancel.BorderOuterWidth = 1;
+			this.Btn_Cancel.BottomColor1 = System.Drawing.Color.Silver;
+			this.Btn_Cancel.BottomColor2 = System.Drawing.Color.Gainsboro;
+			this.Btn_Cancel.BottomRound = true;
+			this.Btn_Cancel.Checked = true;
+			this.Btn_Cancel.CheckedToolTip = "";
+			this.Btn_Cancel.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
+			this.Btn_Cancel.CornerAngle = 8;
+			this.Btn_Cancel.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.Btn_Cancel.DefaultRendering = GlassCtrl.TDefaultRendering.BorderImageText;
+			this.Btn_Cancel.DisableImage = null;
+			this.Btn_Cancel.Dock = System.Windows.Forms.DockStyle.Right;
+			this.Btn_Cancel.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Btn_Cancel.GlowColor = System.Drawing.Color.AliceBlue;
+			this.Btn_Cancel.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Cancel.Image")));
+			this.Btn_Cancel.Image2TextSpacing = 2;
+			this.Btn_Cancel.ImageBlink = false;
+			this.Btn_Cancel.ImageBlinkInterval = 700;
+			this.Btn_Cancel.Location = new System.Drawing.Point(782, 5);
+			this.Btn_Cancel.Margin = new System.Windows.Forms.Padding(0);
+			this.Btn_Cancel.Name = "Btn_Cancel";
+			this.Btn_Cancel.Orientation = GlassCtrl.TOrientation.Horizontal;
+			this.Btn_Cancel.OverRendering = GlassCtrl.TOverRendering.DrawAll;
+			this.Btn_Cancel.Size = new System.Drawing.Size(86, 20);
+			this.Btn_Cancel.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			this.Btn_Cancel.Style = GlassCtrl.TStyle.Vista;
+			this.Btn_Cancel.SubText = "";
+			this.Btn_Cancel.SubTextColor = System.Drawing.Color.Black;
+			this.Btn_Cancel.SubTextFont = new System.Drawing.Font("Arial", 10F);
+			this.Btn_Cancel.SubTextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+			this.Btn_Cancel.SubTextShadowDepth = 0;
+			this.Btn_Cancel.TabIndex = 34;
+			this.Btn_Cancel.TabStop = false;
+			this.Btn_Cancel.Tag = "BottomForm";
+			this.Btn_Cancel.Text = "Annuler";
+			this.Btn_Cancel.Text2SubTextSpacing = 0;
+			this.Btn_Cancel.TextBlink = false;
+			this.Btn_Cancel.TextBlinkInterval = 700;
+			this.Btn_Cancel.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+			this.Btn_Cancel.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+			this.Btn_Cancel.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+			this.Btn_Cancel.TextShadowDepth = 0;
+			this.Btn_Cancel.TopColor1 = System.Drawing.Color.WhiteSmoke;
+			this.Btn_Cancel.TopColor2 = System.Drawing.Color.LightGray;
+			this.Btn_Cancel.TopRound = true;
+			this.Btn_Cancel.UnCheckedToolTip = "";
+			this.Btn_Cancel.UnChekedImage = null;
+			this.Btn_Cancel.Visible = false;
+			this.Btn_Cancel.Click += new System.EventHandler(this.Btn_Cancel_Click);
+			// 
+			// Btn_Close
+			// 
+			this.Btn_Close.Alignment = GlassCtrl.TAlignment.MiddleCenter;
+			this.Btn_Close.Appearance = GlassCtrl.GlassBtn.Appearances.WebFlat;
+			this.Btn_Close.BackColor = System.Drawing.Color.Transparent;
+			this.Btn_Close.BorderInnerColor1 = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+			this.Btn_Close.BorderInnerColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(100)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+			this.Btn_Close.BorderInnerWidth = 0;
+			this.Btn_Close.BorderMargin = 5;
+			this.Btn_Close.BorderOuterColor1 = System.Drawing.Color.White;
+			this.Btn_Close.BorderOuterColor2 = System.Drawing.Color.Silver;
+			this.Btn_Close.BorderOuterWidth = 1;
+			this.Btn_Close.BottomColor1 = System.Drawing.Color.Silver;
+			this.Btn_Close.BottomColor2 = System.Drawing.Color.Gainsboro;
+			this.Btn_Close.BottomRound = true;
+			this.Btn_Close.Checked = true;
+			this.Btn_Close.CheckedToolTip = "";
+			this.Btn_Close.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
+			this.Btn_Close.CornerAngle = 8;
+			this.Btn_Close.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.Btn_Close.DefaultRendering = GlassCtrl.TDefaultRendering.BorderImageText;
+			this.Btn_Close.DisableImage = null;
+			this.Btn_Close.Dock = System.Windows.Forms.DockStyle.Right;
+			this.Btn_Close.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Btn_Close.GlowColor = System.Drawing.Color.AliceBlue;
+			this.Btn_Close.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Close.Image")));
+			this.Btn_Close.Image2TextSpacing = 2;
+			this.Btn_Close.ImageBlink = false;
+			this.Btn_Close.ImageBlinkInterval = 700;
+			this.Btn_Close.Location = new System.Drawing.Point(868, 5);
+			this.Btn_Close.Margin = new System.Windows.Forms.Padding(0);
+			this.Btn_Close.Name = "Btn_Close";
+			this.Btn_Close.Orientation = GlassCtrl.TOrientation.Horizontal;
+			this.Btn_Close.OverRendering = GlassCtrl.TOverRendering.DrawAll;
+			this.Btn_Close.Size = new System.Drawing.Size(86, 20);
+			this.Btn_Close.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			this.Btn_Close.Style = GlassCtrl.TStyle.Vista;
+			this.Btn_Close.SubText = "";
+			this.Btn_Close.SubTextColor = System.Drawing.Color.Black;
+			this.Btn_Close.SubTextFont = new System.Drawing.Font("Arial", 10F);
+			this.Btn_Close.SubTextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+			this.Btn_Close.SubTextShadowDepth = 0;
+			this.Btn_Close.TabIndex = 35;
+			this.Btn_Close.TabStop = false;
+			this.Btn_Close.Tag = "BottomForm";
+			this.Btn_Close.Text = "Fermer";
+			this.Btn_Close.Text2SubTextSpacing = 0;
+			this.Btn_Close.TextBlink = false;
+			this.Btn_Close.TextBlinkInterval = 700;
+			this.Btn_Close.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+			this.Btn_Close.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+			this.Btn_Close.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+			this.Btn_Close.TextShadowDepth = 0;
+			this.Btn_Close.TopColor1 = System.Drawing.Color.WhiteSmoke;
+			this.Btn_Close.TopColor2 = System.Drawing.Color.LightGray;
+			this.Btn_Close.TopRound = true;
+			this.Btn_Close.UnCheckedToolTip = "";
+			this.Btn_Close.UnChekedImage = null;
+			this.Btn_Close.Click += new System.EventHandler(this.Btn_Close_Click);
+			// 
+			// Sep_Print
+			// 
+			this.Sep_Print.Alignment = GlassCtrl.GlassSeparator.Alignments.Left;
+			this.Sep_Print.BackColor = System.Drawing.Color.Transparent;
+			this.Sep_Print.BottomMargin = 1;
+			this.Sep_Print.ColorLeftTop = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+			this.Sep_Print.ColorRightBottom = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+			this.Sep_Print.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
+			this.Sep_Print.Dock = System.Windows.Forms.DockStyle.Left;
+			this.Sep_Print.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Sep_Print.LeftMargin = 1;
+			this.Sep_Print.Location = new System.Drawing.Point(118, 5);
+			this.Sep_Print.Name = "Sep_Print";
+			this.Sep_Print.Orientation = GlassCtrl.TOrientation.Vertical;
+			this.Sep_Print.RightMargin = 1;
+			this.Sep_Print.Size = new System.Drawing.Size(8, 20);
+			this.Sep_Print.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			this.Sep_Print.TabIndex = 213;
+			this.Sep_Print.TabStop = false;
+			this.Sep_Print.TopMargin = 1;
+			// 
+			// Sep_Payment
+			// 
+			this.Sep_Payment.Alignment = GlassCtrl.GlassSeparator.Alignments.Left;
+			this.Sep_Payment.BackColor = System.Drawing.Color.Transparent;
+			this.Sep_Payment.BottomMargin = 1;
+			this.Sep_Payment.ColorLeftTop = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+			this.Sep_Payment.ColorRightBottom = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+			this.Sep_Payment.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
+			this.Sep_Payment.Dock = System.Windows.Forms.DockStyle.Left;
+			this.Sep_Payment.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Sep_Payment.LeftMargin = 1;
+			this.Sep_Payment.Location = new System.Drawing.Point(85, 5);
+			this.Sep_Payment.Name = "Sep_Payment";
+			this.Sep_Payment.Orientation = GlassCtrl.TOrientation.Vertical;
+			this.Sep_Payment.RightMargin = 1;
+			this.Sep_Payment.Size = new System.Drawing.Size(8, 20);
+			this.Sep_Payment.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			this.Sep_Payment.TabIndex = 205;
+			this.Sep_Payment.TabStop = false;
+			this.Sep_Payment.TopMargin = 1;
+			// 
+			// RentCallList
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+			this.ClientSize = new System.Drawing.Size(964, 512);
+			this.Controls.Add(this.RentListCtrl);
+			this.Controls.Add(this.Pan_BottomDlg);
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.Name = "RentCallList";
+			this.ShowIcon = false;
+			this.ShowInTaskbar = false;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.Text = "Liste des loyers appelés";
+			this.Load += new System.EventHandler(this.List_Load);
+			this.Resize += new System.EventHandler(this.Form_Resize);
+			this.Menu_Email.ResumeLayout(false);
+			this.Menu_Report.ResumeLayout(false);
+			this.Menu_Payment.ResumeLayout(false);
+			this.Pan_BottomDlg.ResumeLayout(false);
+			this.ResumeLayout(false);
+
+		}
+
+		#endregion
+
+		private System.Windows.Forms.ToolTip ToolTip_Std;
+		private Components.RentListCtrl RentListCtrl;
+		private System.Windows.Forms.ContextMenuStrip Menu_Email;
+		private System.Windows.Forms.ToolStripMenuItem Menu_Email_NoticeToPay;
+		private System.Windows.Forms.ToolStripMenuItem Menu_Email_RentReceipt;
+		private System.Windows.Forms.ContextMenuStrip Menu_Report;
+		private System.Windows.Forms.ToolStripMenuItem Menu_Report_List;
+		private System.Windows.Forms.ToolStripMenuItem Menu_Report_NoticeToPay;
+		private System.Windows.Forms.ToolStripMenuItem Menu_Report_AllNoticeToPay;
+		private System.Windows.Forms.ToolStripMenuItem Menu_Report_RentReceipt;
+		private System.Windows.Forms.ToolStripMenuItem Menu_Report_AllRentReceipt;
+		private MiscCtrl.ImageBtn Btn_Add;
+		private MiscCtrl.ImageBtn Btn_Delete;
+		private MiscCtrl.ImageBtn Btn_Edit;
+		private MiscCtrl.ModPanel Pan_BottomDlg;
+		private MiscCtrl.KeywordSearchCtrl KeywordSearchCtrl;
+		private GlassCtrl.GlassSeparator glassSeparator4;
+		public MiscCtrl.FilterBtnCtrl Btn_Filter;
+		private GlassCtrl.GlassSeparator Sep_Filter;
+		private MiscCtrl.ImageBtn Btn_Email;
+		private MiscCtrl.ImageBtn Btn_Print;
+		private GlassCtrl.GlassBtn Btn_Ok;
+		private MiscCtrl.EmptyCtrl emptyCtrl1;
+		private GlassCtrl.GlassBtn Btn_Cancel;
+		private GlassCtrl.GlassBtn Btn_Close;
+		private GlassCtrl.GlassSeparator Sep_Print;
+		private MiscCtrl.ImageBtn Btn_Payment;
+		private GlassCtrl.GlassSeparator Sep_Payment;
+		private System.Windows.Forms.ContextMenuStrip Menu_Payment;
+		private System.Windows.Forms.ToolStripMenuItem Menu_Payment_Total;
+		private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+		private System.Windows.Forms.ToolStripMenuItem Menu_Payment_Partial_Rent;
+		private System.Windows.Forms.ToolStripMenuItem Menu_Payment_Partial_Expenses;
+		private System.Windows.Forms.ToolStripMenuItem Menu_Payment_Partial_Subsidy;
+	}
+}

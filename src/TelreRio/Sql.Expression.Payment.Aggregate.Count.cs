@@ -1,0 +1,23 @@
+using CommonLib;
+
+namespace TelreRio
+{
+    public partial class Sql
+    {
+        public partial class Expression
+        {
+            public partial class Payment
+            {
+                public partial class Aggregate
+                {
+                    /// <summary>
+                    /// Has no members.
+                    /// </summary>
+                    public class Count
+                    {
+                    }
+                }
+            }
+        }
+    }
+}
