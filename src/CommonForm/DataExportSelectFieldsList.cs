@@ -46,7 +46,6 @@ using ReportingLib;
 using CommonLib;
 using XmlLib;
 using MiscCtrl;
-using Color;
 
 namespace CommonForm
 {	

@@ -8,7 +8,6 @@
 
 using System.Windows.Forms;
 using AppLib;
-using ResourcesLib;
 
 namespace CommonForm
 {

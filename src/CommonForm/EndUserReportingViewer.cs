@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using AppLib;
 using CommonLib;
 using DataBaseLib;
-using ResourcesLib;
 using XmlLib;
 using ImagingLib;
 using ReportingLib;

@@ -19,7 +19,6 @@ using ReportingLib;
 using CommonLib;
 using XmlLib;
 using MiscCtrl;
-using Color;
 
 namespace CommonForm
 {	

@@ -10,11 +10,9 @@
 
 using System.Windows.Forms;
 using AppLib;
-using ResourcesLib;
 using XmlLib;
 using DataBaseLib;
 using CommonLib;
-using Print;
 using FastReport;
 using ReportingLib;
 

@@ -13,13 +13,10 @@ using System.IO;
 using System.Windows.Forms;
 using DataBaseLib;
 using CommonLib;
-using Color;
 using XmlLib;
 using MiscCtrl;
-using ConstantsLib;
 using AppLib;
 using FastReport;
-using Print;
 
 namespace CommonForm
 {	

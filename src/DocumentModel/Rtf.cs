@@ -4,7 +4,7 @@ using AppLib;
 
 using CommonLib;
 
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 
 
 namespace DocumentModel

@@ -12,6 +12,7 @@ namespace NetLib
 	
 	using CommonLib;
 	using AppLib;
+	using Application = System.Windows.Forms.Application;
 	
 	public class Email
 	{

@@ -93,7 +93,7 @@ namespace PrintersLib
 			}
 			else
 			{
-				Dialog.BtnText = "Ok";
+				CommonLib.Dialog.BtnText = "Ok";
 			}
 		}
 	}

@@ -4,9 +4,8 @@ using System.Windows.Forms.DataVisualization.Charting;
 
 using FastReport;
 
-using Sql;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using CommonLib;
 
 namespace TelreRio

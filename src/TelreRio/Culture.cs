@@ -5,7 +5,7 @@ namespace TelreRio
     /// <summary>
     /// Currency names as a pair: index 0 singular, index 1 plural.
     /// </summary>
-    public class Culture
+    public class Culture : CommonLib.Culture
     {
         public class Currency
         {

@@ -5,7 +5,6 @@ using CommonLib;
 using DataBaseLib;
 using HtmlLib;
 using XmlLib;
-using Sql;
 namespace TelreRio
 {
     public partial class DashBoard

@@ -10,7 +10,6 @@ using CommonLib;
 using DataBaseLib;
 using HtmlLib;
 using XmlLib;
-using Sql;
 using Convert = System.Convert;
 using Table = HtmlLib.Code.Table;
 using Theme = HtmlLib.Code.Theme;

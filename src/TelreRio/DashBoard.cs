@@ -6,7 +6,6 @@ using CommonLib;
 using DataBaseLib;
 using HtmlLib;
 using XmlLib;
-using Sql;
 using Table = HtmlLib.Code.Table;
 using Space = HtmlLib.Code.Space;
 using Line = HtmlLib.Code.Line;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Sql;
 using DataBaseLib;
 using DataBaseLib.BT;
 using CommonLib;
@@ -9,7 +8,7 @@ using AppLib;
 
 using System.Data;
 
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 
 namespace TelreRio
 {

@@ -290,7 +290,7 @@ namespace TelreRio
             public static decimal TotalTTC(int _DepositId)
             {
                 decimal ReturnValue = 0;
-                string cmdText = "SELECT " + (Sql.Expression.Deposit.TotalTTC).ToString()
+                string cmdText = "SELECT " + Sql.Expression.Deposit.TotalTTC.ToString()
                                + " FROM [DEPOSIT] WHERE [Id]=" + _DepositId.ToString();
                 object tmpValue = DB.Command.ExeScalar(cmdText);
                 if (tmpValue != DBNull.Value)
@@ -306,7 +306,7 @@ namespace TelreRio
                 public static decimal TotalTTC(int _DepositId)
                 {
                     decimal ReturnValue = 0;
-                    string cmdText = "SELECT " + (Sql.Expression.Deposit.Payment.TotalTTC).ToString()
+                    string cmdText = "SELECT " + Sql.Expression.Deposit.Payment.TotalTTC.ToString()
                                    + " FROM [DEPOSIT] WHERE [Id]=" + _DepositId.ToString();
                     object tmpValue = DB.Command.ExeScalar(cmdText);
                     if (tmpValue != DBNull.Value)

@@ -1,7 +1,6 @@
 using GfxLib.Screen;
 using TelreRio.Components;
 using SharewareLib;
-using SharewareLib.Types;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using System;
 using System.Windows.Forms;
 

@@ -7,7 +7,7 @@ using System.ComponentModel;
 using AppLib;
 using DataBaseLib;
 using CommonLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using GlassCtrl;
 using GfxLib;
 using EditorCtrl;

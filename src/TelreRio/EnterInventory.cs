@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using CommonLib;
 using CommonForm;
 using AppLib;

@@ -8,7 +8,6 @@ namespace TelreRio
 
     using AppLib;
     using CommonLib;
-    using CommonLib.Dialog;
     using SmartTabsControls;
 
     using Index = TelreRio.Common.Type.Index;

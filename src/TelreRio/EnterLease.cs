@@ -9,7 +9,7 @@ using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using AppLib;
 using CommonLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using GfxLib;
 using GfxLib.Controls;
 using TelreRio.Modules.GED;

@@ -4,7 +4,7 @@ using GfxLib.Screen.Scale;
 using AppLib;
 using GlassCtrl;
 using TelreRio.Components;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using MiscCtrl;
 
 namespace TelreRio

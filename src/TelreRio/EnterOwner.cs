@@ -8,9 +8,8 @@ using System.Drawing.Imaging;
 
 using CommonLib;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using AppLib;
-using GfxLib.Screen.Scale.Factor;
 using Financial;
 using Reports;
 

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using AppLib;
 using CommonLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using GlassCtrl;
 using GfxLib.Screen.Scale;
 using System.Windows.Forms;

@@ -5,13 +5,10 @@ using System.Collections.Generic;
 using System.Linq;
 
 using CommonLib;
-using CommonLib.WinForm.Component;
-using CommonLib.Sql.Query;
 
 using TelreRio.Components;
 
 using static TelreRio.App;
-using static CommonLib.Sql.Query.Select;
 
 namespace TelreRio
 {

@@ -1,5 +1,5 @@
 using CommonLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using GfxLib.Screen;
 using System;
 using System.ComponentModel;
@@ -204,7 +204,7 @@ namespace TelreRio
       InitializeComponent();
       // Scaling is applied after InitializeComponent, so it covers every control the designer
       // created.
-      Scale.Factor.Controls.Set(Controls, components);
+      GfxLib.Screen.Scale.Factor.Controls.Set(Controls, components);
     }
 
     #endregion

@@ -3,13 +3,11 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using CommonLib;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using Ctrls;
 using Ctrls.Properties;
 using MiscCtrl;
-using CommonLib.Native;
 using TelreRio.Components;
-using CommonLib.MVVM;
 
 namespace TelreRio
 {

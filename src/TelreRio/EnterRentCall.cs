@@ -6,7 +6,7 @@ using GlassCtrl;
 using SmartTabsControls;
 using ReportLib;
 using SendEmail;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 
 namespace TelreRio
 {

@@ -1,5 +1,5 @@
 using CommonLib;
-using Expense;
+using static TelreRio.Expense;
 using System;
 using System.Windows.Forms;
 using static TelreRio.Components.ExpensesAdjustementListCtrl;

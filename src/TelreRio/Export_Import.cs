@@ -1,6 +1,6 @@
 namespace TelreRio
 {
-    public class Export
+    public class Export : ReportLib.Export
     {
     }
 

@@ -6,8 +6,7 @@ using System.Drawing.Text;
 using GfxLib;
 using CommonLib;
 using DataBaseLib;
-using DataBaseLib.DB;
-using Sql;
+using static DataBaseLib.DB;
 
 using Screen = GfxLib.Screen;
 

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using CommonLib;
 using GfxLib;
 

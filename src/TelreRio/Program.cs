@@ -8,7 +8,7 @@ using GfxLib;
 using RegistryLib;
 using AppLib;
 using SplashLib;
-using SqlLib;
+using Application = System.Windows.Forms.Application;
 
 namespace TelreRio
 {
@@ -39,7 +39,7 @@ namespace TelreRio
                                         "https://www.rental-manager.example", "contact@rental-manager.example");
                 SoftwareDesc.MicrosoftClientId = "YOUR-MICROSOFT-CLIENT-ID";
 
-                Screen.InitScaleFactor();
+                GfxLib.Screen.Scale.Factor.Init();
                 Application.EnableVisualStyles();
                 // This must run before any form is created, including the splash screen.
                 Application.SetCompatibleTextRenderingDefault(false);

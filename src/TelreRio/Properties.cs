@@ -1,4 +1,5 @@
 using System;
+using AppLib;
 
 namespace TelreRio
 {

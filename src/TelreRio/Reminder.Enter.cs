@@ -6,7 +6,7 @@ namespace TelreRio
     using System.ComponentModel;
     using System.Windows.Forms;
     using AppLib;
-    using DataBaseLib.DB;
+    using static DataBaseLib.DB;
 
     #endregion
 

@@ -6,7 +6,7 @@ using System.IO;
 using System.Windows.Forms;
 using CommonLib;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using XmlLib;
 
 namespace TelreRio

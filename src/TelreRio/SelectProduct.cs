@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using GfxLib.Screen.Scale.Factor;
 using MiscCtrl;
 
 namespace TelreRio

@@ -76,7 +76,7 @@ namespace TelreRio
 
                         // Generated reports go to the temp folder, with a trailing backslash for
                         // concatenation.
-                        string AttachmentDirectory = CommonLib.Directories.AddAntiSlashAtEndPath(Path.GetTempPath());
+                        string AttachmentDirectory = CommonLib.Directories.AddAntiSlashAtEndPath(System.IO.Path.GetTempPath());
 
                         // The image is rendered before the dialog since the dialog gets its path.
                         // Its last flag is false, unlike the rent reports.

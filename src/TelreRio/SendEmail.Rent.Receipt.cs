@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Collections.Specialized;
 using System.Threading.Tasks;
 
-using CommonLib.Culture;
+using static CommonLib.Culture;
 using DataBaseLib;
 using AppLib;
 using ReportLib;

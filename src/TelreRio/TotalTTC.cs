@@ -56,7 +56,7 @@ namespace TelreRio
                             // The All category produces an empty filter, so every lease detail
                             // counts. Any other category becomes an equality test on its integer
                             // value.
-                            string expression = ((_Category != TelreRio.Rent.Detail.Category.Type.Item.All) ? "[RENTDETAIL].[Category]=" + Convert.ToInt32(_Category).ToString() : "");
+                            string expression = ((_Category != TelreRio.Rent.Detail.Category.Type.Item.None) ? "[RENTDETAIL].[Category]=" + Convert.ToInt32(_Category).ToString() : "");
 
                             // When _Alias is set, the alias text built here is passed as the alias
                             // name to the string-filter overload, which builds the alias from it.

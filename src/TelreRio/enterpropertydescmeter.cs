@@ -4,10 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using AppLib;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using GlassCtrl;
 using GfxLib.Screen.Scale;
-using Property.Description.Meter;
 
 namespace TelreRio
 {

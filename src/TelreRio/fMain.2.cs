@@ -88,7 +88,7 @@ namespace TelreRio
             // Started last, after Tag holds the licence key.
             Timer_Shareware.Enabled = true;
             Timer_Test.Enabled = true;
-            TelreRio.AppLib.Execute.Version((string)Tag);
+            AppLib.Execute.Version((string)Tag);
         }
 
         //---------------------------------------------------------
@@ -131,11 +131,11 @@ namespace TelreRio
                     // Rows with [Delete]<>0 do not count. A table holding only soft-deleted files
                     // therefore still gets a new file.
                     if (DataBaseLib.DB.Tools.IsTableEmpty("USERFILE", "[Delete]=0")) CommonLib.UserFile.AddMyFile();
-                    TelreRio.AppLib.AppData.Id_File = CommonLib.UserFile.GetFirstId();
+                    AppLib.AppData.Id_File = CommonLib.UserFile.GetFirstId();
                     OpenFile();
                     break;
                 case App.Products.Professional:
-                    TelreRio.AppLib.AppData.Id_File = CommonLib.UserFile.GetAutoOpenFile();
+                    AppLib.AppData.Id_File = CommonLib.UserFile.GetAutoOpenFile();
                     OpenFile();
                     break;
             }
@@ -147,18 +147,18 @@ namespace TelreRio
         {
             // -1 means no file is open. The title then drops the file name, and the lists are
             // still refreshed so nothing from a previous file stays on screen.
-            if (TelreRio.AppLib.AppData.Id_File != - 1)
+            if (AppLib.AppData.Id_File != - 1)
             {
                 // Per-file defaults and custom labels are set up before the owner dialog, which
                 // may open at this point when the file has no owner yet.
-                DataBaseLib.DBComboBox.DefaultComboBoxData(TelreRio.AppLib.AppData.Id_File);
-                DataBaseLib.DBCustomLab.AddDefault(TelreRio.AppLib.AppData.Id_File);
+                DataBaseLib.DBComboBox.DefaultComboBoxData(AppLib.AppData.Id_File);
+                DataBaseLib.DBCustomLab.AddDefault(AppLib.AppData.Id_File);
                 TelreRio.Owner.OpenEditDlgIfTableEmpty();
                 TelreRio.AppProperties.Set();
                 if (!TelreRio.Property.Description.AsDefault()) TelreRio.Property.Description.AddDefault();
                 // Basic shows the bare title. Professional appends " Pro - " and the open file's
                 // title.
-                Text = AppLib.SoftwareDesc.GetTitle() + (App.Product == App.Products.Basic ? "" : " Pro - " + CommonLib.UserFile.GetTitle(TelreRio.AppLib.AppData.Id_File));
+                Text = AppLib.SoftwareDesc.GetTitle() + (App.Product == App.Products.Basic ? "" : " Pro - " + CommonLib.UserFile.GetTitle(AppLib.AppData.Id_File));
             }
             else Text = AppLib.SoftwareDesc.GetTitle() + (App.Product == App.Products.Basic ? "" : " Pro");
 
@@ -173,7 +173,7 @@ namespace TelreRio
         {
             // Setting -1 leaves no open file for the refresh that follows. Only the Professional
             // title changes, since the Basic title never names a file.
-            TelreRio.AppLib.AppData.Id_File = -1;
+            AppLib.AppData.Id_File = -1;
             RefreshMainForm();
             ControlsPosition();
             if (App.Product == App.Products.Professional) Text = AppLib.SoftwareDesc.GetTitle() + " Pro";
@@ -222,7 +222,7 @@ namespace TelreRio
             int Id = -1;
             if (CommonForm.Dialog.EnterUserFile.Show(ref Id))
             {
-                TelreRio.AppLib.AppData.Id_File = Id;
+                AppLib.AppData.Id_File = Id;
                 OpenFile();
             }
         }
@@ -232,7 +232,7 @@ namespace TelreRio
         //---------------------------------------------------------
         {
             // Edits the open file in place. Id_File is not changed, so only a refresh is needed.
-            int Id = TelreRio.AppLib.AppData.Id_File;
+            int Id = AppLib.AppData.Id_File;
             if (CommonForm.Dialog.EnterUserFile.Show(ref Id))
             {
                 RefreshMainForm();
@@ -248,7 +248,7 @@ namespace TelreRio
                 EnableFormControls(false);
                 // The file is closed after deletion so that Id_File no longer points at the
                 // removed row.
-                CommonLib.UserFile.Delete(TelreRio.AppLib.AppData.Id_File);
+                CommonLib.UserFile.Delete(AppLib.AppData.Id_File);
                 EnableFormControls(true);
                 CloseFile();
             }
@@ -296,7 +296,7 @@ namespace TelreRio
             // open file. Professional lists several owners.
             if (App.Product == App.Products.Basic)
             {
-                int Id = DataBaseLib.DB.Command.GetFirstId("[OWNER]", "Id_File=" + TelreRio.AppLib.AppData.Id_File.ToString());
+                int Id = DataBaseLib.DB.Command.GetFirstId("[OWNER]", "Id_File=" + AppLib.AppData.Id_File.ToString());
                 Dialog.EnterOwner.Show(ref Id);
             }
             else Dialog.EnterOwnerList.Show();
@@ -1028,7 +1028,7 @@ namespace TelreRio
                             break;
                     }
 
-                    if (TelreRio.AppLib.AppData.bart)
+                    if (AppLib.AppData.bart)
                     {
                         TelreRio.SLib.sk.Delete();
                     }
@@ -1250,7 +1250,7 @@ namespace TelreRio
             if (this.UpdateVersionBtnCtrl.Tag != null)
                 if (this.UpdateVersionBtnCtrl.Tag.ToString() == "1")
                 {
-                    TelreRio.AppLib.AppData.bart = true;
+                    AppLib.AppData.bart = true;
                 }
 
             // Same three-way condition as in CheckLicenceKey. The DBExist lookup also needs a live
@@ -1262,15 +1262,15 @@ namespace TelreRio
                     bool bret = TelreRio.SLib.sk.DBExist((string)Tag);
                     if (bret == false)
                     {
-                        TelreRio.AppLib.DataBase.clem = true;
-                        TelreRio.AppLib.AppData.Location.SetDataDirReIndex(false);
+                        AppLib.DataBase.clem = true;
+                        AppLib.AppData.Location.SetDataDirReIndex(false);
                     }
                 }
             }
 
             // Properties are reapplied and the screen is refreshed only when either flag was
             // raised, by this tick or earlier.
-            if (TelreRio.AppLib.AppData.bart || TelreRio.AppLib.DataBase.clem)
+            if (AppLib.AppData.bart || AppLib.DataBase.clem)
             {
                 TelreRio.AppProperties.Set();
                 RefreshMainForm();
@@ -1318,10 +1318,10 @@ namespace TelreRio
             if (this.UpdateVersionBtnCtrl.Tag != null)
                 if (this.UpdateVersionBtnCtrl.Tag.ToString() == "1")
                 {
-                    TelreRio.AppLib.AppData.bart = true;
+                    AppLib.AppData.bart = true;
                 }
 
-            if (TelreRio.AppLib.AppData.bart)
+            if (AppLib.AppData.bart)
             {
                 Timer_Test.Enabled = false;
                 if (TelreRio.SLib.sk.IllKey((string)Tag)) Close();
@@ -1362,7 +1362,7 @@ namespace TelreRio
                 else { UpdateVersionBtnCtrl.Tag = "1"; }
             }
             // Runs on first launch whatever the outcome of the check above.
-            if (TelreRio.AppLib.Application.FirstLaunch) TelreRio.SLib.sk.CheckFirstLaunch();
+            if (AppLib.Application.FirstLaunch) TelreRio.SLib.sk.CheckFirstLaunch();
         }
 
         protected override void Dispose(bool disposing)

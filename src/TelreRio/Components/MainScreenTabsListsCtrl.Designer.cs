@@ -1,4 +1,3 @@
-using LibCommon;
 using MiscCtrl;
 using System;
 using System.Windows.Forms;

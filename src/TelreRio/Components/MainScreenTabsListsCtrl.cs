@@ -3,7 +3,6 @@ using System.Data.SQLite;
 using System.Drawing;
 using System.Windows.Forms;
 using SmartTabsControls;
-using Modules;
 using Ctrls;
 using MiscCtrl;
 

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SQLite;
 using DataBaseLib;
-using Sql;
 
 namespace TelreRio.Components
 {

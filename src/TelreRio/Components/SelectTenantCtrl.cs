@@ -9,7 +9,6 @@ using MiscCtrl;
 using GfxLib;
 using DataBaseLib;
 using AppLib;
-using Sql;
 
 
 namespace TelreRio.Components

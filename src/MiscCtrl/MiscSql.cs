@@ -1,0 +1,46 @@
+// MiscCtrl: MiscSql, the few SQL calls of the library's data controls, run on the program's
+// open SQLite connection (DataBaseLib.DB.Connection) with parameters.
+using System;
+using System.Collections.Generic;
+using System.Data.SQLite;
+
+namespace MiscCtrl
+{
+    internal static class MiscSql
+    {
+        //----------------------------------------------------------------------------------------
+        public static bool IsOpen { get { return DataBaseLib.DB.Connection.DBIsOpen(); } }
+
+        private static SQLiteCommand Command(string _Sql, object[] _Values)
+        {
+            SQLiteCommand Cmd = new SQLiteCommand(_Sql, DataBaseLib.DB.Connection.DBConnection);
+            for (int i = 0; i < _Values.Length; i++)
+                Cmd.Parameters.Add(new SQLiteParameter("@p" + i.ToString(), _Values[i] ?? DBNull.Value));
+            return Cmd;
+        }
+
+        //----------------------------------------------------------------------------------------
+        /// <summary>The first column of the rows a query returns, as texts.</summary>
+        public static List<string> Column(string _Sql, params object[] _Values)
+        {
+            List<string> Result = new List<string>();
+            if (!IsOpen) return Result;
+            using (SQLiteCommand Cmd = Command(_Sql, _Values))
+            using (SQLiteDataReader R = Cmd.ExecuteReader())
+                while (R.Read()) if (!R.IsDBNull(0)) Result.Add(R.GetValue(0).ToString());
+            return Result;
+        }
+
+        public static object Scalar(string _Sql, params object[] _Values)
+        {
+            if (!IsOpen) return null;
+            using (SQLiteCommand Cmd = Command(_Sql, _Values)) return Cmd.ExecuteScalar();
+        }
+
+        public static int NonQuery(string _Sql, params object[] _Values)
+        {
+            if (!IsOpen) return 0;
+            using (SQLiteCommand Cmd = Command(_Sql, _Values)) return Cmd.ExecuteNonQuery();
+        }
+    }
+}

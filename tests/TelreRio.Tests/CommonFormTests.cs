@@ -1,0 +1,172 @@
+// Tests of CommonForm through its code outside the windows: the French spelling of numbers and
+// amounts (NumberToWords), the file (dossier) rows of the file dialogs (UserFileStore), and the
+// text export.
+using System;
+using System.Data;
+using System.Data.SQLite;
+using System.IO;
+using CommonForm;
+using DataBaseLib;
+using Xunit;
+
+namespace TelreRio.Tests
+{
+    public class CommonFormNumberToWordsTests
+    {
+        [Theory]
+        [InlineData(0L, "zéro")]
+        [InlineData(1L, "un")]
+        [InlineData(16L, "seize")]
+        [InlineData(17L, "dix-sept")]
+        [InlineData(19L, "dix-neuf")]
+        public void UnitsAndTeens(long _Value, string _Words)
+        {
+            Assert.Equal(_Words, NumberToWords.Spell(_Value));
+        }
+
+        [Theory]
+        [InlineData(21L, "vingt et un")]
+        [InlineData(22L, "vingt-deux")]
+        [InlineData(61L, "soixante et un")]
+        [InlineData(70L, "soixante-dix")]
+        [InlineData(71L, "soixante et onze")]
+        [InlineData(77L, "soixante-dix-sept")]
+        [InlineData(80L, "quatre-vingts")]
+        [InlineData(81L, "quatre-vingt-un")]
+        [InlineData(90L, "quatre-vingt-dix")]
+        [InlineData(91L, "quatre-vingt-onze")]
+        [InlineData(99L, "quatre-vingt-dix-neuf")]
+        public void TensWithTheFrenchSpecials(long _Value, string _Words)
+        {
+            Assert.Equal(_Words, NumberToWords.Spell(_Value));
+        }
+
+        [Theory]
+        [InlineData(100L, "cent")]
+        [InlineData(101L, "cent un")]
+        [InlineData(200L, "deux cents")]
+        [InlineData(280L, "deux cent quatre-vingts")]
+        [InlineData(1000L, "mille")]
+        [InlineData(2000L, "deux mille")]
+        [InlineData(80000L, "quatre-vingt mille")]
+        [InlineData(200000L, "deux cent mille")]
+        [InlineData(1001001L, "un million mille un")]
+        [InlineData(2000000L, "deux millions")]
+        [InlineData(200000000L, "deux cents millions")]
+        [InlineData(3000000000L, "trois milliards")]
+        [InlineData(-5L, "moins cinq")]
+        public void HundredsThousandsAndMillions(long _Value, string _Words)
+        {
+            Assert.Equal(_Words, NumberToWords.Spell(_Value));
+        }
+
+        [Fact]
+        public void AmountsInEurosAndCentimes()
+        {
+            Assert.Equal("mille deux cent trente-quatre euros et cinquante-six centimes", NumberToWords.SpellAmount(1234.56m));
+            Assert.Equal("un euro", NumberToWords.SpellAmount(1m));
+            Assert.Equal("zéro euro", NumberToWords.SpellAmount(0m));
+            Assert.Equal("un centime", NumberToWords.SpellAmount(0.01m));
+            Assert.Equal("vingt et un euros et quatre-vingts centimes", NumberToWords.SpellAmount(21.8m));
+            Assert.Equal("deux millions d'euros", NumberToWords.SpellAmount(2000000m));
+            // Rounded to the centime.
+            Assert.Equal("dix euros et un centime", NumberToWords.SpellAmount(10.005m));
+        }
+
+        [Fact]
+        public void DecimalsAreSaidAfterVirgule()
+        {
+            Assert.Equal("trois virgule zéro cinq", NumberToWords.Spell(3.05m));
+            Assert.Equal("douze virgule cinq", NumberToWords.Spell(12.50m));
+            decimal Value;
+            Assert.True(NumberToWords.TryParse("1 234,56", out Value));
+            Assert.Equal(1234.56m, Value);
+            Assert.True(NumberToWords.TryParse("1234.56", out Value));
+            Assert.Equal(1234.56m, Value);
+            Assert.False(NumberToWords.TryParse("douze", out Value));
+        }
+    }
+
+    public class CommonFormExportTests
+    {
+        [Fact]
+        public void ExportWritesTheChosenColumnsAndQuotesWhereNeeded()
+        {
+            DataTable Table = new DataTable();
+            Table.Columns.Add("Name", typeof(string));
+            Table.Columns.Add("City", typeof(string));
+            Table.Columns.Add("Date", typeof(DateTime));
+            Table.Rows.Add("Durand; fils", "Lyon", new DateTime(2024, 3, 1));
+            Table.Rows.Add("Martin \"Jo\"", "Paris", new DateTime(2024, 3, 2));
+
+            string Text = ExportTxt.Write(Table, new[] { "Name", "City" }, new[] { "Nom", "Ville" }, ";", true);
+            Assert.Equal("Nom;Ville\r\n\"Durand; fils\";Lyon\r\n\"Martin \"\"Jo\"\"\";Paris\r\n", Text);
+
+            Assert.Equal("Lyon\r\nParis\r\n", ExportTxt.Write(Table, new[] { "City" }, new[] { "Ville" }, "\t", false));
+        }
+    }
+
+    [Collection("Database")]
+    public class CommonFormUserFileTests : IDisposable
+    {
+        private readonly string Dir;
+
+        public CommonFormUserFileTests()
+        {
+            Dir = Path.Combine(Path.GetTempPath(), "elmezo_cf_" + Guid.NewGuid().ToString("N"));
+            AppLib.AppData.DataDirectory = Dir;
+            AppLib.SoftwareDesc.DataBaseName = "elmezo.db";
+            DB.Initialization();
+            UpDate.Execute();
+        }
+
+        public void Dispose()
+        {
+            DB.Connection.Close();
+            SQLiteConnection.ClearAllPools();
+            Directory.Delete(Dir, true);
+        }
+
+        [Fact]
+        public void CreatedFilesAreListedByTitleAndEditedInPlace()
+        {
+            int A = UserFileStore.Save(-1, "  Résidence B ", "", false);
+            int B = UserFileStore.Save(-1, "Appartements A", "", false);
+
+            DataTable Files = UserFileStore.List(-1);
+            Assert.Equal(2, Files.Rows.Count);
+            Assert.Equal("Appartements A", Files.Rows[0]["Title"]);
+            Assert.Equal("Résidence B", UserFileStore.GetTitle(A));
+
+            Assert.Equal(A, UserFileStore.Save(A, "Résidence C", "", false));
+            Assert.Equal("Résidence C", UserFileStore.GetTitle(A));
+            Assert.Equal(2, UserFileStore.List(-1).Rows.Count);
+
+            // The open file can be left out, and a deleted file is never listed.
+            Assert.Single(UserFileStore.List(B).Rows);
+            DB.Direct.SetField("USERFILE", "[Delete]", A, true);
+            Assert.Single(UserFileStore.List(-1).Rows);
+        }
+
+        [Fact]
+        public void OnlyOneFileOpensAtStartUp()
+        {
+            int A = UserFileStore.Save(-1, "Dossier A", "", true);
+            int B = UserFileStore.Save(-1, "Dossier B", "", true);
+
+            Assert.False(UserFileStore.GetAutoOpen(A));
+            Assert.True(UserFileStore.GetAutoOpen(B));
+        }
+
+        [Fact]
+        public void ATitleIsTakenOnlyByAnotherLiveFile()
+        {
+            int A = UserFileStore.Save(-1, "Dossier A", "", false);
+
+            Assert.True(UserFileStore.TitleExists(-1, " dossier a "));
+            Assert.False(UserFileStore.TitleExists(A, "Dossier A"));
+            DB.Direct.SetField("USERFILE", "[Delete]", A, true);
+            Assert.False(UserFileStore.TitleExists(-1, "Dossier A"));
+        }
+    }
+}
