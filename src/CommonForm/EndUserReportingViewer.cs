@@ -42,7 +42,7 @@ namespace CommonForm
 				
 				if (AppData.bart && Numeric.Random.Win1on3())
 				{
-					Msg.Error.SQLiteConnection();
+					TelreRio.Msg.Error.SQLiteConnection();
 				}
 				else
 				{	

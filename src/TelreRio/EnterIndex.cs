@@ -10,8 +10,6 @@ using CommonLib;
 using static DataBaseLib.DB;
 using GlassCtrl;
 using GfxLib;
-using EditorCtrl;
-using PreviewCtrl;
 
 namespace TelreRio
 {

@@ -4,7 +4,6 @@ namespace TelreRio
     using System;
     using System.Windows.Forms;
 
-    using CommonControls;
 
     using AppLib;
     using CommonLib;

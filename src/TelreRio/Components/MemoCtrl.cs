@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using CommonLib;
 using AppLib;
-using Ctrls.Forms;
 
 namespace TelreRio.Components
 {

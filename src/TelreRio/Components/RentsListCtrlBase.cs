@@ -1,0 +1,365 @@
+// RentsListCtrlBase: the grid shared by the lists of rent calls, rents to call, rent details,
+// payments, accounts, reminders, indexes and revaluations. It runs the list's SELECT on the open
+// file (AppLib.AppData.Id_File) with the keyword search, the saved filter, the sort and the year
+// of the caller, shows the rows in a DataGridView, and wires the buttons and menu items the
+// window hands over (ControlAdd, ControlEdit, ...) to the list's actions.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Xml;
+
+namespace TelreRio.Components
+{
+    [ToolboxItem(false)]
+    public class RentsListCtrlBase : UserControl
+    {
+        //------------------------------------------------------------------------------------
+        /// <summary>Carries the Id of the row concerned with the list's events.</summary>
+        public class ListEventArgs : EventArgs
+        {
+            private int _Id;
+            public ListEventArgs(int Id) { _Id = Id; }
+            public int Id { get { return _Id; } }
+        }
+
+        //------------------------------------------------------------------------------------
+        /// <summary>Whether the control of an action is shown and may be used.</summary>
+        [TypeConverter(typeof(ExpandableObjectConverter))]
+        public class ActionState
+        {
+            internal Action Changed;
+            private bool _Enabled = true;
+            private bool _Visible = true;
+            public bool Enabled { get { return _Enabled; } set { _Enabled = value; if (Changed != null) Changed(); } }
+            public bool Visible { get { return _Visible; } set { _Visible = value; if (Changed != null) Changed(); } }
+        }
+
+        //------------------------------------------------------------------------------------
+        /// <summary>One action of the list: the control that starts it, its state, its menu item.</summary>
+        protected class ListAction
+        {
+            public Component Control;
+            public ActionState State = new ActionState();
+            public ToolStripMenuItem MenuItem;
+            public bool NeedRow;
+            public Action Run;
+        }
+
+        protected DataGridView Grid_List;
+        protected ContextMenuStrip Menu_List;
+        protected DataTable Table;
+        private List<ListAction> Actions = new List<ListAction>();
+        private bool Created;
+        private int _Id = -1;
+
+        //------------------------------------------------------------------------------------
+        public RentsListCtrlBase()
+        {
+            Grid_List = new DataGridView();
+            Grid_List.Dock = DockStyle.Fill;
+            Grid_List.ReadOnly = true;
+            Grid_List.AllowUserToAddRows = false;
+            Grid_List.AllowUserToDeleteRows = false;
+            Grid_List.AllowUserToResizeRows = false;
+            Grid_List.RowHeadersVisible = false;
+            Grid_List.MultiSelect = false;
+            Grid_List.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            Grid_List.BackgroundColor = Color.White;
+            Grid_List.BorderStyle = BorderStyle.None;
+            Grid_List.AutoGenerateColumns = true;
+            Grid_List.DoubleClick += (s, e) => { OnDoubleClick(e); if (DoubleClickEdit && Id != -1) EditRow(); };
+            Grid_List.SelectionChanged += (s, e) => { UpdateActions(); OnRowChanged(); };
+            Grid_List.DataBindingComplete += (s, e) => FormatColumns();
+            Grid_List.Resize += (s, e) => AdjustColumn();
+            Menu_List = new ContextMenuStrip();
+            Menu_List.Opening += (s, e) => { UpdateActions(); e.Cancel = !ShowContextMenuStrip || Menu_List.Items.Count == 0; };
+            Grid_List.ContextMenuStrip = Menu_List;
+            Controls.Add(Grid_List);
+        }
+
+        #region Properties
+        //------------------------------------------------------------------------------------
+        /// <summary>Id of the selected row; set it to select that row at the next refresh.</summary>
+        [Browsable(false)]
+        public int Id
+        {
+            get { return Created && Grid_List.CurrentRow != null ? DataBaseLib.DataGrid.GetSelectedRowId(Grid_List) : _Id; }
+            set { _Id = value; if (Created) DataBaseLib.DataGrid.MoveToIndex(Grid_List, value); }
+        }
+        public int GetId() { return Id; }
+        /// <summary>Number of rows listed (the designer's value is not used).</summary>
+        public int RowCount { get { return Table != null ? Table.Rows.Count : 0; } set { } }
+        public string[] VisibleColumns { get; set; } = new string[0];
+        public string AdjustedColumnSize { get; set; } = "";
+        public Font RowHeaderFont { get; set; } = new Font("Arial", 9F, FontStyle.Bold);
+        public Font RowsFont { get; set; } = new Font("Arial", 8F);
+        public int RowHeaderHeight { get; set; } = 30;
+        public int RowsHeight { get; set; } = 25;
+        public bool ShowContextMenuStrip { get; set; } = true;
+        public bool DoubleClickEdit { get; set; } = true;
+        public bool EnableSortColumns { get; set; } = true;
+        public bool ShadowTopVisible { get; set; }
+        public bool LegendVisible { get; set; }
+        public string AlphaCharFilter { get; set; } = "";
+        /// <summary>Condition added to the list's own (a WHERE expression without the keyword).</summary>
+        public string SqlExpression { get; set; } = "";
+        /// <summary>Saved filter (XML of CommonLib.DataList).</summary>
+        public string QueryList { get; set; } = "";
+        /// <summary>Sort order (XML of CommonLib.DataList).</summary>
+        public string SortFieldsList { get; set; } = "";
+        /// <summary>Columns searched by keyword (XML of CommonLib.DataList).</summary>
+        public string KeyWordFieldsList { get; set; } = "";
+        public string SearchKeyWord { get; set; } = "";
+        public string XmlDataBaseFieldsModel { get; set; } = "";
+        public int Year { get; set; }
+        public bool YearPeriod { get; set; } = true;
+        public bool YearsTabsVisible { get; set; }
+        public DateTime Date1 { get; set; } = DateTime.MinValue;
+        public DateTime Date2 { get; set; } = DateTime.MinValue;
+        public int LeaseId { get; set; } = -1;
+        public int TenantId { get; set; } = -1;
+        public int PropertyId { get; set; } = -1;
+        public int OwnerId { get; set; } = -1;
+        /// <summary>With no lease chosen (LeaseId -1), list nothing instead of every row.</summary>
+        public bool EmptyIfNoSelectedLease { get; set; }
+        #endregion
+
+        #region Data
+        //------------------------------------------------------------------------------------
+        /// <summary>SELECT ... FROM ... of the list.</summary>
+        protected virtual string SelectFrom() { return ""; }
+        /// <summary>The list's own conditions (file, lease, year...), joined by AND.</summary>
+        protected virtual List<string> Conditions() { return new List<string>(); }
+        /// <summary>GROUP BY / ORDER BY used when the sort list gives none.</summary>
+        protected virtual string GroupBy() { return ""; }
+        protected virtual string DefaultOrderBy() { return ""; }
+        /// <summary>Titles, formats and widths of the columns.</summary>
+        protected virtual void SetupColumns() { }
+        protected virtual void OnRefreshed() { }
+        protected virtual void OnRowChanged() { }
+        protected virtual void EditRow() { }
+
+        //------------------------------------------------------------------------------------
+        /// <summary>The file's condition, for the lists whose table has an Id_File column.</summary>
+        protected static string FileCondition(string _Table)
+        {
+            return "[" + _Table + "].[Id_File]=" + AppLib.AppData.Id_File.ToString();
+        }
+
+        //------------------------------------------------------------------------------------
+        public void CreateDataSet()
+        {
+            if (Created) return;
+            Created = true;
+            Grid_List.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+        }
+
+        //------------------------------------------------------------------------------------
+        /// <summary>The complete SQL of the list with every condition the caller set.</summary>
+        public string GetSql()
+        {
+            List<string> Where = Conditions();
+            if (!string.IsNullOrEmpty(SqlExpression)) Where.Add("(" + SqlExpression + ")");
+            if (!string.IsNullOrEmpty(SearchKeyWord) && !string.IsNullOrEmpty(KeyWordFieldsList))
+            {
+                string Keywords = CommonLib.DataList.Sql.GetKeywordsWhereString(XmlDataBaseFieldsModel, KeyWordFieldsList, SearchKeyWord);
+                if (Keywords != "") Where.Add("(" + Keywords + ")");
+            }
+            if (!string.IsNullOrEmpty(QueryList))
+            {
+                string Filter = CommonLib.DataList.Sql.GetWhereString(XmlDataBaseFieldsModel, QueryList, false);
+                if (Filter != "") Where.Add("(" + Filter + ")");
+            }
+            string OrderBy = SortOrderBy();
+            if (OrderBy == "") OrderBy = DefaultOrderBy();
+            return SelectFrom() + (Where.Count > 0 ? " WHERE " + string.Join(" AND ", Where) : "") + " " + GroupBy() + (OrderBy != "" ? " ORDER BY " + OrderBy : "");
+        }
+
+        //------------------------------------------------------------------------------------
+        /// <summary>The rows of the list as a table.</summary>
+        public DataTable GetData()
+        {
+            DataBaseLib.DB.QueryDataSet Query = new DataBaseLib.DB.QueryDataSet();
+            Query.Sql.Lines.Add(GetSql());
+            Query.Open();
+            DataTable Result = Query.DataSet.Tables.Count > 0 ? Query.DataSet.Tables[0] : new DataTable();
+            return Result;
+        }
+
+        //------------------------------------------------------------------------------------
+        public void RefreshList() { RefreshList(Id); }
+        public void RefreshList(int _SelectId)
+        {
+            if (DesignMode || !DataBaseLib.DB.Connection.DBIsOpen()) return;
+            CreateDataSet();
+            _Id = _SelectId;
+            if (EmptyIfNoSelectedLease && LeaseId == -1) Table = GetEmpty();
+            else Table = GetData();
+            Grid_List.DataSource = Table;
+            Grid_List.ColumnHeadersHeight = Math.Max(RowHeaderHeight, 4);
+            Grid_List.RowTemplate.Height = RowsHeight;
+            Grid_List.ColumnHeadersDefaultCellStyle.Font = RowHeaderFont;
+            DataBaseLib.DataGrid.ColumnsFont(Grid_List, RowsFont, true);
+            FormatColumns();
+            if (_SelectId != -1) DataBaseLib.DataGrid.MoveToIndex(Grid_List, _SelectId);
+            UpdateActions();
+            OnRefreshed();
+        }
+
+        //------------------------------------------------------------------------------------
+        private DataTable GetEmpty()
+        {
+            DataTable Empty = GetData().Clone();
+            return Empty;
+        }
+
+        //------------------------------------------------------------------------------------
+        private void FormatColumns()
+        {
+            if (Grid_List.Columns.Count == 0) return;
+            SetupColumns();
+            if (!EnableSortColumns) DataBaseLib.DataGrid.DisableColumnSort(Grid_List, false);
+            if (VisibleColumns != null && VisibleColumns.Length > 0)
+            {
+                bool Any = false;
+                foreach (string Name in VisibleColumns) if (Grid_List.Columns.Contains(Name)) Any = true;
+                if (Any) DataBaseLib.DataGrid.VisibleColumns(Grid_List, VisibleColumns);
+            }
+            AdjustColumn();
+        }
+
+        private void AdjustColumn()
+        {
+            if (!string.IsNullOrEmpty(AdjustedColumnSize)) DataBaseLib.DataGrid.NoScrollResizeColumn(Grid_List, AdjustedColumnSize);
+        }
+
+        //------------------------------------------------------------------------------------
+        /// <summary>Title, format and width of a column when the list has it.</summary>
+        protected void Column(string _Name, string _Title, string _Format, int _Width)
+        {
+            if (!Grid_List.Columns.Contains(_Name)) return;
+            DataGridViewColumn Col = Grid_List.Columns[_Name];
+            Col.HeaderText = _Title;
+            if (_Format != "") Col.DefaultCellStyle.Format = _Format;
+            if (_Format == "C2" || _Format == "N2" || _Format == "N3") Col.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            if (_Format == "d") Col.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            if (_Width > 0) Col.Width = _Width;
+        }
+
+        //------------------------------------------------------------------------------------
+        /// <summary>ORDER BY from the sort list: the fields' model expressions, else their names.</summary>
+        private string SortOrderBy()
+        {
+            if (string.IsNullOrEmpty(SortFieldsList)) return "";
+            List<string> Parts = new List<string>();
+            try
+            {
+                XmlDocument Doc = new XmlDocument();
+                Doc.LoadXml(SortFieldsList);
+                XmlDocument Model = null;
+                if (!string.IsNullOrEmpty(XmlDataBaseFieldsModel)) { Model = new XmlDocument(); Model.LoadXml(XmlDataBaseFieldsModel); }
+                foreach (XmlNode Node in Doc.SelectNodes("Sorts/Sort"))
+                {
+                    XmlNode Field = Node.SelectSingleNode("FieldName");
+                    XmlNode Order = Node.SelectSingleNode("Order");
+                    if (Field == null || Field.InnerText == "") continue;
+                    string Expression = null;
+                    if (Model != null)
+                        foreach (XmlNode Def in Model.SelectNodes("//DATAFIELDS"))
+                        {
+                            XmlNode N = Def.SelectSingleNode("Name"), E = Def.SelectSingleNode("Expression");
+                            if (N != null && N.InnerText == Field.InnerText && E != null && E.InnerText.Trim() != "") Expression = "(" + E.InnerText + ")";
+                        }
+                    // A field of the model that the list's SQL cannot name is left out.
+                    if (Expression == null) continue;
+                    Parts.Add(Expression + (Order != null && Order.InnerText.ToUpper() == "DESC" ? " DESC" : " ASC"));
+                }
+            }
+            catch (XmlException) { return ""; }
+            return string.Join(", ", Parts);
+        }
+        #endregion
+
+        #region Actions
+        //------------------------------------------------------------------------------------
+        /// <summary>Declares an action of the list, with its context menu entry.</summary>
+        protected ListAction NewAction(string _Text, bool _NeedRow, Action _Run)
+        {
+            ListAction Act = new ListAction();
+            Act.NeedRow = _NeedRow;
+            Act.Run = _Run;
+            Act.State.Changed = UpdateActions;
+            if (_Text != "")
+            {
+                Act.MenuItem = new ToolStripMenuItem(_Text);
+                Act.MenuItem.Click += (s, e) => RunAction(Act);
+                Menu_List.Items.Add(Act.MenuItem);
+            }
+            Actions.Add(Act);
+            return Act;
+        }
+
+        //------------------------------------------------------------------------------------
+        /// <summary>Hands an action the button or menu item of the window that starts it.</summary>
+        protected void SetControl(ListAction _Action, Component _Control)
+        {
+            if (_Action.Control == _Control) return;
+            if (_Action.Control is Control) ((Control)_Action.Control).Click -= ActionControl_Click;
+            if (_Action.Control is ToolStripItem) ((ToolStripItem)_Action.Control).Click -= ActionControl_Click;
+            _Action.Control = _Control;
+            if (_Control is Control) ((Control)_Control).Click += ActionControl_Click;
+            if (_Control is ToolStripItem) ((ToolStripItem)_Control).Click += ActionControl_Click;
+            UpdateActions();
+        }
+
+        private void ActionControl_Click(object sender, EventArgs e)
+        {
+            foreach (ListAction Act in Actions)
+                if (Act.Control == sender) { RunAction(Act); return; }
+        }
+
+        //------------------------------------------------------------------------------------
+        protected void RunAction(ListAction _Action)
+        {
+            if (!_Action.State.Enabled || !_Action.State.Visible) return;
+            if (_Action.NeedRow && Id == -1) return;
+            _Action.Run();
+        }
+
+        //------------------------------------------------------------------------------------
+        /// <summary>Shows and enables the controls of the actions for the selected row.</summary>
+        protected void UpdateActions()
+        {
+            bool HasRow = Table != null && Grid_List.CurrentRow != null;
+            foreach (ListAction Act in Actions)
+            {
+                bool Enabled = Act.State.Enabled && (!Act.NeedRow || HasRow) && ActionEnabled(Act);
+                if (Act.Control is Control) { ((Control)Act.Control).Visible = Act.State.Visible; ((Control)Act.Control).Enabled = Enabled; }
+                if (Act.Control is ToolStripItem) { ((ToolStripItem)Act.Control).Visible = Act.State.Visible; ((ToolStripItem)Act.Control).Enabled = Enabled; }
+                if (Act.MenuItem != null) { Act.MenuItem.Visible = Act.State.Visible; Act.MenuItem.Enabled = Enabled; }
+            }
+        }
+
+        /// <summary>A list's own rule on whether an action may run now.</summary>
+        protected virtual bool ActionEnabled(ListAction _Action) { return true; }
+
+        //------------------------------------------------------------------------------------
+        /// <summary>Value of a column of the selected row, or null.</summary>
+        protected object SelectedValue(string _Column)
+        {
+            if (Grid_List.CurrentRow == null || !Grid_List.Columns.Contains(_Column)) return null;
+            object Value = Grid_List.CurrentRow.Cells[_Column].Value;
+            return Value == DBNull.Value ? null : Value;
+        }
+
+        /// <summary>Asks before deleting; true when the user agrees.</summary>
+        protected static bool ConfirmDelete(string _What)
+        {
+            return MessageBox.Show("Voulez-vous vraiment supprimer " + _What + " ?", "Suppression", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+        }
+        #endregion
+    }
+}
