@@ -27,7 +27,8 @@ namespace MiscCtrl
             _Menu.Items.Add("Choisir une image...", null, (s, e) => ChooseImage());
             _Menu.Items.Add("Supprimer l'image", null, (s, e) => { Image = null; Tag = "-"; });
             _Menu.Items.Add("Afficher l'image", null, (s, e) => OpenImage());
-            if (CanImageRotation) _Menu.Items.Add("Pivoter", null, (s, e) => Rotate());
+            ToolStripItem Turn = _Menu.Items.Add("Pivoter", null, (s, e) => Rotate());
+            _Menu.Opening += (s, e) => Turn.Visible = CanImageRotation;
         }
 
         #region Propriétés

@@ -184,7 +184,7 @@ namespace MiscCtrl
         #endregion
 
         //----------------------------------------------------------------------------------------
-        private int TabHeight { get { return Math.Max(10, (Height - CharTabTopMargin) / Tabs.Length); } }
+        private int TabHeight { get { return Math.Max(1, (Height - CharTabTopMargin) / Tabs.Length); } }
 
         private int TabAt(Point _P)
         {

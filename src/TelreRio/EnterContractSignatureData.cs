@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using MiscCtrl;
 using GlassCtrl;
-using Ctrls.Properties;
 using System.Drawing.Imaging;
 using System.Security.Principal;
 using System.Runtime.CompilerServices;

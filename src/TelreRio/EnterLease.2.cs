@@ -749,6 +749,88 @@ namespace TelreRio
 
         }
 
+    
+
+        //------------------------------------------------------------------------------------
+        // Report menu of the print button: each item prints one report of this lease, after
+        // the lease has been saved.
+        //------------------------------------------------------------------------------------
+        private void Btn_Print_MouseClick(object sender, MouseEventArgs e)
+        {
+            CommonLib.WinForm.ShowMenu(0, -CommonLib.WinForm.MenuHeight(Menu_Report), this,
+                Menu_Report, e, PointToClient(MousePosition).X, PointToClient(MousePosition).Y);
+        }
+
+        private void SaveBeforeReport()
+        {
+            SaveData();
+            Query_Enter.Post();
+        }
+
+        private void Menu_Report_Fich_Click(object sender, EventArgs e) { SaveBeforeReport(); Reports.Lease.Fich(Id_Lease); }
+        private void Menu_Report_Contract_Click(object sender, EventArgs e) { SaveBeforeReport(); Reports.Lease.Contract(Id_Lease); }
+        private void Menu_Report_RentCall_Click(object sender, EventArgs e) { SaveBeforeReport(); Reports.Rent.List("[LEASE].[Id]=" + Id_Lease.ToString()); }
+        private void Menu_Report_RentToCall_Click(object sender, EventArgs e) { SaveBeforeReport(); Reports.Rent.ToCall.List(TelreRio.Rent.ToCall.XmlData.Lease.ToString(Id_Lease)); }
+        private void Menu_Report_Expenses_Click(object sender, EventArgs e) { SaveBeforeReport(); Reports.Expense.List("[LEASE].[Id]=" + Id_Lease.ToString()); }
+        private void Menu_Report_ExpensesAdjustement_Click(object sender, EventArgs e) { SaveBeforeReport(); Reports.Expense.Adjustement.List("[LEASE].[Id]=" + Id_Lease.ToString()); }
+        private void Menu_Report_Payment_Click(object sender, EventArgs e) { SaveBeforeReport(); Reports.Payment.List("[LEASE].[Id]=" + Id_Lease.ToString(), true); }
+        // The account item only opens its sub-menu (all, rents, charges).
+        private void Menu_Report_Account_Click(object sender, EventArgs e) { }
+        private void Menu_Report_Account_All_Click(object sender, EventArgs e) { SaveBeforeReport(); Reports.Lease.Account(Id_Lease, TelreRio.Account.Type.All); }
+        private void Menu_Report_Account_Rent_Click(object sender, EventArgs e) { SaveBeforeReport(); Reports.Lease.Account(Id_Lease, TelreRio.Account.Type.Rent); }
+        private void Menu_Report_Account_Expense_Click(object sender, EventArgs e) { SaveBeforeReport(); Reports.Lease.Account(Id_Lease, TelreRio.Account.Type.Expense); }
+
+        /// <summary>
+        /// The certificate prints only when the lease balance is zero or positive; a negative
+        /// balance means the tenant's account is in debit.
+        /// </summary>
+        private void Menu_Report_PaymentCertificate_Click(object sender, EventArgs e)
+        {
+            SaveBeforeReport();
+            if (Lease.Calc.Balance.TotalTTC(Id_Lease) >= 0M) Reports.Lease.PaymentCertificate(Id_Lease);
+            else MessageBox.Show("Impression Impossible.\r\n\r\nLe compte de ce locataire est débiteur.", "ATTENTION !!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+
+        //------------------------------------------------------------------------------------
+        /// <summary>
+        /// A double click on the locked code unlocks it after confirmation; the "force" tag keeps
+        /// it editable through ControlsState.
+        /// </summary>
+        private void Ed_Code_DoubleClick(object sender, EventArgs e)
+        {
+            if (!Ed_Code.ReadOnly) return;
+            if (MessageBox.Show("Voulez-vous modifier le code de ce bail ?", "Code", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                Ed_Code.Tag = "force";
+                Ed_Code.ReadOnly = false;
+                Ed_Code.Focus();
+            }
+        }
+
+        /// <summary>
+        /// A double click on the contract date opens the signature data (date, city, number of
+        /// copies) of the contract.
+        /// </summary>
+        private void DateTime_Contract_Date_DoubleClick(object sender, EventArgs e)
+        {
+            if (DateTime_Contract_Date.ReadOnly) return;
+            DateTime Date = Convert.ToDateTime(DateTime_Contract_Date.Value);
+            string City = Query_Enter.GetField("Contract_City").ToString();
+            int Copies = Convert.ToInt32(Query_Enter.GetField("Contract_NumberOfCopies"));
+            if (Dialog.EnterContractSignatureData.Show(ref Date, ref City, ref Copies))
+            {
+                DateTime_Contract_Date.Value = Date;
+                Query_Enter.SetField("Contract_City", City);
+                Query_Enter.SetField("Contract_NumberOfCopies", Copies);
+            }
+        }
+
+        /// <summary>A double click on the first rent date sets it to the contract date.</summary>
+        private void DateTime_FirstRent_Date_DoubleClick(object sender, EventArgs e)
+        {
+            if (!DateTime_FirstRent_Date.ReadOnly) DateTime_FirstRent_Date.Value = DateTime_Contract_Date.Value;
+        }
+
     }
 
 }

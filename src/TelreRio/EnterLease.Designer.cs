@@ -884,5 +884,230 @@ namespace TelreRio
 			this.Lab_RentSubsidyAmount.TextBlink = false;
 			this.Lab_RentSubsidyAmount.TextBlinkInterval = 700;
 		}
+
+		//----------------------------------------------------------------------------------------
+		/// <summary>
+		/// The rest of the rent group (totals captions, housing aid, frequency) and the "Loyers",
+		/// "Garants" and "Documents" pages with their lists.
+		/// </summary>
+		private void InitializeComponentPart3()
+		{
+			//
+			// Totals captions and values
+			//
+			this.Lab_HT_Total.Dock = DockStyle.Fill;
+			this.Lab_HT_Total.Name = "Lab_HT_Total";
+			this.Lab_HT_Total.Text = "Total HT";
+			this.Lab_HT_Total.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+			this.labelPlus2.Dock = DockStyle.Fill;
+			this.labelPlus2.Name = "labelPlus2";
+			this.labelPlus2.Text = "Remise";
+			this.labelPlus2.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+			this.labelPlus4.Dock = DockStyle.Fill;
+			this.labelPlus4.Name = "labelPlus4";
+			this.labelPlus4.Text = "TVA";
+			this.labelPlus4.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+			this.labelPlus5.Dock = DockStyle.Fill;
+			this.labelPlus5.Name = "labelPlus5";
+			this.labelPlus5.Text = "Aide au logement";
+			this.labelPlus5.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+			this.Lab_TTC_Total.Dock = DockStyle.Fill;
+			this.Lab_TTC_Total.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+			this.Lab_TTC_Total.Name = "Lab_TTC_Total";
+			this.Lab_TTC_Total.Text = "Total TTC";
+			this.Lab_TTC_Total.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+			this.Lab_TotalHT.Dock = DockStyle.Fill;
+			this.Lab_TotalHT.Name = "Lab_TotalHT";
+			this.Lab_TotalHT.Text = "0,00 €";
+			this.Lab_TotalHT.TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
+			this.Lab_TotalRemise.Dock = DockStyle.Fill;
+			this.Lab_TotalRemise.Name = "Lab_TotalRemise";
+			this.Lab_TotalRemise.Text = "0,00 €";
+			this.Lab_TotalRemise.TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
+			this.Lab_TotalTVA.Dock = DockStyle.Fill;
+			this.Lab_TotalTVA.Name = "Lab_TotalTVA";
+			this.Lab_TotalTVA.Text = "0,00 €";
+			this.Lab_TotalTVA.TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
+			//
+			// RentFrequency
+			//
+			this.RentFrequency.Location = new System.Drawing.Point(10, 256);
+			this.RentFrequency.Name = "RentFrequency";
+			this.RentFrequency.ReadOnly = false;
+			this.RentFrequency.Size = new System.Drawing.Size(150, 35);
+			this.RentFrequency.TabIndex = 2;
+			this.RentFrequency.Tag = "ReadOnly";
+			this.RentFrequency.Title = "Fréquence des loyers";
+			this.RentFrequency.TitleVisible = true;
+			this.RentFrequency.Value = Rent.Frequency.Type.Item.Monthly;
+			this.RentFrequency.Change += new TelreRio.Components.RentFrequency.ChangeHandler(this.Ed_TextChanged);
+			//
+			// label2
+			//
+			this.label2.AutoSize = true;
+			this.label2.Font = new System.Drawing.Font("Arial", 8.25F);
+			this.label2.Location = new System.Drawing.Point(10, 301);
+			this.label2.Name = "label2";
+			this.label2.Size = new System.Drawing.Size(150, 14);
+			this.label2.TabIndex = 190;
+			this.label2.Text = "Aide au logement (APL)";
+			//
+			// Ed_RentSubsidyAmount
+			//
+			this.Ed_RentSubsidyAmount.AcceptNegativeValue = false;
+			this.Ed_RentSubsidyAmount.DigitsCount = 2;
+			this.Ed_RentSubsidyAmount.Font = new System.Drawing.Font("Arial", 8.25F);
+			this.Ed_RentSubsidyAmount.Location = new System.Drawing.Point(10, 316);
+			this.Ed_RentSubsidyAmount.MinMaxEnabled = false;
+			this.Ed_RentSubsidyAmount.Name = "Ed_RentSubsidyAmount";
+			this.Ed_RentSubsidyAmount.Size = new System.Drawing.Size(150, 20);
+			this.Ed_RentSubsidyAmount.TabIndex = 5;
+			this.Ed_RentSubsidyAmount.Tag = "ReadOnly";
+			this.Ed_RentSubsidyAmount.TextChanged += new System.EventHandler(this.Ed_TextChanged);
+			//
+			// rent
+			//
+			this.rent.ContainerMargin = new System.Windows.Forms.Padding(0);
+			this.rent.Controls.Add(this.groupBox4);
+			this.rent.Controls.Add(this.modSplitter1);
+			this.rent.Controls.Add(this.groupBox6);
+			this.rent.Location = new System.Drawing.Point(0, 40);
+			this.rent.Name = "rent";
+			this.rent.Padding = new System.Windows.Forms.Padding(10, 5, 10, 10);
+			this.rent.Size = new System.Drawing.Size(863, 619);
+			this.rent.TabColor = System.Drawing.Color.White;
+			this.rent.TabIndex = 0;
+			this.rent.TabText = "Loyers";
+			this.rent.TabText2 = "";
+			this.rent.TabText2Color = System.Drawing.Color.Black;
+			this.rent.TabText2Font = new System.Drawing.Font("Arial", 10F);
+			this.rent.TabTextColor = System.Drawing.Color.Black;
+			this.rent.TabTextFont = new System.Drawing.Font("Arial", 10F);
+			this.rent.TabVisible = true;
+			this.rent.Text = "Loyers";
+			//
+			// groupBox6 / RentCallListCtrl
+			//
+			this.groupBox6.Controls.Add(this.RentCallListCtrl);
+			this.groupBox6.Dock = System.Windows.Forms.DockStyle.Top;
+			this.groupBox6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+			this.groupBox6.ForeColor = System.Drawing.Color.SteelBlue;
+			this.groupBox6.Location = new System.Drawing.Point(10, 5);
+			this.groupBox6.Name = "groupBox6";
+			this.groupBox6.Padding = new System.Windows.Forms.Padding(10, 8, 10, 10);
+			this.groupBox6.Size = new System.Drawing.Size(843, 300);
+			this.groupBox6.TabIndex = 164;
+			this.groupBox6.TabStop = false;
+			this.groupBox6.Text = "Appels de loyers ";
+			this.RentCallListCtrl.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.RentCallListCtrl.Name = "RentCallListCtrl";
+			this.RentCallListCtrl.TabIndex = 0;
+			this.RentCallListCtrl.AfterDelete += this.RentCallListCtrl_AfterDelete;
+			//
+			// modSplitter1
+			//
+			this.modSplitter1.Appearance = MiscCtrl.ModSplitter.Appearances.WebFlat;
+			this.modSplitter1.Dock = System.Windows.Forms.DockStyle.Top;
+			this.modSplitter1.Location = new System.Drawing.Point(10, 305);
+			this.modSplitter1.Name = "modSplitter1";
+			this.modSplitter1.OverColor = System.Drawing.Color.FromArgb(220, 235, 252);
+			this.modSplitter1.Size = new System.Drawing.Size(843, 14);
+			this.modSplitter1.TabIndex = 166;
+			this.modSplitter1.TabStop = false;
+			//
+			// groupBox4 / RentToCallListCtrl
+			//
+			this.groupBox4.Controls.Add(this.RentToCallListCtrl);
+			this.groupBox4.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.groupBox4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+			this.groupBox4.ForeColor = System.Drawing.Color.SteelBlue;
+			this.groupBox4.Location = new System.Drawing.Point(10, 319);
+			this.groupBox4.Name = "groupBox4";
+			this.groupBox4.Padding = new System.Windows.Forms.Padding(10, 8, 10, 10);
+			this.groupBox4.Size = new System.Drawing.Size(843, 290);
+			this.groupBox4.TabIndex = 165;
+			this.groupBox4.TabStop = false;
+			this.groupBox4.Text = "Loyers à appeler ";
+			this.RentToCallListCtrl.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.RentToCallListCtrl.Name = "RentToCallListCtrl";
+			this.RentToCallListCtrl.TabIndex = 0;
+			this.RentToCallListCtrl.AfterRentCall += this.RentToCallListCtrl_AfterRentCall;
+			//
+			// guarantee
+			//
+			this.guarantee.ContainerMargin = new System.Windows.Forms.Padding(0);
+			this.guarantee.Controls.Add(this.GroupBox_Guarantee);
+			this.guarantee.Controls.Add(this.label56);
+			this.guarantee.Controls.Add(this.Ed_GuaranteeComment);
+			this.guarantee.Location = new System.Drawing.Point(0, 40);
+			this.guarantee.Name = "guarantee";
+			this.guarantee.Padding = new System.Windows.Forms.Padding(10);
+			this.guarantee.Size = new System.Drawing.Size(863, 619);
+			this.guarantee.TabColor = System.Drawing.Color.FromArgb(255, 220, 180);
+			this.guarantee.TabIndex = 0;
+			this.guarantee.TabText = "Garants";
+			this.guarantee.TabText2 = "";
+			this.guarantee.TabText2Color = System.Drawing.Color.Black;
+			this.guarantee.TabText2Font = new System.Drawing.Font("Arial", 10F);
+			this.guarantee.TabTextColor = System.Drawing.Color.Black;
+			this.guarantee.TabTextFont = new System.Drawing.Font("Arial", 10F);
+			this.guarantee.TabVisible = true;
+			this.guarantee.Text = "Garants";
+			//
+			// GroupBox_Guarantee / GuaranteeListCtrl
+			//
+			this.GroupBox_Guarantee.Controls.Add(this.GuaranteeListCtrl);
+			this.GroupBox_Guarantee.Controls.Add(this.Pan_GuaranteeList);
+			this.GroupBox_Guarantee.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.GroupBox_Guarantee.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+			this.GroupBox_Guarantee.ForeColor = System.Drawing.Color.SteelBlue;
+			this.GroupBox_Guarantee.Location = new System.Drawing.Point(10, 10);
+			this.GroupBox_Guarantee.Name = "GroupBox_Guarantee";
+			this.GroupBox_Guarantee.Padding = new System.Windows.Forms.Padding(10, 8, 10, 10);
+			this.GroupBox_Guarantee.Size = new System.Drawing.Size(843, 317);
+			this.GroupBox_Guarantee.TabIndex = 0;
+			this.GroupBox_Guarantee.TabStop = false;
+			this.GroupBox_Guarantee.Text = "Garants / cautions ";
+			this.GuaranteeListCtrl.ControlAdd = this.Btn_Guarantee_Add;
+			this.GuaranteeListCtrl.ControlDelete = this.Btn_Guarantee_Delete;
+			this.GuaranteeListCtrl.ControlEdit = this.Btn_Guarantee_Edit;
+			this.GuaranteeListCtrl.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.GuaranteeListCtrl.Name = "GuaranteeListCtrl";
+			this.GuaranteeListCtrl.TabIndex = 0;
+			this.Btn_Guarantee_Add.Dock = System.Windows.Forms.DockStyle.Left;
+			this.Btn_Guarantee_Add.Location = new System.Drawing.Point(10, 0);
+			this.Btn_Guarantee_Add.Name = "Btn_Guarantee_Add";
+			this.Btn_Guarantee_Add.Size = new System.Drawing.Size(25, 21);
+			this.Btn_Guarantee_Add.TabIndex = 198;
+			this.ToolTip_Hint.SetToolTip(this.Btn_Guarantee_Add, "Ajouter un garant");
+			this.Btn_Guarantee_Delete.Dock = System.Windows.Forms.DockStyle.Left;
+			this.Btn_Guarantee_Delete.Location = new System.Drawing.Point(60, 0);
+			this.Btn_Guarantee_Delete.Name = "Btn_Guarantee_Delete";
+			this.Btn_Guarantee_Delete.Size = new System.Drawing.Size(25, 21);
+			this.Btn_Guarantee_Delete.TabIndex = 200;
+			this.ToolTip_Hint.SetToolTip(this.Btn_Guarantee_Delete, "Retirer le garant");
+			//
+			// documents
+			//
+			this.documents.ContainerMargin = new System.Windows.Forms.Padding(0);
+			this.documents.Controls.Add(this.GedTabsCtrl);
+			this.documents.Location = new System.Drawing.Point(0, 40);
+			this.documents.Name = "documents";
+			this.documents.Padding = new System.Windows.Forms.Padding(10);
+			this.documents.Size = new System.Drawing.Size(863, 619);
+			this.documents.TabColor = System.Drawing.Color.FromArgb(220, 255, 220);
+			this.documents.TabIndex = 0;
+			this.documents.TabText = "Documents";
+			this.documents.TabText2 = "";
+			this.documents.TabText2Color = System.Drawing.Color.Black;
+			this.documents.TabText2Font = new System.Drawing.Font("Arial", 10F);
+			this.documents.TabTextColor = System.Drawing.Color.Black;
+			this.documents.TabTextFont = new System.Drawing.Font("Arial", 10F);
+			this.documents.TabVisible = true;
+			this.documents.Text = "Documents";
+			this.GedTabsCtrl.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.GedTabsCtrl.Name = "GedTabsCtrl";
+			this.GedTabsCtrl.TabIndex = 0;
+		}
 	}
 }

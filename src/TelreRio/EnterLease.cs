@@ -1,6 +1,5 @@
 using TelreRio.Components;
 using TelreRio.Components.DocGen;
-using TelreRio.Properties;
 using System;
 using System.Data;
 using System.Drawing.Printing;
@@ -12,10 +11,7 @@ using CommonLib;
 using static DataBaseLib.DB;
 using GfxLib;
 using GfxLib.Controls;
-using TelreRio.Modules.GED;
-using MailKitLib.Email;
 using MiscCtrl;
-using MiscCtrl.GED;
 using SmartTabsControls;
 using static TelreRio.Components.DocGen.AlarmEmails;
 using Properties = TelreRio.Components.DocGen.Properties;
@@ -395,7 +391,7 @@ namespace TelreRio
             // A new lease row already exists in the database from the moment the form loads, so
             // whether it is deleted here depends only on how the dialog ended. The query is
             // disposed on every close, after the delete check.
-            if (DialogResult != DialogResult.Cancel && Add)
+            if (DialogResult != DialogResult.OK && Add)
             {
                 Lease.Delete(Id_Lease);
             }

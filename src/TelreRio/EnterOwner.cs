@@ -11,7 +11,6 @@ using DataBaseLib;
 using static DataBaseLib.DB;
 using AppLib;
 using Financial;
-using Reports;
 
 
 namespace TelreRio
@@ -87,7 +86,7 @@ namespace TelreRio
                 Query_Enter.SetField("OwnerType", TelreRio.Owner.Type.Individual);
                 // Only the counter's current value is read here. It is advanced on Ok alone, so a
                 // cancelled creation does not use up a code.
-                Query_Enter.SetField("Code", CodeCounter.CurrentString(TelreRio.Owner.ToString()));
+                Query_Enter.SetField("Code", DataBaseLib.CodeCounter.CurrentString(TelreRio.Owner.ToString()));
                 Query_Enter.Post();
             }
 
@@ -167,7 +166,7 @@ namespace TelreRio
             SaveData();
             Query_Enter.Post();
             if (Add) {
-                CodeCounter.IncInDataBase(TelreRio.Owner.ToString());
+                DataBaseLib.CodeCounter.IncInDataBase(TelreRio.Owner.ToString());
             }
             this.DialogResult = DialogResult.OK;
         }

@@ -157,7 +157,8 @@ namespace TelreRio {
 
     DataBaseLib.DB.QueryDataSet Query_Enter= new DataBaseLib.DB.QueryDataSet();
 
-    private System.ComponentModel.IContainer components = null;
+    // components is declared in EnterTenant.Designer.cs (declared twice, the build refused it).
+    // private System.ComponentModel.IContainer components = null;
 
     #region Forms
     public EnterTenant()

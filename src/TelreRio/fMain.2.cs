@@ -6,8 +6,6 @@ using System.Windows.Forms;
 
 using CommonLib;
 using CommonForm;
-using TelreRio.Dialog;
-using TelreRio.Reports;
 using FontAwesome.Sharp;
 using ReportLib;
 

@@ -2,7 +2,6 @@ using Ctrls;
 using FastReport;
 using FastReport.Export.Pdf;
 using MailKit.Net.Smtp;
-using Microsoft.Identity.Client;
 using MimeKit;
 using Saraff.Twain;
 using System;

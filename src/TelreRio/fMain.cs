@@ -606,6 +606,19 @@ namespace TelreRio
             if (!SharewareLib.Key.IsShareware()) Timer_Sim.Enabled = true;
         }
 
+        /// <summary>
+        /// Registered copy: checks the saved key again. A key that no longer passes the check is
+        /// removed, and the registration menu comes back (the program is back in its trial).
+        /// </summary>
+        private void jhgdxskukuhlygv()
+        {
+            if (SLib.sk.IllKey(SharewareLib.Data.SerialKey))
+            {
+                SLib.sk.Delete();
+                SharewareLib.Demo.Menu(Menu_Registration);
+            }
+        }
+
         #endregion
 
         private void Timer_Sim_Tick(object sender, EventArgs e)

@@ -1,39 +1,24 @@
-// TelreRio.Common.Type: the program's shared kinds (lease duration unit, three-state filters)
-// and the names under which the lease window reaches the index and account kinds.
+// TelreRio.Common.Type: the names under which the lease window reaches the shared kinds
+// (CommonType: lease duration unit, three-state filters), the index and account kinds.
 namespace TelreRio.Common
 {
     public class Type
     {
         //----------------------------------------------------------------------------------
         /// <summary>
-        /// Unit of a duration, stored as its number in LEASE.LeaseDurationType; a new lease
-        /// stores 5, a duration in years.
+        /// Unit of a duration (CommonType.Period.Item), stored as its number in
+        /// LEASE.LeaseDurationType; a new lease stores 5, a duration in years.
         /// </summary>
-        public class Period
+        public class Period : global::CommonType.Period
         {
-            public enum Item
-            {
-                None = 0,
-                Daily = 1,
-                Weekly = 2,
-                Monthly = 3,
-                Quarterly = 4,
-                Yearly = 5
-            }
         }
 
         //----------------------------------------------------------------------------------
         /// <summary>
-        /// Filter on a yes/no state of the lists (adjusted, refunded, locked): None shows all.
+        /// Filter on a yes/no state of the lists (CommonType.Logical.Item): None shows all.
         /// </summary>
-        public class Logical
+        public class Logical : global::CommonType.Logical
         {
-            public enum Item
-            {
-                None = 0,
-                Yes = 1,
-                No = 2
-            }
         }
 
         //----------------------------------------------------------------------------------

@@ -2,9 +2,6 @@ using MiscCtrl;
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using TelreRio.Functions;
-using TelreRio.Dialogs;
-using TelreRio.Dialogs.BookPayments;
 using FastReport;
 
 namespace TelreRio.Components

@@ -6,15 +6,7 @@ using SmartTabsControls;
 using Ctrls;
 using MiscCtrl;
 
-using Types = Common.Types;
-using Log = Common.Log;
-using Query = Common.Query;
-using QueryOption = Common.QueryOption;
-using Database = Common.Database;
-using TimeLine = Common.TimeLine;
-using Debug = Common.Debug;
-using Card = Common.Card;
-using Resource = Common.Resource;
+using Types = TelreRio.Types;
 
 
 

@@ -1,84 +1,58 @@
-// TelreRio.Components.RentDetailCategory: choice of the category of a rent line (rent, charges,
-// other) in a titled drop-down list; Value is the chosen Rent.Detail.Category.Type.Item ("Tout" /
-// None only with ShowNone) and Change follows the user's choice.
+// RentDetailCategory: chooses the category of a rent line (rent or charges); ShowNone offers
+// "none" too.
 using System;
-using System.ComponentModel;
-using System.Drawing;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace TelreRio.Components
 {
     public class RentDetailCategory : MiscCtrl.TitledComboBox
     {
-        public enum Appearances { Origin = 0, OwnerDraw }
         public delegate void ChangeHandler(object sender, EventArgs e);
         public event ChangeHandler Change;
 
-        private static readonly Rent.Detail.Category.Type.Item[] AllTypes = {
-            Rent.Detail.Category.Type.Item.None, Rent.Detail.Category.Type.Item.Rent, Rent.Detail.Category.Type.Item.Expense,
-            Rent.Detail.Category.Type.Item.Other };
-        private Rent.Detail.Category.Type.Item[] Types;
-        private bool _ShowNone = false;
-        private bool Loading = false;
-        private Appearances _Appearance = Appearances.OwnerDraw;
+        private List<Rent.Detail.Category.Type.Item> Items = new List<Rent.Detail.Category.Type.Item>();
+        private Rent.Detail.Category.Type.Item _Value = Rent.Detail.Category.Type.Item.Rent;
+        private bool _ShowNone;
+        private bool Filling;
 
-        //----------------------------------------------------------------------------------------
+        //------------------------------------------------------------------------------------
         public RentDetailCategory()
         {
             Title = "Catégorie";
             Combo.DropDownStyle = ComboBoxStyle.DropDownList;
-            Combo.SelectedIndexChanged += new EventHandler(Combo_SelectedIndexChanged);
-            Size = new Size(200, 35);
+            Combo.SelectedIndexChanged += (s, e) =>
+            {
+                if (Filling) return;
+                if (Combo.SelectedIndex >= 0) _Value = Items[Combo.SelectedIndex];
+                if (Change != null) Change(this, EventArgs.Empty);
+            };
             Fill();
         }
 
-        //----------------------------------------------------------------------------------------
         private void Fill()
         {
-            Rent.Detail.Category.Type.Item Current = (Types != null && Combo.SelectedIndex >= 0) ? Types[Combo.SelectedIndex] : Rent.Detail.Category.Type.Item.Rent;
-            Types = _ShowNone ? AllTypes : Array.FindAll(AllTypes, T => T != Rent.Detail.Category.Type.Item.None);
-            Loading = true;
+            Filling = true;
+            Items.Clear();
             Combo.Items.Clear();
-            foreach (Rent.Detail.Category.Type.Item Item in Types) Combo.Items.Add(Rent.Detail.Category.Type.ToString(Item));
-            int Index = Array.IndexOf(Types, Current);
-            Combo.SelectedIndex = Index == -1 ? 0 : Index;
-            Loading = false;
+            foreach (Rent.Detail.Category.Type.Item Item in new[] { Rent.Detail.Category.Type.Item.None, Rent.Detail.Category.Type.Item.Rent, Rent.Detail.Category.Type.Item.Expense })
+            {
+                if (Item == Rent.Detail.Category.Type.Item.None && !_ShowNone) continue;
+                Items.Add(Item);
+                Combo.Items.Add(Rent.Detail.Category.Type.ToString(Item));
+            }
+            Combo.SelectedIndex = Items.IndexOf(_Value);
+            Filling = false;
         }
 
-        //----------------------------------------------------------------------------------------
-        [Description("Apparence")]
-        public Appearances Appearance
-        {
-            get { return _Appearance; }
-            set { _Appearance = value; Combo.DrawMode = value == Appearances.Origin ? DrawMode.Normal : DrawMode.OwnerDrawFixed; }
-        }
+        /// <summary>Offers the "none" category.</summary>
+        public bool ShowNone { get { return _ShowNone; } set { _ShowNone = value; Fill(); } }
 
-        [Description("Affiche \"Tout\" en tête de liste")]
-        public bool ShowNone
-        {
-            get { return _ShowNone; }
-            set { if (_ShowNone != value) { _ShowNone = value; Fill(); } }
-        }
-
-        /// <summary>The chosen type; a value not in the list keeps the selection. Setting it does not raise Change.</summary>
-        [Description("Catégorie")]
+        //------------------------------------------------------------------------------------
         public Rent.Detail.Category.Type.Item Value
         {
-            get { return Combo.SelectedIndex < 0 ? Types[0] : Types[Combo.SelectedIndex]; }
-            set
-            {
-                int Index = Array.IndexOf(Types, value);
-                if (Index == -1) return;
-                Loading = true;
-                Combo.SelectedIndex = Index;
-                Loading = false;
-            }
-        }
-
-        //----------------------------------------------------------------------------------------
-        private void Combo_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (!Loading && Change != null) Change(this, EventArgs.Empty);
+            get { return _Value; }
+            set { _Value = value; Filling = true; Combo.SelectedIndex = Items.IndexOf(value); Filling = false; }
         }
     }
 }

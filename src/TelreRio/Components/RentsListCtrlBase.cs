@@ -139,6 +139,15 @@ namespace TelreRio.Components
         /// <summary>Titles, formats and widths of the columns.</summary>
         protected virtual void SetupColumns() { }
         protected virtual void OnRefreshed() { }
+        /// <summary>The rows of the list; the SQL of GetSql unless the list reads them otherwise.</summary>
+        protected virtual DataTable LoadTable() { return GetData(); }
+        /// <summary>The first table of a dataset XML (with its schema).</summary>
+        protected static DataTable ReadXmlTable(string _Xml)
+        {
+            DataSet Data = new DataSet();
+            Data.ReadXml(new System.IO.StringReader(_Xml), XmlReadMode.ReadSchema);
+            return Data.Tables.Count > 0 ? Data.Tables[0] : new DataTable();
+        }
         protected virtual void OnRowChanged() { }
         protected virtual void EditRow() { }
 
@@ -197,7 +206,7 @@ namespace TelreRio.Components
             CreateDataSet();
             _Id = _SelectId;
             if (EmptyIfNoSelectedLease && LeaseId == -1) Table = GetEmpty();
-            else Table = GetData();
+            else Table = LoadTable();
             Grid_List.DataSource = Table;
             Grid_List.ColumnHeadersHeight = Math.Max(RowHeaderHeight, 4);
             Grid_List.RowTemplate.Height = RowsHeight;
@@ -212,7 +221,7 @@ namespace TelreRio.Components
         //------------------------------------------------------------------------------------
         private DataTable GetEmpty()
         {
-            DataTable Empty = GetData().Clone();
+            DataTable Empty = LoadTable().Clone();
             return Empty;
         }
 
@@ -353,6 +362,35 @@ namespace TelreRio.Components
             if (Grid_List.CurrentRow == null || !Grid_List.Columns.Contains(_Column)) return null;
             object Value = Grid_List.CurrentRow.Cells[_Column].Value;
             return Value == DBNull.Value ? null : Value;
+        }
+
+        //------------------------------------------------------------------------------------
+        /// <summary>Prints the visible columns of the rows listed, under a title, on the default printer.</summary>
+        protected void PrintGrid(string _Title)
+        {
+            List<DataGridViewColumn> Cols = new List<DataGridViewColumn>();
+            foreach (DataGridViewColumn Col in Grid_List.Columns) if (Col.Visible) Cols.Add(Col);
+            Cols.Sort((a, b) => a.DisplayIndex.CompareTo(b.DisplayIndex));
+            int RowIndex = 0;
+            using (System.Drawing.Printing.PrintDocument Doc = new System.Drawing.Printing.PrintDocument())
+            using (Font TitleFont = new Font("Arial", 12F, FontStyle.Bold))
+            using (Font TextFont = new Font("Arial", 8F))
+            {
+                Doc.DocumentName = _Title;
+                Doc.PrintPage += (s, e) =>
+                {
+                    float Y = e.MarginBounds.Top, Width = e.MarginBounds.Width / (float)Math.Max(Cols.Count, 1);
+                    e.Graphics.DrawString(_Title, TitleFont, Brushes.Black, e.MarginBounds.Left, Y);
+                    Y += TitleFont.GetHeight(e.Graphics) * 2;
+                    for (int c = 0; c < Cols.Count; c++) e.Graphics.DrawString(Cols[c].HeaderText, TextFont, Brushes.Black, new RectangleF(e.MarginBounds.Left + c * Width, Y, Width, TextFont.GetHeight(e.Graphics)));
+                    Y += TextFont.GetHeight(e.Graphics) * 1.5f;
+                    for (; RowIndex < Grid_List.Rows.Count && Y < e.MarginBounds.Bottom; RowIndex++, Y += TextFont.GetHeight(e.Graphics) * 1.2f)
+                        for (int c = 0; c < Cols.Count; c++)
+                            e.Graphics.DrawString(Convert.ToString(Grid_List.Rows[RowIndex].Cells[Cols[c].Index].FormattedValue), TextFont, Brushes.Black, new RectangleF(e.MarginBounds.Left + c * Width, Y, Width, TextFont.GetHeight(e.Graphics)));
+                    e.HasMorePages = RowIndex < Grid_List.Rows.Count;
+                };
+                Doc.Print();
+            }
         }
 
         /// <summary>Asks before deleting; true when the user agrees.</summary>

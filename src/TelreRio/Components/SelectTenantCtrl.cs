@@ -285,11 +285,11 @@ namespace TelreRio.Components
             // joined Closed is NULL. DISTINCT folds a tenant with several open leases into one
             // row. Sql.Expression.Tenant.Desc must produce a column named TenantDesc, which the
             // reader below looks up by name.
-            Cmd.CommandText="SELECT DISTINCT [TENANT].[Id], "+Sql.Expression.Tenant.Desc+
+            Cmd.CommandText="SELECT DISTINCT [TENANT].[Id], "+Sql.Expression.Tenant.Desc.ToString()+
                             " FROM [TENANT]"+
                             " LEFT JOIN LEASETENANTSLIST ON [TENANT].[Id] = [LEASETENANTSLIST].[Id_Tenant]"+
                             " LEFT JOIN [LEASE] ON [LEASE].[Id] = [LEASETENANTSLIST].[Id_Lease]"+
-                            " WHERE [LEASE].[Closed]=0 AND [TENANT].[Id_File]=@Id_File "+Expression.Tenant.Command.OrderBy;
+                            " WHERE [LEASE].[Closed]=0 AND [TENANT].[Id_File]=@Id_File "+Sql.Expression.Tenant.Command.OrderBy;
             Cmd.Parameters.AddWithValue("@Id_File",AppData.Id_File);
 
             SQLiteDataReader Dr0= Cmd.ExecuteReader();

@@ -1,0 +1,245 @@
+// Tests of the tenants' part: a tenant written and read back the way the tenant window does
+// (EnterTenant), deleted, found by keyword and filtered by state in the tenant list (TenantList),
+// the figures of its information panel (TenantInfosCtrl) and of the memo (MemoCtrl), and the
+// tenants of a lease (TenantCtrl); on a new database in a temporary data folder.
+using System;
+using System.Data.SQLite;
+using System.IO;
+using System.Windows.Forms;
+using DataBaseLib;
+using TelreRio.Components;
+using Xunit;
+
+namespace TelreRio.Tests
+{
+    [Collection("Database")]
+    public class TenantTests : IDisposable
+    {
+        private readonly string Dir;
+
+        public TenantTests()
+        {
+            Dir = Path.Combine(Path.GetTempPath(), "elmezo_tenant_" + Guid.NewGuid().ToString("N"));
+            AppLib.AppData.DataDirectory = Dir;
+            AppLib.SoftwareDesc.DataBaseName = "elmezo.db";
+            AppLib.AppData.Id_File = 1;
+            App.Type = App.Types.Manager;
+            DB.Initialization();
+            UpDate.Execute();
+        }
+
+        public void Dispose()
+        {
+            DB.Connection.Close();
+            SQLiteConnection.ClearAllPools();
+            Directory.Delete(Dir, true);
+        }
+
+        //------------------------------------------------------------------------------------
+        // Writes a tenant as EnterTenant does: a blank TENANT row (for a new one), its fields set
+        // on the row's query and posted.
+        private static int SaveTenant(int _Id, string _Name1, string _ForeName1, string _Job1, string _Address1, string _City, string _Phone1, string _Email1, string _Name2 = "")
+        {
+            if (_Id == -1) _Id = DB.Tools.AddNewEmptyRecord("TENANT");
+            DB.QueryDataSet Query = new DB.QueryDataSet();
+            Query.Sql.Lines.Add("SELECT * FROM [TENANT] WHERE [TENANT].[Id]=" + _Id.ToString());
+            Query.Open();
+            Query.SetField("Id_File", AppLib.AppData.Id_File.ToString());
+            Query.SetField("Code", CodeCounter.CurrentString(Tenant.ToString()));
+            Query.SetField("Civility1", "M.");
+            Query.SetField("Name1", _Name1);
+            Query.SetField("ForeName1", _ForeName1);
+            Query.SetField("Job1", _Job1);
+            Query.SetField("Name2", _Name2);
+            Query.SetField("Address1", _Address1);
+            Query.SetField("PostCode", "69001");
+            Query.SetField("City", _City);
+            Query.SetField("Phone1", _Phone1);
+            Query.SetField("Email1", _Email1);
+            Query.SetField("Archived", false);
+            Query.SetField("Mod_Date", DateTime.Now);
+            Query.Post();
+            Query.Dispose();
+            CodeCounter.IncInDataBase(Tenant.ToString());
+            return _Id;
+        }
+
+        private static int AddRecord(string _Table, params object[] _Fields)
+        {
+            int Id = DB.Tools.AddNewEmptyRecord(_Table);
+            DB.Direct.SetField(_Table, "Id_File", Id, AppLib.AppData.Id_File);
+            for (int i = 0; i < _Fields.Length; i += 2)
+                DB.Direct.SetField(_Table, (string)_Fields[i], Id, _Fields[i + 1]);
+            return Id;
+        }
+
+        // An open monthly lease of the tenant, rent 600 and 50 of charges.
+        private static int AddLease(int _TenantId)
+        {
+            int LeaseId = AddRecord("LEASE", "FirstRentDate", new DateTime(2024, 3, 1), "RentFrequency", 1, "End_Date", new DateTime(2027, 3, 1), "Closed", false);
+            AddRecord("LEASETENANTSLIST", "Id_Lease", LeaseId, "Id_Tenant", _TenantId, "EnterDate", new DateTime(2024, 3, 1), "Main", true);
+            AddRecord("RENTDETAIL", "Id_Ref", LeaseId, "DetailType", Rent.Detail.Type.Item.Lease, "Title", "Loyer", "Amount", 600m, "Quantity", 1,
+                      "Category", Rent.Detail.Category.Type.Item.Rent, "CanProportionally", true, "VatRate", 0, "VatRound", 100, "DiscountPercent", 0);
+            AddRecord("RENTDETAIL", "Id_Ref", LeaseId, "DetailType", Rent.Detail.Type.Item.Lease, "Title", "Charges", "Amount", 50m, "Quantity", 1,
+                      "Category", Rent.Detail.Category.Type.Item.Expense, "CanProportionally", false, "VatRate", 0, "VatRound", 100, "DiscountPercent", 0);
+            return LeaseId;
+        }
+
+        // The tenant list as the list window sets it up, hosted in a form for its grid binding.
+        private static TenantList NewList(Form _Host, TenantList.RecordStates _States)
+        {
+            TenantList List = new TenantList();
+            _Host.Controls.Add(List);
+            List.ShowStates = _States;
+            List.CreateDataSet();
+            List.XmlDataBaseFieldsModel = Tenant.Data.GetXmlDataBaseFieldsModelString();
+            List.QueryList = Tenant.Data.Query.Load();
+            List.SortFieldsList = Tenant.Data.Sort.Load();
+            List.KeyWordFieldsList = Tenant.Data.Keyword.Load();
+            List.RefreshList(-1);
+            return List;
+        }
+
+        //------------------------------------------------------------------------------------
+        [Fact]
+        public void ATenantIsAddedEditedAndDeleted()
+        {
+            int Id = SaveTenant(-1, "Dupont", "Jean", "Infirmier", "12 rue Haute", "Lyon", "0102030405", "jean.dupont@exemple.fr");
+
+            Assert.Equal("LOC0001", DB.Direct.GetField("TENANT", "Code", Id));
+            Assert.Equal("M. Dupont Jean", Tenant.Desc.Name(Id));
+            Assert.Equal("Infirmier", Tenant.Desc.Job1(Id));
+            Assert.Contains("jean.dupont@exemple.fr", Tenant.Desc.Email1(Id));
+            Assert.Contains("Lyon", Tenant.Desc.CompleteAddress(Id));
+
+            // Editing rewrites the same row; the next new tenant gets the next code.
+            SaveTenant(Id, "Durand", "Jean", "Professeur", "12 rue Haute", "Lyon", "0102030405", "jean.durand@exemple.fr");
+            Assert.Equal("M. Durand Jean", Tenant.Desc.Name(Id));
+            Assert.Equal("Professeur", Tenant.Desc.Job1(Id));
+            Assert.Equal("LOC0003", CodeCounter.CurrentString(Tenant.ToString()));
+
+            Tenant.Delete(Id);
+            Assert.Null(DB.Direct.GetField("TENANT", "Name1", Id));
+        }
+
+        [Fact]
+        public void TheNameOfATenantWithoutNameIsItsCompanyAndACivilityAloneIsDropped()
+        {
+            Assert.Equal("ACME (M. Dupont Jean)", Tenant.Desc.Name("ACME", "M.", "Dupont", "Jean"));
+            Assert.Equal("ACME", Tenant.Desc.Name("ACME", "M.", "", ""));
+            Assert.Equal("", Tenant.Desc.Name("", "M.", "", ""));
+        }
+
+        [Fact]
+        public void TheTenantListFindsTenantsByKeyword()
+        {
+            SaveTenant(-1, "Dupont", "Jean", "Infirmier", "12 rue Haute", "Lyon", "0102030405", "jean@exemple.fr");
+            SaveTenant(-1, "Martin", "Paul", "Boulanger", "3 place Bellecour", "Lyon", "0607080910", "paul@exemple.fr");
+            SaveTenant(-1, "Bernard", "Anne", "Avocate", "8 quai Nord", "Grenoble", "0405060708", "anne@exemple.fr");
+
+            using (Form Host = new Form())
+            {
+                TenantList List = NewList(Host, TenantList.RecordStates.Active);
+                Assert.Equal(3, List.RowCount);
+
+                List.SearchKeyWord = "lyon";
+                List.RefreshList(-1);
+                Assert.Equal(2, List.RowCount);
+
+                // Every word must be found, in any of the searched fields.
+                List.SearchKeyWord = "lyon boulanger";
+                List.RefreshList(-1);
+                Assert.Equal(1, List.RowCount);
+                Assert.Contains("Martin", Tenant.Desc.Name(List.GetId()));
+
+                // A search made of spaces filters nothing.
+                List.SearchKeyWord = "   ";
+                List.RefreshList(-1);
+                Assert.Equal(3, List.RowCount);
+            }
+        }
+
+        [Fact]
+        public void TheTenantListShowsActiveOrArchivedTenantsOfTheOpenFileOnly()
+        {
+            int Active = SaveTenant(-1, "Dupont", "Jean", "", "", "Lyon", "", "");
+            int Archived = SaveTenant(-1, "Martin", "Paul", "", "", "Lyon", "", "");
+            DB.Direct.SetField("TENANT", "Archived", Archived, true);
+            int OtherFile = SaveTenant(-1, "Bernard", "Anne", "", "", "Lyon", "", "");
+            DB.Direct.SetField("TENANT", "Id_File", OtherFile, 2);
+
+            using (Form Host = new Form())
+            {
+                TenantList List = NewList(Host, TenantList.RecordStates.Active);
+                Assert.Equal(1, List.RowCount);
+                Assert.Equal(Active, List.GetId());
+
+                List.ShowStates = TenantList.RecordStates.Archived;
+                List.RefreshList(-1);
+                Assert.Equal(1, List.RowCount);
+                Assert.Equal(Archived, List.GetId());
+
+                List.ShowStates = TenantList.RecordStates.All;
+                List.RefreshList(Archived);
+                Assert.Equal(2, List.RowCount);
+                Assert.Equal(Archived, List.GetId());
+            }
+        }
+
+        [Fact]
+        public void TheInformationPanelFiguresFollowTheTenantsRentCalls()
+        {
+            int TenantId = SaveTenant(-1, "Dupont", "Jean", "", "", "Lyon", "", "");
+            Assert.Equal(0m, Tenant.Calc.Balance.TotalTTC(TenantId));
+            Assert.Equal(0, Tenant.Count.RentToPay(TenantId));
+
+            int LeaseId = AddLease(TenantId);
+            int RentId = AddRecord("RENT", "Id_Lease", LeaseId, "BeginDate", new DateTime(2024, 3, 1), "CallDate", new DateTime(2024, 3, 1), "DueDate", new DateTime(2024, 3, 5),
+                                   "EndDate", new DateTime(2024, 3, 31), "YearPeriod", 2024, "MonthPeriod", 3, "Closed", false);
+            Rent.Detail.Copy(LeaseId, Rent.Detail.Type.Item.Lease, RentId, 1m, Rent.Detail.Type.Item.RentBase);
+
+            Assert.Equal(-650m, Tenant.Calc.Balance.TotalTTC(TenantId));
+            Assert.Equal(-600m, Tenant.Calc.Balance.Rent.TotalTTC(TenantId));
+            Assert.Equal(1, Tenant.Count.RentToPay(TenantId));
+
+            Payment.Add(LeaseId, RentId, new DateTime(2024, 3, 5), Operation.Type.Item.Rent, "", "Virement", 650m, "Loyer mars");
+            Assert.Equal(0m, Tenant.Calc.Balance.TotalTTC(TenantId));
+            Assert.Equal(0, Tenant.Count.RentToPay(TenantId));
+        }
+
+        [Fact]
+        public void TheMemoCountsTheTenantsOfOpenLeasesOnce()
+        {
+            int Dupont = SaveTenant(-1, "Dupont", "Jean", "", "", "Lyon", "", "");
+            SaveTenant(-1, "Martin", "Paul", "", "", "Lyon", "", "");
+            Assert.Equal(0, Tenant.Count.Active());
+
+            int Lease1 = AddLease(Dupont);
+            AddLease(Dupont);
+            Assert.Equal(1, Tenant.Count.Active());
+
+            DB.Direct.SetField("LEASE", "Closed", Lease1, true);
+            Assert.Equal(1, Tenant.Count.Active());
+        }
+
+        [Fact]
+        public void TheTenantsOfALeaseListOneLinePerName()
+        {
+            int Couple = SaveTenant(-1, "Dupont", "Jean", "", "", "Lyon", "", "", "Martin");
+            int LeaseId = AddLease(Couple);
+
+            using (Form Host = new Form())
+            {
+                TenantCtrl Ctrl = new TenantCtrl();
+                Host.Controls.Add(Ctrl);
+                Ctrl.LeaseId = LeaseId;
+                Assert.Equal(2, Ctrl.Count);
+
+                // A tenant who has left is no longer listed.
+                DB.Command.ExecuteNonQuery("UPDATE [LEASETENANTSLIST] SET [ExitDate]='2024-06-30' WHERE [Id_Lease]=" + LeaseId.ToString());
+                Ctrl.LeaseId = LeaseId;
+                Assert.Equal(0, Ctrl.Count);
+            }
+        }
+    }
+}
