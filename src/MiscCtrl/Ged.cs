@@ -57,14 +57,14 @@ namespace MiscCtrl
     public static class Ged_Images
     {
         /// <summary>Deletes all the pictures of a record of the open data file.</summary>
-        public static void Delete(int _Id, string _Tag) { GED.GedStore.Delete(true, AppLib.AppData.Id_File, _Tag, _Id); }
+        public static void Delete(int _Id, int _Tag) { GED.GedStore.Delete(true, AppLib.AppData.Id_File, _Tag.ToString(), _Id); }
     }
 
     /// <summary>Documents of the records.</summary>
     public static class Ged_Files
     {
         /// <summary>Deletes all the documents of a record of the open data file.</summary>
-        public static void Delete(int _Id, string _Tag) { GED.GedStore.Delete(false, AppLib.AppData.Id_File, _Tag, _Id); }
+        public static void Delete(int _Id, int _Tag) { GED.GedStore.Delete(false, AppLib.AppData.Id_File, _Tag.ToString(), _Id); }
     }
 
     //============================================================================================
@@ -111,7 +111,7 @@ namespace MiscCtrl
 
         #region Propriétés
         //----------------------------------------------------------------------------------------
-        public string DataTag { get; set; } = "";
+        public int DataTag { get; set; }
         public int Id_File { get; set; } = -1;
         public int Id_Ref { get; set; } = -1;
         public bool ReadOnly { get { return _ReadOnly; } set { _ReadOnly = value; _Add.Enabled = !value; _Delete.Enabled = !value; } }
@@ -151,7 +151,7 @@ namespace MiscCtrl
             foreach (Image I in _Thumbs.Images) I.Dispose();
             _Thumbs.Images.Clear(); _Icons.Images.Clear();
             if (DesignMode || Id_Ref < 0) { ShowCounts(); return; }
-            foreach (string F in GED.GedStore.List(true, Id_File, DataTag, Id_Ref))
+            foreach (string F in GED.GedStore.List(true, Id_File, DataTag.ToString(), Id_Ref))
             {
                 try
                 {
@@ -162,7 +162,7 @@ namespace MiscCtrl
                 }
                 catch (Exception) { _ImgList.Items.Add(new ListViewItem(Path.GetFileName(F)) { Tag = F }); }
             }
-            foreach (string F in GED.GedStore.List(false, Id_File, DataTag, Id_Ref))
+            foreach (string F in GED.GedStore.List(false, Id_File, DataTag.ToString(), Id_Ref))
             {
                 Icon Ic = null;
                 try { Ic = Icon.ExtractAssociatedIcon(F); } catch (Exception) { }
@@ -207,7 +207,7 @@ namespace MiscCtrl
                 D.Multiselect = true;
                 D.Filter = ImagesTab ? "Images|*.jpg;*.jpeg;*.png;*.bmp;*.gif;*.tif;*.tiff" : "Tous les fichiers|*.*";
                 if (D.ShowDialog() != DialogResult.OK) return;
-                foreach (string F in D.FileNames) GED.GedStore.Add(ImagesTab, Id_File, DataTag, Id_Ref, F);
+                foreach (string F in D.FileNames) GED.GedStore.Add(ImagesTab, Id_File, DataTag.ToString(), Id_Ref, F);
             }
             RefreshData();
         }

@@ -242,7 +242,7 @@ namespace TelreRio
         Query_Enter.SetField("Id_File", AppLib.AppData.Id_File.ToString());
         // A new property belongs to the caller's owner when one is given, otherwise to the first
         // owner found.
-        Query_Enter.SetField("Id_Owner", Id_Owner != -1 ? Id_Owner : Owner.GetFirstId());
+        Query_Enter.SetField("Id_Owner", Id_Owner != -1 ? Id_Owner : TelreRio.Owner.GetFirstId());
         Query_Enter.SetField("Img", null);
         Query_Enter.SetField("Add_Date", DateTime.Now);
         Query_Enter.SetField("Mod_Date", DateTime.Now);

@@ -5,7 +5,6 @@ using CommonLib;
 using DataBaseLib;
 using static DataBaseLib.DB;
 using Ctrls;
-using Ctrls.Properties;
 using MiscCtrl;
 using TelreRio.Components;
 

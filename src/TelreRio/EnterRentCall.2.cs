@@ -7,7 +7,6 @@ namespace TelreRio {
     using System.ComponentModel;
     using System.Data.SQLite;
     
-    using TelreRio.Rent;
     public partial class EnterRentCall : Form {
         /// <summary>
         /// Controls.Add order matters because docked children lay out last-added first.

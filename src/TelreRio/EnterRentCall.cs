@@ -5,7 +5,6 @@ using CommonLib;
 using GlassCtrl;
 using SmartTabsControls;
 using ReportLib;
-using SendEmail;
 using static DataBaseLib.DB;
 
 namespace TelreRio

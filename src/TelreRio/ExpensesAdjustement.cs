@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using CommonLib;
 using GfxLib;
 
-using TelreRio.Types;
 using TelreRio.Components;
 
 namespace TelreRio
@@ -199,6 +198,7 @@ namespace TelreRio
 			{
 				ExpensesListCtrl.LeaseId = SelectLeaseCtrl.Id;
 				ExpensesListCtrl.AdjustementId = Id_Adjustement;
+				ExpensesListCtrl.ToAdjust = Id_Adjustement == -1;
 				ExpensesListCtrl.Date1 = Expense.Adjustement.GetFirstExpenseDateToAdjust(SelectLeaseCtrl.Id);
 				ExpensesListCtrl.Date2 = DateTime_Adjustement.Date;
 				ExpensesListCtrl.RefreshList(-1);

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using CommonLib;
 using CommonForm;
 using FontAwesome.Sharp;
-using ReportLib;
 
 namespace TelreRio
 {
@@ -604,7 +603,7 @@ namespace TelreRio
             {
                 // Every item except the list needs a tenant. -1 means the selection was cancelled,
                 // and then nothing is printed.
-                int Id = EnterTenantList.Show(ListForm.Type.Selection);
+                int Id = Dialog.EnterTenantList.Show(ListForm.Type.Selection);
                 if (Id != -1)
                 {
                     switch (Item)
@@ -678,7 +677,7 @@ namespace TelreRio
             }
             else
             {
-                int Id = EnterPropertyList.Show(ListForm.Type.Selection);
+                int Id = Dialog.EnterPropertyList.Show(ListForm.Type.Selection);
                 if (Id != -1)
                 {
                     switch (Item)
@@ -759,7 +758,7 @@ namespace TelreRio
             }
             else
             {
-                int Id = EnterLeaseList.Show(ListForm.Type.Selection);
+                int Id = Dialog.EnterLeaseList.Show(ListForm.Type.Selection);
                 if (Id != -1)
                 {
                     switch (Item)
@@ -857,7 +856,7 @@ namespace TelreRio
             {
                 // Notices and receipts are printed for a single rent call chosen from the call
                 // list. -1 means cancelled.
-                int Id = RentCallList.Show(ListForm.Type.Selection);
+                int Id = Dialog.RentCallList.Show(ListForm.Type.Selection);
                 if (Id != -1)
                 {
                     switch (Item)
@@ -1112,7 +1111,7 @@ namespace TelreRio
         private void Btn_Payment_Click(object sender, EventArgs e)
         //---------------------------------------------------------
         {
-            EnterPaymentList.Show(TelreRio.Operation.Type.Item.None);
+            Dialog.EnterPaymentList.Show(TelreRio.Operation.Type.Item.None);
             RefreshMainForm();
         }
 
@@ -1123,9 +1122,9 @@ namespace TelreRio
             int Id = -1;
             // The wizard returns the new lease id through ref, and the lease editor then opens on
             // it. The screen is refreshed only when the editor is confirmed.
-            if (NewLeaseWizard.Show(ref Id))
+            if (Dialog.NewLeaseWizard.Show(ref Id))
             {
-                if (EnterLease.Show(ref Id))
+                if (Dialog.EnterLease.Show(ref Id))
                 {
                     RefreshMainForm();
                 }
@@ -1146,7 +1145,7 @@ namespace TelreRio
         private void Btn_Express_Payment_Click(object sender, EventArgs e)
         //---------------------------------------------------------
         {
-            if (AddPayment.Show())
+            if (Dialog.AddPayment.Show())
             {
                 RefreshMainForm();
             }
@@ -1157,7 +1156,7 @@ namespace TelreRio
         //---------------------------------------------------------
         {
             int Id = -1;
-            if (EnterExpense.Show(ref Id))
+            if (Dialog.EnterExpense.Show(ref Id))
             {
                 RefreshMainForm();
             }

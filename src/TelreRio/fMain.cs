@@ -246,7 +246,7 @@ namespace TelreRio
             SplashLib.Splasher.GaugeValue = SplashGaugeValue++;
             // Must run before InitializeComponent, so that the scale factor is known when the
             // controls are created and then rescaled below.
-            GfxLib.Screen.InitScaleFactor();
+            GfxLib.Screen.Scale.Factor.Init();
             //
             // Requis pour la prise en charge du concepteur Windows Forms
             //

@@ -36,16 +36,17 @@ namespace TelreRio.Tests
         }
 
         //------------------------------------------------------------------------------------
-        // Writes a tenant as EnterTenant does: a blank TENANT row (for a new one), its fields set
-        // on the row's query and posted.
+        // Writes a tenant as EnterTenant does: a new one gets a blank TENANT row and the next code
+        // (the counter moves on once saved); the fields are set on the row's query and posted.
         private static int SaveTenant(int _Id, string _Name1, string _ForeName1, string _Job1, string _Address1, string _City, string _Phone1, string _Email1, string _Name2 = "")
         {
-            if (_Id == -1) _Id = DB.Tools.AddNewEmptyRecord("TENANT");
+            bool Add = _Id == -1;
+            if (Add) _Id = DB.Tools.AddNewEmptyRecord("TENANT");
             DB.QueryDataSet Query = new DB.QueryDataSet();
             Query.Sql.Lines.Add("SELECT * FROM [TENANT] WHERE [TENANT].[Id]=" + _Id.ToString());
             Query.Open();
             Query.SetField("Id_File", AppLib.AppData.Id_File.ToString());
-            Query.SetField("Code", CodeCounter.CurrentString(Tenant.ToString()));
+            if (Add) Query.SetField("Code", CodeCounter.CurrentString(Tenant.ToString()));
             Query.SetField("Civility1", "M.");
             Query.SetField("Name1", _Name1);
             Query.SetField("ForeName1", _ForeName1);
@@ -60,7 +61,7 @@ namespace TelreRio.Tests
             Query.SetField("Mod_Date", DateTime.Now);
             Query.Post();
             Query.Dispose();
-            CodeCounter.IncInDataBase(Tenant.ToString());
+            if (Add) CodeCounter.IncInDataBase(Tenant.ToString());
             return _Id;
         }
 
@@ -90,6 +91,7 @@ namespace TelreRio.Tests
         {
             TenantList List = new TenantList();
             _Host.Controls.Add(List);
+            _Host.Show();
             List.ShowStates = _States;
             List.CreateDataSet();
             List.XmlDataBaseFieldsModel = Tenant.Data.GetXmlDataBaseFieldsModelString();
@@ -112,11 +114,12 @@ namespace TelreRio.Tests
             Assert.Contains("jean.dupont@exemple.fr", Tenant.Desc.Email1(Id));
             Assert.Contains("Lyon", Tenant.Desc.CompleteAddress(Id));
 
-            // Editing rewrites the same row; the next new tenant gets the next code.
+            // Editing rewrites the same row and keeps its code; the next new tenant gets the next one.
             SaveTenant(Id, "Durand", "Jean", "Professeur", "12 rue Haute", "Lyon", "0102030405", "jean.durand@exemple.fr");
             Assert.Equal("M. Durand Jean", Tenant.Desc.Name(Id));
             Assert.Equal("Professeur", Tenant.Desc.Job1(Id));
-            Assert.Equal("LOC0003", CodeCounter.CurrentString(Tenant.ToString()));
+            Assert.Equal("LOC0001", DB.Direct.GetField("TENANT", "Code", Id));
+            Assert.Equal("LOC0002", CodeCounter.CurrentString(Tenant.ToString()));
 
             Tenant.Delete(Id);
             Assert.Null(DB.Direct.GetField("TENANT", "Name1", Id));
@@ -134,7 +137,7 @@ namespace TelreRio.Tests
         public void TheTenantListFindsTenantsByKeyword()
         {
             SaveTenant(-1, "Dupont", "Jean", "Infirmier", "12 rue Haute", "Lyon", "0102030405", "jean@exemple.fr");
-            SaveTenant(-1, "Martin", "Paul", "Boulanger", "3 place Bellecour", "Lyon", "0607080910", "paul@exemple.fr");
+            int Martin = SaveTenant(-1, "Martin", "Paul", "Boulanger", "3 place Bellecour", "Lyon", "0607080910", "paul@exemple.fr");
             SaveTenant(-1, "Bernard", "Anne", "Avocate", "8 quai Nord", "Grenoble", "0405060708", "anne@exemple.fr");
 
             using (Form Host = new Form())
@@ -148,9 +151,9 @@ namespace TelreRio.Tests
 
                 // Every word must be found, in any of the searched fields.
                 List.SearchKeyWord = "lyon boulanger";
-                List.RefreshList(-1);
+                List.RefreshList(Martin);
                 Assert.Equal(1, List.RowCount);
-                Assert.Contains("Martin", Tenant.Desc.Name(List.GetId()));
+                Assert.Equal(Martin, List.GetId());
 
                 // A search made of spaces filters nothing.
                 List.SearchKeyWord = "   ";
@@ -172,10 +175,11 @@ namespace TelreRio.Tests
             {
                 TenantList List = NewList(Host, TenantList.RecordStates.Active);
                 Assert.Equal(1, List.RowCount);
-                Assert.Equal(Active, List.GetId());
+                Assert.True(List.SetId(Active));
+                Assert.False(List.SetId(Archived));
 
                 List.ShowStates = TenantList.RecordStates.Archived;
-                List.RefreshList(-1);
+                List.RefreshList(Archived);
                 Assert.Equal(1, List.RowCount);
                 Assert.Equal(Archived, List.GetId());
 
