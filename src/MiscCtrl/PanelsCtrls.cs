@@ -129,7 +129,7 @@ namespace MiscCtrl
 
         private bool HasLab(int _N)
         {
-            return _DataTag != "" && MiscSql.IsOpen && DataBaseLib.DB.Command.ColumnExistInTable("CUSTOMLAB", LabName(_N));
+            return _DataTag != "" && MiscSql.IsOpen && DataBaseLib.DB.Tools.ColumnExistInTable("CUSTOMLAB", LabName(_N));
         }
 
         private void LoadTitles()

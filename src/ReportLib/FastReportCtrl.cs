@@ -13,7 +13,7 @@ namespace ReportLib
 	using FastReport;
 	using FastReport.Data;
 
-	public class FastReportCtrl
+	public partial class FastReportCtrl
 	{
 		//----------------------------------------------------------------------------------------
 		/// <summary>
@@ -69,7 +69,7 @@ namespace ReportLib
 						TableDataSource source = _Report.GetDataSource(item.Name);
 						string select = source == null ? "" : source.SelectCommand;
 						bool own = select != "";
-						if (!own) select = "SELECT * FROM [" + (item.Name.StartsWith("ds") ? item.Name.Substring(2) : item.Name) + "]";
+						if (!own) select = DefaultSelect(item.Name, item.GetProperty("WhereCommand") + " " + item.GetProperty("OrderByCommand"));
 						foreach (MemoryDataExchange.Item replace in items)
 							if (replace.Type == "Replace") select = select.Replace(replace.Name, replace.Value);
 						string sql = select + " " + item.GetProperty("WhereCommand") + " " + item.GetProperty("OrderByCommand");

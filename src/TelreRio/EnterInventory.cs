@@ -117,7 +117,7 @@ namespace TelreRio
                 Query_Inventory.SetField("Add_Date", DateTime.Now);
                 Query_Inventory.SetField("Mod_Date", DateTime.Now);
                 // A new report starts with the owner's stored signature and no tenant signature.
-                Query_Inventory.SetField("OwnerSignImg", Owner.GetSignObject(Id_Owner));
+                Query_Inventory.SetField("OwnerSignImg", TelreRio.Owner.GetSignObject(Id_Owner));
                 Query_Inventory.SetField("TenantSignImg", null);
                 Query_Inventory.SetField("InventoryDate", DateTime.Now);
                 // The reference shows the counter's current value. The counter only moves forward

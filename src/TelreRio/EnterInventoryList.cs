@@ -7,7 +7,6 @@ using CommonType;
 
 using GfxLib;
 using GlassCtrl;
-using Inventory;
 
 namespace TelreRio
 {
@@ -28,17 +27,17 @@ namespace TelreRio
         {
             InventoryListCtrl.Year = DateTime.Now.Year;
             InventoryListCtrl.CreateDataSet();
-            InventoryListCtrl.XmlDataBaseFieldsModel = Data.GetXmlDataBaseFieldsModelString();
-            InventoryListCtrl.QueryList = Data.Query.Load();
-            InventoryListCtrl.SortFieldsList = Data.Sort.Load();
+            InventoryListCtrl.XmlDataBaseFieldsModel = Inventory.Data.GetXmlDataBaseFieldsModelString();
+            InventoryListCtrl.QueryList = Inventory.Data.Query.Load();
+            InventoryListCtrl.SortFieldsList = Inventory.Data.Sort.Load();
             InventoryListCtrl.RefreshList(Id_Inventory);
 
             KeywordSearchCtrl.KeywordTagName = "Inventory";
             KeywordSearchCtrl.XmlDataBaseFieldsModelFilename = "InventoryFields.xml";
-            KeywordSearchCtrl.DefaultFields = DataList.GetDefaultColumnsXml(Data.Keyword.Default);
+            KeywordSearchCtrl.DefaultFields = DataList.GetDefaultColumnsXml(Inventory.Data.Keyword.Default);
 
             Btn_Filter.ObjClassName = "Inventory";
-            Btn_Filter.XmlDataModelString = Data.GetXmlDataBaseFieldsModelString();
+            Btn_Filter.XmlDataModelString = Inventory.Data.GetXmlDataBaseFieldsModelString();
 
             // Cleared only after every control is configured, so later searches see a complete
             // setup.
@@ -99,7 +98,7 @@ namespace TelreRio
             // the search control.
             if (!Loading)
             {
-                InventoryListCtrl.KeyWordFieldsList = Data.Keyword.Load();
+                InventoryListCtrl.KeyWordFieldsList = Inventory.Data.Keyword.Load();
                 InventoryListCtrl.SearchKeyWord = KeywordSearchCtrl.Text;
                 InventoryListCtrl.RefreshList(InventoryListCtrl.Id);
             }
@@ -109,7 +108,7 @@ namespace TelreRio
 		{
 			// QueryList is reloaded before ControlsState runs, because ControlsState reads it to
 			// light the filter button.
-			InventoryListCtrl.QueryList = Data.Query.Load();
+			InventoryListCtrl.QueryList = Inventory.Data.Query.Load();
 			InventoryListCtrl.RefreshList(InventoryListCtrl.Id);
 			ControlsState();
 		}

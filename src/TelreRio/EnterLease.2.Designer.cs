@@ -583,7 +583,7 @@ namespace TelreRio {
             //
             // cb_Revaluation_AlarmDays
             //
-            this.cb_Revaluation_AlarmDays.Appearance = TelreRio.MiscCtrl.NumComboBox.Appearances.OwnerDraw ;
+            this.cb_Revaluation_AlarmDays.Appearance = global::MiscCtrl.NumComboBox.Appearances.OwnerDraw ;
             this.cb_Revaluation_AlarmDays.ComboBoxDrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed ;
             this.cb_Revaluation_AlarmDays.ComboBoxDropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown ;
             this.cb_Revaluation_AlarmDays.ComboBoxFlatStyle = System.Windows.Forms.FlatStyle.Standard;
@@ -593,7 +593,7 @@ namespace TelreRio {
             this.cb_Revaluation_AlarmDays.ForeColor = System.Drawing.Color.Black;
             this.cb_Revaluation_AlarmDays.HideLabel = true;
             this.cb_Revaluation_AlarmDays.ItemPlural = " jours avant la date anniversaire";
-            this.cb_Revaluation_AlarmDays.ItemPos = TelreRio.MiscCtrl.NumComboBox.ItemPosType.AfterValue ;
+            this.cb_Revaluation_AlarmDays.ItemPos = global::MiscCtrl.NumComboBox.ItemPosType.AfterValue ;
             this.cb_Revaluation_AlarmDays.ItemText = "";
             this.cb_Revaluation_AlarmDays.Location = new System.Drawing.Point(15, 167);
             this.cb_Revaluation_AlarmDays.Margin = new System.Windows.Forms.Padding(4);

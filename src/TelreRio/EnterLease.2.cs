@@ -9,7 +9,6 @@ namespace TelreRio
     using CommonLib;
     using SmartTabsControls;
 
-    using Index = TelreRio.Common.Type.Index;
     using CommonType = TelreRio.Common.Type;
 
     public partial class EnterLease : Form

@@ -159,6 +159,28 @@ namespace TelreRio {
 			Query_Payment.SetField("Mod_Date", DateTime.Now);
 		}
 
+		// Presets a new payment for AddPayment: its lease, the rent call (or other record) it
+		// settles, its kind, and for a rent call its title and the amount still due.
+		protected void PresetAdd(int _LeaseId, int _RefId, Operation.Type.Item _OperationType, Dialog.AddPayment.Type _RefType) {
+			if (!Add) return;
+			if (_RefType == Dialog.AddPayment.Type.RentCall && _RefId != -1 && _LeaseId == -1) _LeaseId = Rent.GetLeaseId(_RefId);
+			Query_Payment.SetField("Id_Ref", _RefType == Dialog.AddPayment.Type.None ? -1 : _RefId);
+			if (_LeaseId != -1) { Query_Payment.SetField("Id_Lease", _LeaseId); SelectLeaseCtrl.Id = _LeaseId; }
+			if (_OperationType != Operation.Type.Item.None) {
+				PaymentOperationTypeCtrl.AddSubsidy = true;
+				PaymentOperationTypeCtrl.AddExpensesProvisions = true;
+				PaymentOperationTypeCtrl.AddExpensesAdjustement = true;
+				PaymentOperationTypeCtrl.AddGuarantee = true;
+				PaymentOperationTypeCtrl.RefreshComboBox();
+				PaymentOperationTypeCtrl.Value = _OperationType;
+			}
+			if (_RefType == Dialog.AddPayment.Type.RentCall && _RefId != -1) {
+				Ed_Title.Text = "Règlement - " + Rent.Call.GetFormatedRef(_RefId);
+				Ed_Amount.Value = Rent.Calc.ToPayTTC(_RefId);
+			}
+			ControlsState();
+		}
+
 		private void DateTime_PaymentDate_ValueChanged(object sender, EventArgs e) {
 			SelectLeaseCtrl.Date = DateTime_PaymentDate.Date;
 			SelectLeaseCtrl.RefreshData();

@@ -224,5 +224,35 @@ namespace TelreRio
             this.ResumeLayout(false);
             this.PerformLayout();
         }
-    }
+    
+        // Part 3 of the designer code: the additional-lines page, the print and e-mail menus and
+        // the buttons whose handlers are in EnterRentCall.cs (their layout was lost; the page
+        // mirrors the base-lines page of Part 2).
+        void InitializeComponentPart3()
+        {
+            this.RentAdditionalDetail.Controls.Add(this.RentAdditionalDetailListCtrl);
+            this.RentAdditionalDetail.Controls.Add(this.Pan_GridRentCallDetail);
+            this.RentAdditionalDetailListCtrl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.RentAdditionalDetailListCtrl.Name = "RentAdditionalDetailListCtrl";
+            this.RentAdditionalDetailListCtrl.ControlAdd = this.Btn_RentAdditionalDetail_Add;
+            this.RentAdditionalDetailListCtrl.ControlEdit = this.Btn_RentAdditionalDetail_Edit;
+            this.RentAdditionalDetailListCtrl.ControlDelete = this.Btn_RentAdditionalDetail_Delete;
+            this.RentAdditionalDetailListCtrl.ControlMoveUp = this.Btn_RentAdditionalDetail_LineUp;
+            this.RentAdditionalDetailListCtrl.ControlMoveDown = this.Btn_RentAdditionalDetail_LineDown;
+            this.RentAdditionalDetailListCtrl.Change += new TelreRio.Components.RentDetailListCtrl.ChangeHandler(this.Data_Changed);
+            this.RentAdditionalDetailListCtrl.RefreshGrid += new System.EventHandler(this.RentAdditionalDetailListCtrl_RefreshGrid);
+            this.Menu_Report_NoticeToPay.Text = "Avis d'échéance";
+            this.Menu_Report_NoticeToPay.Click += new System.EventHandler(this.Menu_Report_NoticeToPay_Click);
+            this.Menu_Report_RentReceipt.Text = "Quittance de loyer";
+            this.Menu_Report_RentReceipt.Click += new System.EventHandler(this.Menu_Report_RentReceipt_Click);
+            this.Menu_Report.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.Menu_Report_NoticeToPay, this.Menu_Report_RentReceipt });
+            this.Menu_SendEmail_NoticeToPay.Text = "Avis d'échéance";
+            this.Menu_SendEmail_NoticeToPay.Click += new System.EventHandler(this.Menu_SendEmail_NoticeToPay_Click);
+            this.Menu_SendEmail_RentReceipt.Text = "Quittance de loyer";
+            this.Menu_SendEmail_RentReceipt.Click += new System.EventHandler(this.Menu_SendEmail_RentReceipt_Click);
+            this.Menu_Email.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.Menu_SendEmail_NoticeToPay, this.Menu_SendEmail_RentReceipt });
+            this.Btn_Payment.Click += new System.EventHandler(this.Btn_Payment_Click);
+            this.Btn_Alarm.Click += new System.EventHandler(this.Btn_Alarm_Click);
+        }
+	}
 }

@@ -103,6 +103,7 @@ namespace TelreRio
         /// </summary>
         private void Enter_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (Add && DialogResult != DialogResult.OK) Command.DeleteRecord("PROPERTYDESCMETER", Id_PropertyMeter);
             Query_Meter.Dispose();
         }
         /// <summary>

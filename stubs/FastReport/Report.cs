@@ -1,6 +1,6 @@
 // Stand-in for FastReport (the FastReport.Net report engine, not served on NuGet here). It does
 // the engine's work plainly: a Report loads the bands and text/picture objects, data sources
-// and parameters of a .frx file (or lays out every registered table as a list when it has no
+// and parameters of a .frx file (or lays out every registered table as a sheet or a list when it has no
 // page), takes its data from RegisterData, fills the [Parameter] and [Source.Column] fields
 // in Prepare, and shows, prints or exports the prepared pages (PDF through PDFsharp, JPEG
 // image, Excel, text) through the classes of FastReport.Export.
@@ -294,14 +294,18 @@ namespace FastReport
 
 		//----------------------------------------------------------------------------------------
 		/// <summary>
-		/// Page de liste pour un état sans page : le titre, puis pour chaque source de données
-		/// enregistrée son nom, les noms de ses colonnes et une ligne par enregistrement.
+		/// Page d'un état sans page : le titre, puis pour chaque source de données enregistrée
+		/// son nom et ses enregistrements, sans les colonnes de clés (Id, Id_...) ni celles qui
+		/// sont vides partout. Une source d'une ligne est une fiche (une ligne "colonne : valeur"
+		/// par colonne) ; une source de plusieurs lignes est un tableau (une colonne par colonne)
+		/// si elle en a au plus 8, sinon un bloc de cases "colonne : valeur" par enregistrement.
 		/// </summary>
 		private ReportPage DefaultPage()
 		{
 			ReportPage page = new ReportPage();
 			page.Name = "Page1";
 			float width = (page.PaperWidth - page.LeftMargin - page.RightMargin) * MillimeterToPixel;
+			const float lineHeight = 16F;
 
 			object title = GetParameterValue("Title") ?? GetParameterValue("ReportName");
 			BandBase titleBand = new BandBase { Kind = "ReportTitleBand", Name = "ReportTitle1", Height = 37.8F };
@@ -312,18 +316,50 @@ namespace FastReport
 			{
 				DataTable table = _DataSources[name].Table;
 				if (table == null || table.Columns.Count == 0) continue;
-				float columnWidth = width / table.Columns.Count;
-				BandBase header = new BandBase { Kind = "DataHeaderBand", Name = name + "Header", Height = 40F };
-				header.Objects.Add(new TextObject { Text = name, Width = width, Height = 18F, Font = new Font("Arial", 9F, FontStyle.Bold) });
-				BandBase data = new BandBase { Kind = "DataBand", Name = name + "Data", Height = 16F, DataSourceName = name };
-				for (int i = 0; i < table.Columns.Count; i++)
+				List<string> columns = new List<string>();
+				foreach (DataColumn column in table.Columns)
 				{
-					string column = table.Columns[i].ColumnName;
-					header.Objects.Add(new TextObject { Text = column, Left = i * columnWidth, Top = 20F, Width = columnWidth, Height = 18F, Font = new Font("Arial", 8F, FontStyle.Bold) });
-					data.Objects.Add(new TextObject { Text = "[" + name + "." + column + "]", Left = i * columnWidth, Width = columnWidth, Height = 16F, Font = new Font("Arial", 8F) });
+					if (column.ColumnName == "Id" || column.ColumnName.StartsWith("Id_")) continue;
+					foreach (DataRow row in table.Rows)
+						if (ToText(row[column]).Trim() != "") { columns.Add(column.ColumnName); break; }
 				}
+
+				BandBase header = new BandBase { Kind = "DataHeaderBand", Name = name + "Header", Height = 22F };
+				header.Objects.Add(new TextObject { Text = name, Top = 4F, Width = width, Height = 18F, Font = new Font("Arial", 9F, FontStyle.Bold) });
 				page.Bands.Add(header);
-				page.Bands.Add(data);
+
+				if (table.Rows.Count == 1)
+				{
+					foreach (string column in columns)
+					{
+						BandBase line = new BandBase { Kind = "DataBand", Name = name + "_" + column, Height = lineHeight, DataSourceName = name };
+						line.Objects.Add(new TextObject { Text = column, Width = width * 0.35F, Height = lineHeight, Font = new Font("Arial", 8F, FontStyle.Bold) });
+						line.Objects.Add(new TextObject { Text = "[" + name + "." + column + "]", Left = width * 0.35F, Width = width * 0.65F, Height = lineHeight, Font = new Font("Arial", 8F) });
+						page.Bands.Add(line);
+					}
+				}
+				else if (columns.Count <= 8)
+				{
+					float columnWidth = width / System.Math.Max(1, columns.Count);
+					header.Height += lineHeight + 2F;
+					BandBase data = new BandBase { Kind = "DataBand", Name = name + "Data", Height = lineHeight, DataSourceName = name };
+					for (int i = 0; i < columns.Count; i++)
+					{
+						header.Objects.Add(new TextObject { Text = columns[i], Left = i * columnWidth, Top = 22F, Width = columnWidth, Height = lineHeight, Font = new Font("Arial", 8F, FontStyle.Bold) });
+						data.Objects.Add(new TextObject { Text = "[" + name + "." + columns[i] + "]", Left = i * columnWidth, Width = columnWidth, Height = lineHeight, Font = new Font("Arial", 8F) });
+					}
+					page.Bands.Add(data);
+				}
+				else
+				{
+					const int perLine = 3;
+					float cellWidth = width / perLine;
+					int lines = (columns.Count + perLine - 1) / perLine;
+					BandBase data = new BandBase { Kind = "DataBand", Name = name + "Data", Height = lines * lineHeight + 6F, DataSourceName = name };
+					for (int i = 0; i < columns.Count; i++)
+						data.Objects.Add(new TextObject { Text = columns[i] + " : [" + name + "." + columns[i] + "]", Left = (i % perLine) * cellWidth, Top = (i / perLine) * lineHeight, Width = cellWidth, Height = lineHeight, Font = new Font("Arial", 7F) });
+					page.Bands.Add(data);
+				}
 			}
 			return page;
 		}

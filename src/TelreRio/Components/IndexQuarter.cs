@@ -61,6 +61,8 @@ namespace TelreRio.Components
             Combo.SelectedIndex = FindItem();
             if (Combo.SelectedIndex == -1 && Items.Count > 0) { Combo.SelectedIndex = 0; _Quarter = Items[0][0]; _Year = Items[0][1]; }
             Filling = false;
+            // The chosen quarter may have changed with the list: the callers read it again.
+            if (Items.Count > 0 && Change != null) Change(this, EventArgs.Empty);
         }
 
         private int FindItem()

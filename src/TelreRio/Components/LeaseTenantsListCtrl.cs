@@ -440,7 +440,7 @@ namespace TelreRio.Components
 			if (this.EnableSortColumns)
 			{
 					// Clause order by de la requete de la liste
-				DataGridViewSortOrder l_SortOrder = Grid_List.SortOrder;
+				System.Windows.Forms.SortOrder l_SortOrder = Grid_List.SortOrder;
 				if (Grid_List.SortedColumn.Name != null && Grid_List.SortedColumn.Name != "")
 				{
 

@@ -1,0 +1,229 @@
+// Tests of the properties' part: a property written and read back the way the property window
+// does (EnterProperty) and deleted with its description, keys and meters; the property list
+// (PropertyListCtrl) by state, owner and keyword; the description made by the wizard
+// (PropertyDescWizard) from the default rooms and shown by PropertyDescriptionList; keys, meters
+// and meter types in their lists; a cancelled new key leaves no row. New database in a temporary
+// data folder.
+using System;
+using System.Data.SQLite;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using DataBaseLib;
+using TelreRio.Components;
+using Xunit;
+
+namespace TelreRio.Tests
+{
+    [Collection("Database")]
+    public class PropertyTests : IDisposable
+    {
+        private readonly string Dir;
+
+        public PropertyTests()
+        {
+            Dir = Path.Combine(Path.GetTempPath(), "elmezo_property_" + Guid.NewGuid().ToString("N"));
+            AppLib.AppData.DataDirectory = Dir;
+            AppLib.SoftwareDesc.DataBaseName = "elmezo.db";
+            AppLib.AppData.Id_File = 1;
+            App.Type = App.Types.Manager;
+            DB.Initialization();
+            UpDate.Execute();
+        }
+
+        public void Dispose()
+        {
+            DB.Connection.Close();
+            SQLiteConnection.ClearAllPools();
+            Directory.Delete(Dir, true);
+        }
+
+        //------------------------------------------------------------------------------------
+        private static int AddRecord(string _Table, params object[] _Fields)
+        {
+            int Id = DB.Tools.AddNewEmptyRecord(_Table);
+            DB.Direct.SetField(_Table, "Id_File", Id, AppLib.AppData.Id_File);
+            for (int i = 0; i < _Fields.Length; i += 2)
+                DB.Direct.SetField(_Table, (string)_Fields[i], Id, _Fields[i + 1]);
+            return Id;
+        }
+
+        // Writes a property as EnterProperty does: a blank PROPERTY row, its fields set on the
+        // row's query and posted, the code counter moved on once saved.
+        private static int SaveProperty(int _Id, int _OwnerId, string _Title, string _City, Property.Type.Item _Type, int _Rooms)
+        {
+            bool Add = _Id == -1;
+            if (Add) _Id = DB.Tools.AddNewEmptyRecord("PROPERTY");
+            DB.QueryDataSet Query = new DB.QueryDataSet("SELECT * FROM [PROPERTY] WHERE [PROPERTY].[Id]=" + _Id.ToString());
+            Query.Open();
+            Query.SetField("Id_File", AppLib.AppData.Id_File.ToString());
+            Query.SetField("Id_Owner", _OwnerId);
+            if (Add) Query.SetField("Code", CodeCounter.CurrentString(Property.ToString()));
+            Query.SetField("Title", _Title);
+            Query.SetField("City", _City);
+            Query.SetField("PropertyType", (int)_Type);
+            Query.SetField("RoomCount", _Rooms);
+            Query.SetField("Surface", 45.5m);
+            Query.SetField("Archived", false);
+            Query.SetField("Mod_Date", DateTime.Now);
+            Query.Post();
+            Query.Dispose();
+            if (Add) CodeCounter.IncInDataBase(Property.ToString());
+            return _Id;
+        }
+
+        private static PropertyListCtrl NewList(Form _Host)
+        {
+            PropertyListCtrl List = new PropertyListCtrl();
+            _Host.Controls.Add(List);
+            _Host.Show();
+            List.CreateDataSet();
+            List.XmlDataBaseFieldsModel = Property.Data.GetXmlDataBaseFieldsModelString();
+            List.QueryList = Property.Data.Query.Load();
+            List.SortFieldsList = Property.Data.Sort.Load();
+            List.KeyWordFieldsList = Property.Data.Keyword.Load();
+            List.RefreshList(-1);
+            return List;
+        }
+
+        //------------------------------------------------------------------------------------
+        [Fact]
+        public void APropertyIsAddedEditedAndDeletedWithItsDescription()
+        {
+            int OwnerId = AddRecord("OWNER", "Name", "Martin");
+            int Id = SaveProperty(-1, OwnerId, "Studio Bellecour", "Lyon", Property.Type.Item.Flat, 1);
+            Assert.Equal("Studio Bellecour", DB.Direct.GetField("PROPERTY", "Title", Id));
+            Assert.Equal("Appartement Studio/T1 - " + 45.5m.ToString("0.00 m2"), Property.GetFormatTypeString(Id));
+
+            SaveProperty(Id, OwnerId, "T2 Bellecour", "Lyon", Property.Type.Item.Flat, 2);
+            Assert.Equal("T2 Bellecour", DB.Direct.GetField("PROPERTY", "Title", Id));
+
+            int Room = Property.Description.AddLocation(Id, "Séjour", "");
+            Property.Description.AddItem(Id, Room, "Fenêtre", "");
+            AddRecord("PROPERTYDESCKEY", "Id_Property", Id, "Title", "Porte d'entrée");
+            Property.Delete(Id);
+
+            Assert.False(DB.Command.IdExist("PROPERTY", Id));
+            Assert.Equal(0, DB.Command.RecordCount("PROPERTYDESCLOCATION", "Id_Property=" + Id));
+            Assert.Equal(0, DB.Command.RecordCount("PROPERTYDESCLOCATIONITEM", "Id_PropertyLocation=" + Room));
+            Assert.Equal(0, DB.Command.RecordCount("PROPERTYDESCKEY", "Id_Property=" + Id));
+        }
+
+        [Fact]
+        public void ThePropertyListShowsTheActiveOrArchivedPropertiesOfTheOwnerAndFindsThemByKeyword()
+        {
+            int Owner1 = AddRecord("OWNER", "Name", "Martin");
+            int Owner2 = AddRecord("OWNER", "Name", "Bernard");
+            SaveProperty(-1, Owner1, "Studio Bellecour", "Lyon", Property.Type.Item.Flat, 1);
+            int Archived = SaveProperty(-1, Owner1, "Garage Part-Dieu", "Lyon", Property.Type.Item.Garage, 0);
+            SaveProperty(-1, Owner2, "Maison Vieux-Port", "Marseille", Property.Type.Item.House, 4);
+            DB.Direct.SetField("PROPERTY", "Archived", Archived, true);
+            AppLib.AppData.Id_File = 2;
+            SaveProperty(-1, Owner2, "Autre dossier", "Lyon", Property.Type.Item.Flat, 1);
+            AppLib.AppData.Id_File = 1;
+
+            using (Form Host = new Form())
+            {
+                PropertyListCtrl List = NewList(Host);
+                Assert.Equal(2, List.RowCount);
+
+                List.ShowStates = PropertyListCtrl.RecordStates.Archived;
+                List.RefreshList(-1);
+                Assert.Equal(1, List.RowCount);
+                Assert.Equal(Archived, List.GetId());
+
+                List.ShowStates = PropertyListCtrl.RecordStates.All;
+                List.OwnerId = Owner1;
+                List.RefreshList(-1);
+                Assert.Equal(2, List.RowCount);
+
+                List.OwnerId = -1;
+                List.SearchKeyWord = "marseille";
+                List.RefreshList(-1);
+                Assert.Equal(1, List.RowCount);
+            }
+        }
+
+        [Fact]
+        public void TheWizardCopiesTheDefaultRoomsWithTheirItemsAndNumbersSeveralRoomsOfAKind()
+        {
+            int Id = SaveProperty(-1, AddRecord("OWNER", "Name", "Martin"), "T3 Croix-Rousse", "Lyon", Property.Type.Item.Flat, 3);
+            Property.Description.AddDefault();
+
+            using (PropertyDescWizard Wizard = new PropertyDescWizard())
+            {
+                Wizard.Id_Property = Id;
+                MethodInfo Create = typeof(PropertyDescWizard).GetMethod("CreatePropertyDesc", BindingFlags.NonPublic | BindingFlags.Instance);
+                Create.Invoke(Wizard, new object[] { Id, "Entrée", 1 });
+                Create.Invoke(Wizard, new object[] { Id, "Chambre", 2 });
+            }
+
+            Assert.Equal(3, DB.Command.RecordCount("PROPERTYDESCLOCATION", "Id_Property=" + Id));
+            Assert.NotEqual(-1, DB.Command.GetId("PROPERTYDESCLOCATION", "Id_Property=" + Id + " AND Title='Chambre 2' AND Pos=3"));
+            int Bedroom = DB.Command.GetId("PROPERTYDESCLOCATION", "Id_Property=" + Id + " AND Title='Chambre 1'");
+            Assert.Equal(11, DB.Command.RecordCount("PROPERTYDESCLOCATIONITEM", "Id_PropertyLocation=" + Bedroom));
+
+            using (Form Host = new Form())
+            {
+                PropertyDescriptionList List = new PropertyDescriptionList();
+                Host.Controls.Add(List);
+                Host.Show();
+                List.PropertyId = Id;
+                List.RefreshList(-1, -1);
+                Assert.False(List.Empty());
+                List.PropertyId = SaveProperty(-1, AddRecord("OWNER", "Name", "Bernard"), "Garage", "Lyon", Property.Type.Item.Garage, 0);
+                Assert.True(List.Empty());
+            }
+        }
+
+        [Fact]
+        public void KeysMetersAndMeterTypesAreListedForTheirPropertyAndFile()
+        {
+            int Id = SaveProperty(-1, AddRecord("OWNER", "Name", "Martin"), "Studio", "Lyon", Property.Type.Item.Flat, 1);
+            int Water = AddRecord("PROPERTYDESCMETERTYPE", "Title", "Eau froide", "Unit", "m3", "DigitCount", 3);
+            AddRecord("PROPERTYDESCMETERTYPE", "Title", "Electricité", "Unit", "kWh", "DigitCount", 0);
+            AppLib.AppData.Id_File = 2;
+            AddRecord("PROPERTYDESCMETERTYPE", "Title", "Gaz", "Unit", "m3", "DigitCount", 2);
+            AppLib.AppData.Id_File = 1;
+            AddRecord("PROPERTYDESCMETER", "Id_Property", Id, "Id_MeterType", Water, "MeterValue", 125.5m);
+            AddRecord("PROPERTYDESCKEY", "Id_Property", Id, "Title", "Porte", "Quantity", 2);
+            AddRecord("PROPERTYDESCKEY", "Id_Property", Id, "Title", "Boîte aux lettres", "Quantity", 1);
+
+            using (Form Host = new Form())
+            {
+                MeterTypeListCtrl Types = new MeterTypeListCtrl();
+                PropertyDescMeterListCtrl Meters = new PropertyDescMeterListCtrl();
+                PropertyDescKeyListCtrl Keys = new PropertyDescKeyListCtrl();
+                Host.Controls.AddRange(new Control[] { Types, Meters, Keys });
+                Host.Show();
+                Types.RefreshList(-1);
+                Meters.PropertyId = Id;
+                Meters.RefreshList(-1);
+                Keys.PropertyId = Id;
+                Keys.RefreshList(-1);
+
+                Assert.Equal(2, Types.RowCount);
+                Assert.Equal(1, Meters.RowCount);
+                Assert.Equal(2, Keys.RowCount);
+            }
+            Assert.Equal("m3", Property.Description.Meter.Type.GetUnit(Water));
+            Assert.Equal("Eau froide (m3)", Property.Description.Meter.Type.GetBDFormatString(Water));
+        }
+
+        [Fact]
+        public void ACancelledNewKeyLeavesNoRow()
+        {
+            int Id = SaveProperty(-1, AddRecord("OWNER", "Name", "Martin"), "Studio", "Lyon", Property.Type.Item.Flat, 1);
+            int KeyId;
+            using (EnterPropertyDescKey Dlg = new EnterPropertyDescKey())
+            {
+                Dlg.Id_Property = Id;
+                Dlg.Show();
+                KeyId = Dlg.Id_PropertyKey;
+                Assert.True(DB.Command.IdExist("PROPERTYDESCKEY", KeyId));
+                Dlg.Close();
+            }
+            Assert.False(DB.Command.IdExist("PROPERTYDESCKEY", KeyId));
+        }
+    }
+}

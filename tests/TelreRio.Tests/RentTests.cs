@@ -1,0 +1,207 @@
+// Tests of the rent windows' data: rents to call and the calls they make, the rent call list,
+// the payment book, the reminders, the index list and the revaluation of a lease's rent, through
+// the program's list controls, on a new database in a temporary data folder.
+using System;
+using System.Data;
+using System.Data.SQLite;
+using System.IO;
+using DataBaseLib;
+using TelreRio.Components;
+using Xunit;
+
+namespace TelreRio.Tests
+{
+    [Collection("Database")]
+    public class RentTests : IDisposable
+    {
+        private readonly string Dir;
+
+        public RentTests()
+        {
+            Dir = Path.Combine(Path.GetTempPath(), "elmezo_rent_" + Guid.NewGuid().ToString("N"));
+            AppLib.AppData.DataDirectory = Dir;
+            AppLib.SoftwareDesc.DataBaseName = "elmezo.db";
+            AppLib.AppData.Id_File = 1;
+            DB.Initialization();
+            UpDate.Execute();
+        }
+
+        public void Dispose()
+        {
+            DB.Connection.Close();
+            SQLiteConnection.ClearAllPools();
+            Directory.Delete(Dir, true);
+        }
+
+        //------------------------------------------------------------------------------------
+        private static int AddRecord(string _Table, params object[] _Fields)
+        {
+            int Id = DB.Tools.AddNewEmptyRecord(_Table);
+            DB.Direct.SetField(_Table, "Id_File", Id, AppLib.AppData.Id_File);
+            for (int i = 0; i < _Fields.Length; i += 2)
+                DB.Direct.SetField(_Table, (string)_Fields[i], Id, _Fields[i + 1]);
+            return Id;
+        }
+
+        // A monthly lease from the 1st of _FirstRentDate's month: rent 600 and 50 of charges.
+        private static int AddLease(DateTime _FirstRentDate)
+        {
+            int TenantId = AddRecord("TENANT", "Name1", "Martin");
+            int LeaseId = AddRecord("LEASE", "FirstRentDate", _FirstRentDate, "RentFrequency", 1, "End_Date", _FirstRentDate.AddYears(3),
+                                    "FirstRentProportionally", false, "Closed", false, "RentCallDueDelayDays", 5);
+            AddRecord("LEASETENANTSLIST", "Id_Lease", LeaseId, "Id_Tenant", TenantId, "EnterDate", _FirstRentDate, "Main", true);
+            AddDetail(LeaseId, "Loyer", 600m, Rent.Detail.Category.Type.Item.Rent);
+            AddDetail(LeaseId, "Provision sur charges", 50m, Rent.Detail.Category.Type.Item.Expense);
+            return LeaseId;
+        }
+
+        private static void AddDetail(int _LeaseId, string _Title, decimal _Amount, Rent.Detail.Category.Type.Item _Category)
+        {
+            AddRecord("RENTDETAIL", "Id_Ref", _LeaseId, "DetailType", Rent.Detail.Type.Item.Lease, "Title", _Title, "Amount", _Amount, "Quantity", 1,
+                      "Category", _Category, "CanProportionally", true, "VatRate", 0, "VatRound", 100, "DiscountPercent", 0);
+        }
+
+        // The rents due for _Month/_Year, called as the "rents to call" window does.
+        private static int CallMonth(int _Month, int _Year)
+        {
+            using (RentToCallListCtrl ToCall = new RentToCallListCtrl())
+            {
+                ToCall.Month = _Month;
+                ToCall.Year = _Year;
+                ToCall.CallDate = new DateTime(_Year, _Month, 1);
+                ToCall.RefreshList();
+                return ToCall.CallRents(false);
+            }
+        }
+
+        //------------------------------------------------------------------------------------
+        [Fact]
+        public void RentsToCallBecomeRentCallsWithTheLeaseLinesAndAreNoLongerDue()
+        {
+            int LeaseId = AddLease(new DateTime(2024, 1, 1));
+
+            Assert.Equal(3, CallMonth(3, 2024));
+
+            Assert.Equal(3, DB.Command.RecordCount("RENT", "Id_Lease=" + LeaseId));
+            int MarchId = DB.Command.GetId("RENT", "Id_Lease=" + LeaseId + " AND MonthPeriod=3 AND YearPeriod=2024");
+            Assert.Equal(650m, Rent.Call.Calc.TotalTTC(MarchId));
+            Assert.Equal(new DateTime(2024, 3, 6), Convert.ToDateTime(DB.Direct.GetField("RENT", "DueDate", MarchId)));
+            Assert.Equal(0, CallMonth(3, 2024));
+        }
+
+        [Fact]
+        public void TheRentCallListShowsTheCallsOfTheYearWithTheirBalance()
+        {
+            int LeaseId = AddLease(new DateTime(2024, 1, 1));
+            CallMonth(2, 2024);
+            int JanuaryId = DB.Command.GetId("RENT", "MonthPeriod=1");
+            Payment.Add(LeaseId, JanuaryId, new DateTime(2024, 1, 5), Operation.Type.Item.Rent, "", "Virement", 650m, "Loyer janvier");
+
+            using (RentListCtrl List = new RentListCtrl())
+            {
+                List.Year = 2024;
+                DataTable Rows = List.GetData();
+                Assert.Equal(2, Rows.Rows.Count);
+                DataRow January = Rows.Select("Id=" + JanuaryId)[0];
+                Assert.Equal(0m, Convert.ToDecimal(January["RentBalance"]));
+
+                List.PaymentState = Payment.State.Type.Item.ToPay;
+                Assert.Single(List.GetData().Rows);
+                List.Year = 2023;
+                List.PaymentState = Payment.State.Type.Item.None;
+                Assert.Empty(List.GetData().Rows);
+            }
+        }
+
+        [Fact]
+        public void ThePaymentBookListsThePaymentsOfOneKind()
+        {
+            int LeaseId = AddLease(new DateTime(2024, 1, 1));
+            Payment.Add(LeaseId, -1, new DateTime(2024, 1, 5), Operation.Type.Item.Rent, "", "Chèque", 650m, "Loyer");
+            Payment.Add(LeaseId, -1, new DateTime(2024, 1, 6), Operation.Type.Item.Guarantee, "", "Chèque", 1200m, "Dépôt de garantie");
+
+            using (PaymentListCtrl List = new PaymentListCtrl())
+            {
+                Assert.Equal(2, List.GetData().Rows.Count);
+                List.Type = Operation.Type.Item.Guarantee;
+                DataTable Rows = List.GetData();
+                Assert.Single(Rows.Rows);
+                Assert.Equal("Dépôt de garantie", Rows.Rows[0]["Title"]);
+            }
+        }
+
+        [Fact]
+        public void TheReminderListShowsTheRemindersOfOneRentCall()
+        {
+            AddLease(new DateTime(2024, 1, 1));
+            CallMonth(1, 2024);
+            int RentId = DB.Command.GetId("RENT", "MonthPeriod=1");
+            AddRecord("REMINDER", "Id_Ref", RentId, "ReminderType", Reminder.Type.Rent, "ReminderLevel", 1, "ReminderDateTime", new DateTime(2024, 1, 20));
+            AddRecord("REMINDER", "Id_Ref", RentId + 100, "ReminderType", Reminder.Type.Rent, "ReminderLevel", 1, "ReminderDateTime", new DateTime(2024, 1, 20));
+
+            using (ReminderListCtrl List = new ReminderListCtrl())
+            {
+                List.RefId = RentId;
+                List.Type = Reminder.Type.Rent;
+                DataTable Rows = List.GetData();
+                Assert.Single(Rows.Rows);
+                Assert.Equal("Relance n°1", Rows.Rows[0]["LevelDesc"]);
+            }
+        }
+
+        [Fact]
+        public void TheIndexListShowsTheValuesOfOneIndexLatestFirst()
+        {
+            AddRecord("RENTINDEX", "IndexType", Index.Type.Item.IRL, "IndexYear", 2023, "IndexQuarter", 4, "IndexValue", 142.06m);
+            AddRecord("RENTINDEX", "IndexType", Index.Type.Item.IRL, "IndexYear", 2024, "IndexQuarter", 1, "IndexValue", 143.46m);
+            AddRecord("RENTINDEX", "IndexType", Index.Type.Item.ILC, "IndexYear", 2024, "IndexQuarter", 1, "IndexValue", 136.14m);
+
+            using (IndexListCtrl List = new IndexListCtrl())
+            {
+                List.IndexType = Index.Type.Item.IRL;
+                DataTable Rows = List.GetData();
+                Assert.Equal(2, Rows.Rows.Count);
+                Assert.Equal(143.46m, Convert.ToDecimal(Rows.Rows[0]["IndexValue"]));
+            }
+        }
+
+        [Fact]
+        public void ARevaluationSetsTheNewRentAndWritesTheJournal()
+        {
+            int LeaseId = AddLease(new DateTime(2023, 7, 1));
+            DB.Direct.SetField("LEASE", "RevaluationIndexType", LeaseId, Index.Type.Item.IRL);
+            DB.Direct.SetField("LEASE", "RevaluationQuarter", LeaseId, 2);
+            DB.Direct.SetField("LEASE", "RevaluationYear", LeaseId, 2023);
+            AddRecord("RENTINDEX", "IndexType", Index.Type.Item.IRL, "IndexYear", 2023, "IndexQuarter", 2, "IndexValue", 140.59m);
+            AddRecord("RENTINDEX", "IndexType", Index.Type.Item.IRL, "IndexYear", 2024, "IndexQuarter", 2, "IndexValue", 145.17m);
+
+            using (RentRevaluationListCtrl List = new RentRevaluationListCtrl())
+            {
+                List.LeaseId = LeaseId;
+                List.RevaluationIndexQuarter = 2;
+                List.RevaluationIndexYear = 2024;
+                List.RevaluationIndex = 145.17m;
+                List.RevaluationDate = new DateTime(2024, 7, 1);
+                List.RefreshList(-1);
+                Assert.Equal(1, List.Revalue());
+            }
+
+            int RentLineId = DB.Command.GetId("RENTDETAIL", "Id_Ref=" + LeaseId + " AND Title='Loyer'");
+            Assert.Equal(619.55m, Convert.ToDecimal(DB.Direct.GetField("RENTDETAIL", "Amount", RentLineId)));
+            using (RentRevaluationJournalListCtrl Journal = new RentRevaluationJournalListCtrl())
+            {
+                Journal.LeaseId = LeaseId;
+                DataTable Rows = Journal.GetData();
+                Assert.Single(Rows.Rows);
+                Assert.Equal(145.17m, Convert.ToDecimal(Rows.Rows[0]["NewRentIndex"]));
+            }
+        }
+
+        [Fact]
+        public void AnUnknownIndexLeavesTheRentUnchanged()
+        {
+            Assert.Equal(600m, RentRevaluationListCtrl.NewAmount(600m, 0m, 145.17m));
+            Assert.Equal(600m, RentRevaluationListCtrl.NewAmount(600m, 140.59m, 0m));
+        }
+    }
+}
