@@ -131,7 +131,8 @@ namespace CommonLib
                 if (Other.Id == Current.Id) continue;
                 try
                 {
-                    if (Other.ProcessName == Current.ProcessName) return true;
+                    // Under Mono every managed program is named "mono": the command line tells.
+                    if (Other.ProcessName == Current.ProcessName && !Current.ProcessName.StartsWith("mono")) return true;
 
                     string CmdLine = "/proc/" + Other.Id.ToString() + "/cmdline";
                     if (File.Exists(CmdLine))

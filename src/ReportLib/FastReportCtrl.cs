@@ -41,8 +41,9 @@ namespace ReportLib
 		/// Remplit _Report : charge son fichier .frx s'il existe, puis applique les éléments du
 		/// XML d'échange. Un DataSet lance la requête de l'état (ses balises "Replace"
 		/// remplacées) suivie de WhereCommand et OrderByCommand ; sans requête dans l'état, la
-		/// table du nom du DataSet sans "ds" (dsRENT : [RENT]), et le DataSet est laissé de côté
-		/// si ses conditions portent sur d'autres tables. Un XmlDataSet lit son XmlData, ou
+		/// table du nom du DataSet sans "ds" (dsRENT : [RENT]) jointe aux tables que nomment ses
+		/// conditions (DefaultSelect), et le DataSet est laissé de côté si elles ne se joignent
+		/// pas. Un XmlDataSet lit son XmlData, ou
 		/// _XmlDataString s'il est vide.
 		/// </summary>
 		public static void Fill(Report _Report, string _ReportName, string _XmlReportString, string _XmlDataString)
