@@ -68,7 +68,14 @@ namespace MiscCtrl
         protected override void OnPaint(PaintEventArgs e)
         {
             Image Img = !Enabled && DisableImage != null ? DisableImage : (_Checked ? Image : (UnChekedImage ?? Image));
-            if (Img == null) return;
+            if (Img == null)
+            {
+                // No image given: a plain check box shows the state.
+                int S = Math.Min(13, Math.Min(Width, Height));
+                ControlPaint.DrawCheckBox(e.Graphics, (Width - S) / 2, (Height - S) / 2, S, S,
+                    (_Checked ? ButtonState.Checked : ButtonState.Normal) | (Enabled ? 0 : ButtonState.Inactive));
+                return;
+            }
             Rectangle R = StretchImage ? ClientRectangle
                         : CenterImage ? new Rectangle((Width - Img.Width) / 2, (Height - Img.Height) / 2, Img.Width, Img.Height)
                         : new Rectangle(ImageLocation, Img.Size);

@@ -40,7 +40,8 @@ namespace MiscCtrl
         /// <summary>Full-size picture file of the record, opened by a double click.</summary>
         public string ImgFileName { get; set; } = "";
         /// <summary>Text written under the picture (the record's name).</summary>
-        public string ImgText { get; set; } = "";
+        public string ImgText { get { return _ImgText; } set { _ImgText = value; Invalidate(); } }
+        private string _ImgText = "";
         public Size BDImageSize { get; set; } = new Size(115, 115);
         public Point ImageLocation { get; set; } = new Point(10, 10);
         public Size ImageSize { get; set; } = new Size(115, 115);

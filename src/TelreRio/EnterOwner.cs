@@ -232,6 +232,7 @@ namespace TelreRio
             Ed_Fax.Text = Query_Enter.GetField("Fax").ToString();
             Ed_Email1.Text = Query_Enter.GetField("Email1").ToString();
             Ed_Email2.Text = Query_Enter.GetField("Email2").ToString();
+            Ed_Comment.Text = Query_Enter.GetField("Comment").ToString();
 
             Ed_BankHolder.Text = Query_Enter.GetField("BankHolder").ToString();
             Ed_BankDomiciliation.Text = Query_Enter.GetField("BankDomiciliation").ToString();
@@ -313,6 +314,7 @@ namespace TelreRio
             Query_Enter.SetField("Fax", Ed_Fax.Text);
             Query_Enter.SetField("Email1", Ed_Email1.Text);
             Query_Enter.SetField("Email2", Ed_Email2.Text);
+            Query_Enter.SetField("Comment", Ed_Comment.Text);
 
             Query_Enter.SetField("BankHolder", Ed_BankHolder.Text);
             Query_Enter.SetField("BankDomiciliation", Ed_BankDomiciliation.Text);

@@ -243,6 +243,7 @@ namespace TelreRio
       // --- Tabs ---
       this.TabsPanelsCtrl.Dock = DockStyle.Fill;
       this.TabsPanelsCtrl.Name = "TabsPanelsCtrl";
+      this.TabsPanelsCtrl.WebFlatAppearance.AutoTabsWidth = true;
       Page(this.main, "main", "Bien");
       Page(this.description, "description", "Description");
       Page(this.detail, "detail", "Détails");
@@ -264,8 +265,9 @@ namespace TelreRio
       Field(this.label3, "Code", this.Ed_Code, 10, 60, 100, this.groupBox1);
       Field(this.label4, "Titre", this.Ed_Title, 120, 60, 250, this.groupBox1);
       this.Ed_Title.TabIndex = 0;
-      this.Ed_Title.TextChanged += new System.EventHandler(this.Ed_TextChanged);
       this.mandatoryFieldsCtrl1.ControlToCheck = this.Ed_Title;
+      // Hooked after the mandatory mark so ControlsState (title and owner) has the last word on Ok.
+      this.Ed_Title.TextChanged += new System.EventHandler(this.Ed_TextChanged);
       this.mandatoryFieldsCtrl1.InfoControl = this.Lab_MandatoryFields;
       this.mandatoryFieldsCtrl1.OkBtn = this.Btn_Ok;
       this.mandatoryFieldsCtrl1.Location = new Point(120, 96);
@@ -299,7 +301,7 @@ namespace TelreRio
       this.RoomCountCtrl.Title = "Nombre de pièces";
       this.RoomCountCtrl.MinValue = 0;
       this.RoomCountCtrl.MaxValue = 20;
-      this.RoomCountCtrl.ItemText = "pièce";
+      this.RoomCountCtrl.ItemText = " pièce";
       this.RoomCountCtrl.ItemPlural = "s";
       this.groupBox2.Controls.Add(this.RoomCountCtrl);
       this.Check_Kitchen.Location = new Point(150, 20);
@@ -496,6 +498,7 @@ namespace TelreRio
       _Page.TabText = _Text;
       _Page.BackColor = Color.WhiteSmoke;
       this.TabsPanelsCtrl.Controls.Add(_Page);
+      this.TabsPanelsCtrl.PagesTabs.Add(_Page);
     }
 
     private static void Box(GroupBox _Box, string _Text, int _X, int _Y, int _Width, int _Height, Control _Parent)

@@ -232,6 +232,25 @@ namespace TelreRio
         {
             this.RentAdditionalDetail.Controls.Add(this.RentAdditionalDetailListCtrl);
             this.RentAdditionalDetail.Controls.Add(this.Pan_GridRentCallDetail);
+            this.RentAdditionalDetail.Location = new System.Drawing.Point(0, 30);
+            this.RentAdditionalDetail.Name = "RentAdditionalDetail";
+            this.RentAdditionalDetail.Size = new System.Drawing.Size(650, 216);
+            this.RentAdditionalDetail.TabColor = System.Drawing.Color.White;
+            this.RentAdditionalDetail.TabText = "Lignes supplémentaires";
+            this.RentAdditionalDetail.TabText2 = "0";
+            this.RentAdditionalDetail.TabText2Color = System.Drawing.Color.FromArgb(90, 0, 0, 0);
+            this.RentAdditionalDetail.TabText2Font = new System.Drawing.Font("Arial", 14F);
+            this.RentAdditionalDetail.TabTextColor = System.Drawing.Color.Black;
+            this.RentAdditionalDetail.TabTextFont = new System.Drawing.Font("Arial", 9F);
+            this.RentAdditionalDetail.TabVisible = true;
+            this.Tabs_List.Controls.Add(this.RentBaseDetail);
+            this.Tabs_List.Controls.Add(this.RentAdditionalDetail);
+            this.Tabs_List.PagesTabs.Add(this.RentBaseDetail);
+            this.Tabs_List.PagesTabs.Add(this.RentAdditionalDetail);
+            this.Tabs_List.Location = new System.Drawing.Point(15, 185);
+            this.Tabs_List.Name = "Tabs_List";
+            this.Tabs_List.Size = new System.Drawing.Size(650, 246);
+            this.Tabs_List.PageIndex = 0;
             this.RentAdditionalDetailListCtrl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.RentAdditionalDetailListCtrl.Name = "RentAdditionalDetailListCtrl";
             this.RentAdditionalDetailListCtrl.ControlAdd = this.Btn_RentAdditionalDetail_Add;
@@ -251,6 +270,39 @@ namespace TelreRio
             this.Menu_SendEmail_RentReceipt.Text = "Quittance de loyer";
             this.Menu_SendEmail_RentReceipt.Click += new System.EventHandler(this.Menu_SendEmail_RentReceipt_Click);
             this.Menu_Email.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.Menu_SendEmail_NoticeToPay, this.Menu_SendEmail_RentReceipt });
+            // The value labels of the totals (their layout was lost): one 20-pixel row each,
+            // right-aligned, beside the titles of panel2.
+            foreach (MiscCtrl.LabelPlus Value in new MiscCtrl.LabelPlus[] { this.Lab_TotalHT_Value, this.Lab_TotalRemise_Value, this.Lab_TotalTVA_Value, this.Lab_RentSubsidyAmount_Value })
+            {
+                Value.Dock = System.Windows.Forms.DockStyle.Top;
+                Value.Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
+                Value.Size = new System.Drawing.Size(80, 20);
+                Value.TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
+                Value.TextMargin = new System.Windows.Forms.Padding(0, 0, 3, 0);
+            }
+            this.Lab_TotalHT_Value.Name = "Lab_TotalHT_Value";
+            this.Lab_TotalRemise_Value.Name = "Lab_TotalRemise_Value";
+            this.Lab_TotalTVA_Value.Name = "Lab_TotalTVA_Value";
+            this.Lab_RentSubsidyAmount_Value.Text = "";
+            // The payments and reminders buttons under the dates (their layout was lost).
+            this.Btn_Payment.Appearance = GlassCtrl.GlassBtn.Appearances.Origin;
+            this.Btn_Payment.Font = new System.Drawing.Font("Arial", 11F, System.Drawing.FontStyle.Bold);
+            this.Btn_Payment.ForeColor = System.Drawing.Color.Green;
+            this.Btn_Payment.Location = new System.Drawing.Point(12, 572);
+            this.Btn_Payment.Name = "Btn_Payment";
+            this.Btn_Payment.Size = new System.Drawing.Size(195, 55);
+            this.Btn_Payment.Text = "Encaissements";
+            this.Btn_Payment.SubTextColor = System.Drawing.Color.SteelBlue;
+            this.Btn_Payment.SubTextFont = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Btn_Alarm.Appearance = GlassCtrl.GlassBtn.Appearances.Origin;
+            this.Btn_Alarm.Font = new System.Drawing.Font("Arial", 11F, System.Drawing.FontStyle.Bold);
+            this.Btn_Alarm.ForeColor = System.Drawing.Color.Firebrick;
+            this.Btn_Alarm.Location = new System.Drawing.Point(217, 572);
+            this.Btn_Alarm.Name = "Btn_Alarm";
+            this.Btn_Alarm.Size = new System.Drawing.Size(195, 55);
+            this.Btn_Alarm.Text = "Relances";
+            this.Btn_Alarm.SubTextColor = System.Drawing.Color.SteelBlue;
+            this.Btn_Alarm.SubTextFont = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
             this.Btn_Payment.Click += new System.EventHandler(this.Btn_Payment_Click);
             this.Btn_Alarm.Click += new System.EventHandler(this.Btn_Alarm_Click);
         }

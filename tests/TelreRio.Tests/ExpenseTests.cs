@@ -210,8 +210,10 @@ namespace TelreRio.Tests
         [Fact]
         public void AnExpenseTypeNeedsATitle()
         {
+            // The new database already holds the default types.
+            int Count = DB.Command.RecordCount("EXPENSESTYPE");
             Assert.Equal(-1, EnterExpenseType.Save(-1, "X", "   "));
-            Assert.Equal(0, DB.Command.RecordCount("EXPENSESTYPE"));
+            Assert.Equal(Count, DB.Command.RecordCount("EXPENSESTYPE"));
             int TypeId = EnterExpenseType.Save(-1, " ASC ", "Ascenseur");
             Assert.Equal("ASC", DB.Direct.GetField("EXPENSESTYPE", "Code", TypeId));
             Assert.Equal(-1, EnterExpenseType.Save(TypeId, "ASC", ""));

@@ -48,8 +48,8 @@ namespace TelreRio.Tests
 
         private static int AddProperty(string _Title, string _OwnerName)
         {
-            int OwnerId = AddRecord("OWNER", "Name", _OwnerName, "Delete", false);
-            return AddRecord("PROPERTY", "Id_Owner", OwnerId, "Title", _Title, "City", "Lyon", "Delete", false);
+            int OwnerId = AddRecord("OWNER", "Name", _OwnerName);
+            return AddRecord("PROPERTY", "Id_Owner", OwnerId, "Title", _Title, "City", "Lyon", "Archived", false);
         }
 
         private static int AddTenant(string _Name)

@@ -202,7 +202,7 @@ namespace TelreRio.Tests
                 Keys.PropertyId = Id;
                 Keys.RefreshList(-1);
 
-                Assert.Equal(2, Types.RowCount);
+                Assert.Equal(4 + 2, Types.RowCount);   // the new database's 4 default types of file 1, and these 2
                 Assert.Equal(1, Meters.RowCount);
                 Assert.Equal(2, Keys.RowCount);
             }

@@ -24,6 +24,7 @@ namespace TelreRio.Tests
             AppLib.AppData.Id_File = 1;
             DB.Initialization();
             UpDate.Execute();
+            Shareware.Init();
         }
 
         public void Dispose()
@@ -87,6 +88,15 @@ namespace TelreRio.Tests
             Assert.Equal(650m, Rent.Call.Calc.TotalTTC(MarchId));
             Assert.Equal(new DateTime(2024, 3, 6), Convert.ToDateTime(DB.Direct.GetField("RENT", "DueDate", MarchId)));
             Assert.Equal(0, CallMonth(3, 2024));
+        }
+
+        [Fact]
+        public void TheTrialStopsTheEleventhRentCall()
+        {
+            AddLease(new DateTime(2024, 1, 1));
+            Assert.Equal(10, CallMonth(10, 2024));
+            // The 11th call would show the trial's message and make no RENT row.
+            Assert.False(SharewareLib.Demo.CanAdd(1));
         }
 
         [Fact]

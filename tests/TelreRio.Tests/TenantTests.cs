@@ -203,7 +203,8 @@ namespace TelreRio.Tests
             Rent.Detail.Copy(LeaseId, Rent.Detail.Type.Item.Lease, RentId, 1m, Rent.Detail.Type.Item.RentBase);
 
             Assert.Equal(-650m, Tenant.Calc.Balance.TotalTTC(TenantId));
-            Assert.Equal(-600m, Tenant.Calc.Balance.Rent.TotalTTC(TenantId));
+            // The rent balance takes every line of the call, the charges' provision too (as the lease's does).
+            Assert.Equal(-650m, Tenant.Calc.Balance.Rent.TotalTTC(TenantId));
             Assert.Equal(1, Tenant.Count.RentToPay(TenantId));
 
             Payment.Add(LeaseId, RentId, new DateTime(2024, 3, 5), Operation.Type.Item.Rent, "", "Virement", 650m, "Loyer mars");

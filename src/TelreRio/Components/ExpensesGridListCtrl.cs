@@ -591,8 +591,11 @@ namespace TelreRio.Components
             List<int> Years = new List<int>();
             using (DB.QueryDataSet Query = new DB.QueryDataSet())
             {
-                Query.Sql.Lines.Add("SELECT DISTINCT CAST(strftime('%Y', " + Date + ") AS INTEGER) AS [Year] " + SelectSql().Substring(SelectSql().IndexOf(" FROM ", StringComparison.OrdinalIgnoreCase)));
-                Query.Sql.Lines.Add("WHERE " + (Where != "" ? Where + " AND " : "") + Date + " IS NOT NULL");
+                // The list's own query (its column aliases serve the conditions), with the date added.
+                string Select = SelectSql();
+                Select = Select.Insert(TopFromIndex(Select), ", " + Date + " AS [YearTabDate]");
+                Query.Sql.Lines.Add("SELECT DISTINCT CAST(strftime('%Y', [YearTabDate]) AS INTEGER) AS [Year] FROM (" + Select);
+                Query.Sql.Lines.Add("WHERE " + (Where != "" ? Where + " AND " : "") + Date + " IS NOT NULL)");
                 Query.Sql.Lines.Add("ORDER BY 1");
                 Query.Open();
                 while (!Query.Eof)
@@ -619,6 +622,21 @@ namespace TelreRio.Components
             }
             Tabs_Years.ResumeLayout();
             CheckYearTab();
+        }
+
+        /// <summary>Index of the FROM of the query itself (not of a sub-select of its columns).</summary>
+        private static int TopFromIndex(string _Sql)
+        {
+            int Depth = 0;
+            for (int i = 0; i < _Sql.Length; i++)
+            {
+                if (_Sql[i] == '(') Depth++;
+                else if (_Sql[i] == ')') Depth--;
+                else if (Depth == 0 && char.IsWhiteSpace(_Sql[i]) && string.Compare(_Sql, i + 1, "FROM", 0, 4, StringComparison.OrdinalIgnoreCase) == 0
+                    && i + 5 < _Sql.Length && char.IsWhiteSpace(_Sql[i + 5]))
+                    return i;
+            }
+            return _Sql.IndexOf(" FROM ", StringComparison.OrdinalIgnoreCase);
         }
 
         private void CheckYearTab()

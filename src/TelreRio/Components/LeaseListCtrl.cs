@@ -52,6 +52,7 @@ namespace TelreRio.Components
         private ToolStripMenuItem _PrintAccount, _PrintContract, _PrintExpenses, _PrintExpensesAdjustement, _PrintFich,
             _PrintList, _PrintPayment, _PrintPaymentCertificate, _PrintRentCall, _PrintRentToCall;
         private string[] _VisibleColumns = new string[0];
+        private static readonly string[] DefaultColumns = { "Tag", "Code", "Contract_Date", "FirstRentDate", "End_Date", "TenantPropertyOwner", "LeaseRentTotalTTC", "LeaseBalance" };
         private bool _ShowContextMenuStrip = true;
         private bool _YearsTabsVisible = false;
         private bool _LegendVisible = false;
@@ -380,7 +381,8 @@ namespace TelreRio.Components
                 if (Column.Name.EndsWith("Balance") || Column.Name == "BalanceAmount") Column.HeaderText = "Solde";
                 if (Column.Name == "Id") Column.Visible = false;
             }
-            if (_VisibleColumns.Length > 0) DataBaseLib.DataGrid.VisibleColumns(Grid_List, _VisibleColumns);
+            // Without a caller's choice, the list shows the lease columns, not every field of the query.
+            DataBaseLib.DataGrid.VisibleColumns(Grid_List, _VisibleColumns.Length > 0 ? _VisibleColumns : DefaultColumns);
             if (!EnableSortColumns) DataBaseLib.DataGrid.DisableColumnSort(Grid_List, false);
             if (!string.IsNullOrEmpty(AdjustedColumnSize) && Grid_List.Columns.Contains(AdjustedColumnSize))
                 Grid_List.Columns[AdjustedColumnSize].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;

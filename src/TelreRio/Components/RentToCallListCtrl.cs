@@ -71,6 +71,11 @@ namespace TelreRio.Components
             DataSet Data = new DataSet();
             Data.ReadXml(new StringReader(XmlDataSetString), XmlReadMode.ReadSchema);
             Table = Data.Tables.Count > 0 ? Data.Tables[0] : new DataTable();
+            if (Table.Columns.Contains("TenantDesc"))
+            {
+                Table.Columns.Add("TenantPropertyOwner", typeof(string));
+                foreach (DataRow Row in Table.Rows) Row["TenantPropertyOwner"] = Row["TenantDesc"] + "\r\n" + Row["PropertyDesc"] + " - " + Row["OwnerDesc"];
+            }
             Grid_List.DataSource = Table;
             foreach (DataGridViewColumn Col in Grid_List.Columns) Col.ReadOnly = Col.Name != "Check";
             Column("Check", "", "", 30);
@@ -80,13 +85,8 @@ namespace TelreRio.Components
             Column("BeginDate", "Début", "d", 80);
             Column("EndDate", "Fin", "d", 80);
             Column("RentAmount", "Montant", "C2", 90);
-            if (Grid_List.Columns.Contains("TenantPropertyOwner") == false && Table.Columns.Contains("TenantDesc"))
-            {
-                Table.Columns.Add("TenantPropertyOwner", typeof(string));
-                foreach (DataRow Row in Table.Rows) Row["TenantPropertyOwner"] = Row["TenantDesc"] + "\r\n" + Row["PropertyDesc"] + " - " + Row["OwnerDesc"];
-                Column("TenantPropertyOwner", "Locataire / Bien / Propriétaire", "", 250);
-                Grid_List.Columns["TenantPropertyOwner"].DefaultCellStyle.WrapMode = DataGridViewTriState.True;
-            }
+            Column("TenantPropertyOwner", "Locataire / Bien / Propriétaire", "", 250);
+            if (Grid_List.Columns.Contains("TenantPropertyOwner")) Grid_List.Columns["TenantPropertyOwner"].DefaultCellStyle.WrapMode = DataGridViewTriState.True;
             if (VisibleColumns != null && VisibleColumns.Length > 0) DataBaseLib.DataGrid.VisibleColumns(Grid_List, VisibleColumns);
             UpdateActions();
             if (RefreshGrid != null) RefreshGrid(this, new ListEventArgs(Id));
@@ -127,8 +127,8 @@ namespace TelreRio.Components
                 if (MakeCall(Row, CallDate, Comment) == -1) break;
                 Count++;
             }
-            if (Count > 0 && AfterRentCall != null) AfterRentCall(this, EventArgs.Empty);
             RefreshList();
+            if (Count > 0 && AfterRentCall != null) AfterRentCall(this, EventArgs.Empty);
             return Count;
         }
 
