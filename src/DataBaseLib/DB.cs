@@ -133,21 +133,21 @@ namespace DataBaseLib
         {
             //------------------------------------------------------------------------------------
             /// <summary>
-            /// Value of _Field in the record _Id of _Table: DBNull for an empty field, null when
-            /// there is no such record. _Id = -2 reads the first record of the table.
+            /// Value of _Field in the record _Id of _Table: DBNull for an empty field and when there
+            /// is no such record, as the callers test for. _Id = -2 reads the first record.
             /// </summary>
             public static object GetField(string _Table, string _Field, int _Id)
             {
                 if (_Id == -2)
-                    return Scalar("SELECT " + Quote(_Field) + " FROM " + _Table + " ORDER BY [Id] LIMIT 1");
-                return Scalar("SELECT " + Quote(_Field) + " FROM " + _Table + " WHERE [Id]=@p0", _Id);
+                    return Scalar("SELECT " + Quote(_Field) + " FROM " + _Table + " ORDER BY [Id] LIMIT 1") ?? DBNull.Value;
+                return Scalar("SELECT " + Quote(_Field) + " FROM " + _Table + " WHERE [Id]=@p0", _Id) ?? DBNull.Value;
             }
 
             //------------------------------------------------------------------------------------
             /// <summary>Value of _Field in the first record of _Table that belongs to the data file _FileId.</summary>
             public static object GetFieldFromFileId(string _Table, string _Field, int _FileId)
             {
-                return Scalar("SELECT " + Quote(_Field) + " FROM " + _Table + " WHERE [Id_File]=@p0 ORDER BY [Id] LIMIT 1", _FileId);
+                return Scalar("SELECT " + Quote(_Field) + " FROM " + _Table + " WHERE [Id_File]=@p0 ORDER BY [Id] LIMIT 1", _FileId) ?? DBNull.Value;
             }
 
             //------------------------------------------------------------------------------------

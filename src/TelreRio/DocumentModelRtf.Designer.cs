@@ -822,6 +822,8 @@ namespace TelreRio
             // 
             this.ImgList_Icon.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ImgList_Icon.ImageStream")));
             this.ImgList_Icon.TransparentColor = System.Drawing.Color.Transparent;
+            // The two icons are not in the .resx: blank placeholders keep the key names below.
+            if (this.ImgList_Icon.Images.Count == 0) this.ImgList_Icon.Images.AddRange(new System.Drawing.Image[] { new System.Drawing.Bitmap(16, 16), new System.Drawing.Bitmap(16, 16) });
             this.ImgList_Icon.Images.SetKeyName(0, "open_16_1.png");
             this.ImgList_Icon.Images.SetKeyName(1, "report_list_16_2.png");
             // 

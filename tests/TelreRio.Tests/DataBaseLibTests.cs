@@ -65,7 +65,7 @@ namespace TelreRio.Tests
             Assert.Equal("Loyer", DB.Direct.GetField("ITEM", "Title", Id1));
             Assert.Equal(850.50m, Convert.ToDecimal(DB.Direct.GetField("ITEM", "Amount", Id1)));
             Assert.Equal(new DateTime(2024, 2, 5), Convert.ToDateTime(DB.Direct.GetField("ITEM", "DueDate", Id2)));
-            Assert.Null(DB.Direct.GetField("ITEM", "Title", 999));
+            Assert.Equal(DBNull.Value, DB.Direct.GetField("ITEM", "Title", 999));
             Assert.Equal("Loyer", DB.Direct.GetField("ITEM", "Title", -2));
 
             DB.Direct.SetField("ITEM", "Done", Id2, true);

@@ -434,6 +434,7 @@ namespace TelreRio.Components
                 foreach (DataGridViewRow Row in Grid_List.Rows) Row.Height = Math.Max(4, GfxLib.Screen.Scale.Factor.ToInt(_RowsHeight));
                 ApplyVisibleColumns();
                 RefreshYearTabs();
+                SyncChecks();
                 Refreshing = false;
                 if (AId != -1) DataGrid.MoveToIndex(Grid_List, AId);
                 Refreshed();
@@ -700,6 +701,7 @@ namespace TelreRio.Components
         {
             if (Query_List.DataSet.Tables.Count == 0) return;
             foreach (DataRow Row in Query_List.DataSet.Tables[0].Rows) Checks[DB.ToInt(Row["Id"], -1)] = _Value;
+            SyncChecks();
             Grid_List.Invalidate();
             ChecksChanged(GetId());
         }
@@ -709,8 +711,17 @@ namespace TelreRio.Components
             if (e.RowIndex < 0 || e.ColumnIndex < 0 || Grid_List.Columns[e.ColumnIndex].Name != "Check" || CheckBoxMenuOnly) return;
             int RowId = DB.ToInt(Grid_List.Rows[e.RowIndex].Cells["Id"].Value, -1);
             Checks[RowId] = !IsChecked(RowId);
+            Grid_List.Rows[e.RowIndex].Cells["Check"].Value = IsChecked(RowId);
             Grid_List.InvalidateCell(e.ColumnIndex, e.RowIndex);
             ChecksChanged(RowId);
+        }
+
+        /// <summary>Puts the checked states into the cells of the check column (the grid paints its values).</summary>
+        private void SyncChecks()
+        {
+            if (!Grid_List.Columns.Contains("Check")) return;
+            foreach (DataGridViewRow Row in Grid_List.Rows)
+                Row.Cells["Check"].Value = IsChecked(DB.ToInt(Row.Cells["Id"].Value, -1));
         }
 
         private void Grid_List_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -719,6 +730,13 @@ namespace TelreRio.Components
             if (Grid_List.Columns[e.ColumnIndex].Name == "Check")
             {
                 e.Value = IsChecked(DB.ToInt(Grid_List.Rows[e.RowIndex].Cells["Id"].Value, -1));
+                e.FormattingApplied = true;
+            }
+            // Amounts of columns whose type the query could not tell (computed ones) as amounts too.
+            if ((e.Value is double || e.Value is decimal) && string.IsNullOrEmpty(e.CellStyle.Format))
+            {
+                e.Value = Convert.ToDecimal(e.Value).ToString("N2");
+                e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                 e.FormattingApplied = true;
             }
             // The state of a row shows as the colour of its Tag column.

@@ -387,6 +387,8 @@ namespace TelreRio.Components
 			{
 				SelectionChanged(this, e);
 			}
+			// Text follows the selection: watchers of TextChanged (mandatory field marks) see it.
+			OnTextChanged(e);
 		}
 		#endregion
 

@@ -201,6 +201,15 @@ namespace TelreRio.Components
         private void ShowDesc()
         {
             Lab_Desc.Text = Cb_List.SelectedItem == null ? "" : ((DataObject)Cb_List.SelectedItem).Desc;
+            // The text of the chosen lease changed: a mandatory-field mark watching it checks again.
+            OnTextChanged(EventArgs.Empty);
+        }
+
+        /// <summary>The text of the chosen lease ("" when none), as a mandatory-field mark reads it.</summary>
+        public override string Text
+        {
+            get { return Cb_List != null && Cb_List.SelectedItem != null ? Cb_List.SelectedItem.ToString() : ""; }
+            set { }
         }
         #endregion
 
