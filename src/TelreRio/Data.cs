@@ -31,6 +31,76 @@ namespace TelreRio
             return true;
         }
 
+        /// <summary>
+        /// Fills a database made during this launch with the demo file that UpdateDemoData and
+        /// IsDemoDataBase look for: file 1 "Exemple de dossier", the owner PROPRIETAIRE BAILLEUR,
+        /// two tenants, two properties, leases 1 and 2, their rent calls 1 and 2 and their entry
+        /// inventories 1 and 2. The dates are set by UpdateDemoData afterwards. A database that
+        /// already holds a file is left alone.
+        /// </summary>
+        public static void AddDemoData()
+        {
+            if (!DB.Tools.IsTableEmpty("USERFILE")) return;
+            int OldFileId = AppLib.AppData.Id_File;
+            DateTime Now = DateTime.Now;
+            AppLib.AppData.Id_File = AddDemoRecord("USERFILE", "Title", "Exemple de dossier", "AutoOpen", true, "[Delete]", false);
+            try
+            {
+                int OwnerId = AddDemoRecord("OWNER", "Code", NextCode(TelreRio.Owner.ToString()), "Civility", "M.", "Name", "PROPRIETAIRE", "ForeName", "BAILLEUR",
+                                            "Address1", "12 rue des Lilas", "PostCode", "69003", "City", "LYON", "Country", "France");
+                string[,] Demo = { { "DUPONT", "Jean", "Appartement T2 - Rue Garibaldi", "25 rue Garibaldi", "650", "50" },
+                                   { "MARTIN", "Sophie", "Studio - Cours Gambetta", "8 cours Gambetta", "480", "30" } };
+                for (int i = 0; i < 2; i++)
+                {
+                    int TenantId = AddDemoRecord("TENANT", "Code", NextCode(Tenant.ToString()), "Civility1", i == 0 ? "M." : "Mme", "Name1", Demo[i, 0], "ForeName1", Demo[i, 1],
+                                                 "Address1", Demo[i, 3], "PostCode", "69003", "City", "LYON", "Country", "France", "Archived", false);
+                    int PropertyId = AddDemoRecord("PROPERTY", "Code", NextCode(Property.ToString()), "Id_Owner", OwnerId, "Title", Demo[i, 2], "Address1", Demo[i, 3],
+                                                   "PostCode", "69003", "City", "LYON", "Country", "France", "PropertyType", Convert.ToInt32(Property.Type.Item.Flat), "Archived", false);
+                    int LeaseId = AddDemoRecord("LEASE", "Code", NextCode(Lease.ToString()), "Id_Owner", OwnerId, "Id_Property", PropertyId, "Id_Tenant", -1,
+                                                "LeaseType", Lease.Type.Item.House, "LeaseDurationYear", 3, "LeaseDuration", 3, "LeaseDurationType", 5,
+                                                "RentCallDay", 5, "RentCallDueDelayDays", 8, "RentFrequency", Rent.Frequency.Type.Item.Monthly,
+                                                "TypeOfUse", Lease.TypeOfUse.Item.Residential, "RentSubsidyAmount", 0, "DepositOfGuaranteeMonth", 1,
+                                                "DepositOfGuaranteeAmount", Convert.ToDecimal(Demo[i, 4]), "Revaluation", true, "RevaluationIndexType", Convert.ToInt32(Index.Type.Item.IRL),
+                                                "FirstRentProportionally", false, "Closed", false, "MailingAddress", 1, "Contract_NumberOfCopies", 2, "Contract_City", "LYON");
+                    AddDemoRecord("LEASETENANTSLIST", "Id_Lease", LeaseId, "Id_Tenant", TenantId, "EnterDate", Now, "Main", true);
+                    AddDemoRecord("RENTDETAIL", "Id_Ref", LeaseId, "DetailType", Rent.Detail.Type.Item.Lease, "Category", Rent.Detail.Category.Type.Item.Rent, "Title", "Loyer",
+                                  "Amount", Convert.ToDecimal(Demo[i, 4]), "Quantity", 1, "DiscountPercent", 0, "DiscountAmount", 0, "VatRate", 0, "VatRound", 10000, "CanProportionally", true, "Pos", 1);
+                    AddDemoRecord("RENTDETAIL", "Id_Ref", LeaseId, "DetailType", Rent.Detail.Type.Item.Lease, "Category", Rent.Detail.Category.Type.Item.Expense, "Title", "Provision sur charges",
+                                  "Amount", Convert.ToDecimal(Demo[i, 5]), "Quantity", 1, "DiscountPercent", 0, "DiscountAmount", 0, "VatRate", 0, "VatRound", 10000, "CanProportionally", true, "Pos", 2);
+                    // Lease 1 is called for last month, lease 2 for this month (UpdateDemoData moves the dates).
+                    DateTime Month = new DateTime(Now.Year, Now.Month, 1).AddMonths(i - 1);
+                    int RentId = AddDemoRecord("RENT", "Id_Lease", LeaseId, "Code", NextCode(Rent.ToString()), "CallDate", Month, "DueDate", Month.AddDays(8), "BeginDate", Month,
+                                               "EndDate", Month.AddMonths(1).AddDays(-1), "MonthPeriod", Month.Month, "YearPeriod", Month.Year,
+                                               "Period", DatesTimes.GetMonthStr(Month.Month, 0) + " " + Month.Year, "SubsidyAmount", 0m, "Comment", "", "Closed", false);
+                    Rent.Detail.Copy(LeaseId, Rent.Detail.Type.Item.Lease, RentId, 1, Rent.Detail.Type.Item.RentBase);
+                    AddDemoRecord("INVENTORY", "Id_Ref", LeaseId, "InventoryRef", NextCode(Inventory.ToString()), "InventoryType", Convert.ToInt32(Inventory.Type.Item.Entry),
+                                  "InventoryDate", Now, "InventoryLocked", false, "InventoryLockDate", DateTime.MaxValue);
+                }
+            }
+            finally
+            {
+                AppLib.AppData.Id_File = OldFileId;
+            }
+        }
+
+        // A new row of _Table in the demo file with the given (column, value) pairs.
+        private static int AddDemoRecord(string _Table, params object[] _Fields)
+        {
+            int Id = DB.Tools.AddNewEmptyRecord(_Table);
+            if (_Table != "USERFILE") DB.Direct.SetField(_Table, "Id_File", Id, AppLib.AppData.Id_File);
+            for (int i = 0; i < _Fields.Length; i += 2)
+                DB.Direct.SetField(_Table, (string)_Fields[i], Id, _Fields[i + 1]);
+            return Id;
+        }
+
+        // The code the next record _Name of the demo file gets, used up.
+        private static string NextCode(string _Name)
+        {
+            string Code = DataBaseLib.CodeCounter.CurrentString(_Name);
+            DataBaseLib.CodeCounter.IncInDataBase(_Name);
+            return Code;
+        }
+
         public static bool UpdateDemoData()
         {
             bool FResult = true;

@@ -433,7 +433,10 @@ namespace TelreRio
                     // Demo data is written only into a database created during this launch, after
                     // the schema update has run.
                     if (AppLib.Application.FirstLaunch)
+                    {
+                        Data.AddDemoData();
                         Data.UpdateDemoData();
+                    }
                 }
                 catch (Exception ex)
                 {

@@ -62,6 +62,29 @@ namespace TelreRio.Tests
         }
 
         [Fact]
+        public void TheFirstStartFillsTheDemoFileThatEraseRemoves()
+        {
+            // The database as the schema makes it, then the first start's steps (fMain_Load).
+            Data.DeleteAll();
+            Data.AddDemoData();
+            Data.UpdateDemoData();
+            Assert.True(Data.IsDemoDataBase());
+            Assert.Equal(1, CommonLib.UserFile.GetAutoOpenFile());
+            Assert.Equal(2, DB.Command.RecordCount("RENT"));
+            Assert.Equal(3, Convert.ToDateTime(DB.Direct.GetField("LEASE", "Contract_Date", 2)).Day);
+            Assert.Equal(DateTime.Now.Month, Convert.ToDateTime(DB.Direct.GetField("LEASE", "Contract_Date", 2)).Month);
+
+            // A second call leaves a database that holds a file alone.
+            Data.AddDemoData();
+            Assert.Equal(2, DB.Command.RecordCount("LEASE"));
+
+            // "Effacer les données de démonstration".
+            Data.DeleteAll();
+            Assert.False(Data.IsDemoDataBase());
+            Assert.True(DB.Tools.IsTableEmpty("LEASE"));
+        }
+
+        [Fact]
         public void TheYearChartSumsTheReceiptsOfTheOpenFileByYear()
         {
             int Year = DateTime.Now.Year;

@@ -101,6 +101,30 @@ namespace TelreRio.Tests
         }
 
         [Fact]
+        public void TheOwnerWindowRefusesAnOwnerWithoutNameAndSavesItsComment()
+        {
+            using (EnterOwner Frm = new EnterOwner())
+            {
+                typeof(EnterOwner).GetMethod("Enter_Load", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Frm, new object[] { Frm, EventArgs.Empty });
+                MethodInfo State = typeof(EnterOwner).GetMethod("ControlsState", BindingFlags.Instance | BindingFlags.NonPublic);
+                Field<TextBox>(Frm, "Ed_Address1").Text = "1 rue de la Paix";
+                Field<TextBox>(Frm, "Ed_PostCode").Text = "75002";
+                Field<ComboBox>(Frm, "Cb_City").Text = "Paris";
+                Field<TextBox>(Frm, "Ed_Comment").Text = "Bailleur principal";
+                // Neither a name nor a company name: Ok stays off.
+                State.Invoke(Frm, null);
+                Assert.False(Field<Control>(Frm, "Btn_Ok").Enabled);
+
+                Field<TextBox>(Frm, "Ed_Name").Text = "Dupont";
+                State.Invoke(Frm, null);
+                Assert.True(Field<Control>(Frm, "Btn_Ok").Enabled);
+                typeof(EnterOwner).GetMethod("Btn_Ok_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Frm, new object[] { Field<Control>(Frm, "Btn_Ok"), EventArgs.Empty });
+                Assert.Equal("Bailleur principal", DB.Direct.GetField("OWNER", "Comment", Frm.Id_Owner));
+                Assert.Equal("PRO0001", DB.Direct.GetField("OWNER", "Code", Frm.Id_Owner));
+            }
+        }
+
+        [Fact]
         public void TheOwnerListShowsTheOwnersOfTheOpenFileFoundByKeywordOrLetter()
         {
             SaveOwner(-1, "", "Dupont", "Jean", "Paris");

@@ -122,7 +122,7 @@ namespace TelreRio.Tests
             Assert.Equal("LOC0002", CodeCounter.CurrentString(Tenant.ToString()));
 
             Tenant.Delete(Id);
-            Assert.Null(DB.Direct.GetField("TENANT", "Name1", Id));
+            Assert.Equal(DBNull.Value, DB.Direct.GetField("TENANT", "Name1", Id));
         }
 
         [Fact]
