@@ -259,7 +259,11 @@ namespace DataBaseLib
                 using (SQLiteTransaction Trans = Connection.DBConnection.BeginTransaction())
                 {
                     foreach (string Table in _Tables)
+                    {
                         NonQuery("DELETE FROM " + Quote(Table));
+                        // Emptied tables number their rows from 1 again, as in a new database.
+                        NonQuery("DELETE FROM sqlite_sequence WHERE [name]=@p0", Table.Trim('[', ']'));
+                    }
                     Trans.Commit();
                 }
             }

@@ -11,11 +11,19 @@ namespace DataBaseLib
         /// <summary>Shows only the named columns, in the order of the list.</summary>
         public static void VisibleColumns(DataGridView _Grid, string[] _Columns)
         {
+            // An entry is a column name, or "Name:Width" to give the column its width too.
+            string[] Names = System.Array.ConvertAll(_Columns, c => c.Split(':')[0]);
             foreach (DataGridViewColumn Column in _Grid.Columns)
-                Column.Visible = System.Array.IndexOf(_Columns, Column.Name) != -1;
+                Column.Visible = System.Array.IndexOf(Names, Column.Name) != -1;
             int Index = 0;
-            foreach (string Name in _Columns)
-                if (_Grid.Columns.Contains(Name)) _Grid.Columns[Name].DisplayIndex = Index++;
+            for (int i = 0; i < _Columns.Length; i++)
+            {
+                if (!_Grid.Columns.Contains(Names[i])) continue;
+                _Grid.Columns[Names[i]].DisplayIndex = Index++;
+                string[] Parts = _Columns[i].Split(':');
+                int Width;
+                if (Parts.Length > 1 && int.TryParse(Parts[1], out Width)) _Grid.Columns[Names[i]].Width = Width;
+            }
         }
 
         //------------------------------------------------------------------------------------

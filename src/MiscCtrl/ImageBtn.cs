@@ -208,6 +208,9 @@ namespace MiscCtrl
             if (_Checked && _CheckedImage != null && Enabled) Img = _CheckedImage;
             if (ImageBlink && !_BlinkOn) Img = _BlinkImage;
 
+            // Without its picture (the resources hold none), a frame still shows where the button is.
+            if (Img == null && Text == "") ControlPaint.DrawBorder(G, ClientRectangle, Color.Silver, ButtonBorderStyle.Dotted);
+
             if (Img != null)
             {
                 Rectangle R = StretchImage ? new Rectangle(Loc, new Size(Width - Loc.X, Height - Loc.Y)) : MiscDraw.ImageRect(Img, Loc, Sz);

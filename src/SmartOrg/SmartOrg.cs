@@ -94,6 +94,9 @@ namespace SmartOrg
             StartPosition = FormStartPosition.CenterScreen;
             ClientSize = new Size(560, CalendarMode ? 420 : 360);
             MinimizeBox = false;
+            // Escape closes it, as the program's other windows.
+            KeyPreview = true;
+            KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) Close(); };
 
             Panel Pan_Top = new Panel { Dock = DockStyle.Top, Height = CalendarMode ? 180 : 36 };
             List_Items = new ListView { Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true, GridLines = true };
@@ -102,7 +105,8 @@ namespace SmartOrg
 
             if (CalendarMode)
             {
-                Calendar = new MonthCalendar { Location = new Point(10, 5), MaxSelectionCount = 1 };
+                // A font of its own: Mono's calendar draws no day with the default one.
+                Calendar = new MonthCalendar { Location = new Point(10, 5), MaxSelectionCount = 1, FirstDayOfWeek = Day.Monday, Font = new Font("Arial", 8F) };
                 Calendar.SetDate(_Day);
                 Calendar.DateChanged += (s, e) => RefreshList();
                 Pan_Top.Controls.Add(Calendar);
@@ -145,7 +149,7 @@ namespace SmartOrg
 
         private void Add(KeyValuePair<DateTime, string> _Item)
         {
-            ListViewItem Row = new ListViewItem(_Item.Key.ToString("ddd dd/MM/yyyy HH:mm"));
+            ListViewItem Row = new ListViewItem(_Item.Key.ToString("ddd dd/MM/yyyy HH:mm", new System.Globalization.CultureInfo("fr-FR")));
             Row.SubItems.Add(_Item.Value);
             List_Items.Items.Add(Row);
         }

@@ -536,7 +536,8 @@ namespace TelreRio
       Box(_Box, _Text, _X, _Y, 430, 120, this.detail);
       _Memo.Multiline = true;
       _Memo.ScrollBars = ScrollBars.Vertical;
-      _Memo.Dock = DockStyle.Fill;
+      _Memo.Location = new Point(10, 20);
+      _Memo.Size = new Size(410, 90);
       _Box.Controls.Add(_Memo);
     }
 

@@ -49,7 +49,7 @@ namespace TelreRio
                 Splasher.Show(typeof(Splash));
 
                 fMain frm = new fMain();
-                Application.Run(new fMain());
+                Application.Run(frm);
             }
         }
     }

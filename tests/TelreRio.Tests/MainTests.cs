@@ -64,8 +64,12 @@ namespace TelreRio.Tests
         [Fact]
         public void TheFirstStartFillsTheDemoFileThatEraseRemoves()
         {
-            // The database as the schema makes it, then the first start's steps (fMain_Load).
-            Data.DeleteAll();
+            // A new database, then the first start's steps (fMain_Load).
+            DB.Connection.Close();
+            SQLiteConnection.ClearAllPools();
+            File.Delete(DataBaseLib.Location.DataBasePath());
+            DB.Initialization();
+            UpDate.Execute();
             Data.AddDemoData();
             Data.UpdateDemoData();
             Assert.True(Data.IsDemoDataBase());
@@ -82,6 +86,8 @@ namespace TelreRio.Tests
             Data.DeleteAll();
             Assert.False(Data.IsDemoDataBase());
             Assert.True(DB.Tools.IsTableEmpty("LEASE"));
+            // The file made next (InitializeFile) is file 1 again, the one the schema's lists belong to.
+            Assert.Equal(1, CommonLib.UserFile.AddMyFile());
         }
 
         [Fact]

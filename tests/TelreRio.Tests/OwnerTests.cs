@@ -109,7 +109,7 @@ namespace TelreRio.Tests
                 MethodInfo State = typeof(EnterOwner).GetMethod("ControlsState", BindingFlags.Instance | BindingFlags.NonPublic);
                 Field<TextBox>(Frm, "Ed_Address1").Text = "1 rue de la Paix";
                 Field<TextBox>(Frm, "Ed_PostCode").Text = "75002";
-                Field<ComboBox>(Frm, "Cb_City").Text = "Paris";
+                Field<Control>(Frm, "Cb_City").Text = "Paris";
                 Field<TextBox>(Frm, "Ed_Comment").Text = "Bailleur principal";
                 // Neither a name nor a company name: Ok stays off.
                 State.Invoke(Frm, null);

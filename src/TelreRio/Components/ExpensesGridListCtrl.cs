@@ -97,6 +97,8 @@ namespace TelreRio.Components
             Grid_List.BorderStyle = BorderStyle.None;
             Grid_List.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             Grid_List.EditMode = DataGridViewEditMode.EditProgrammatically;
+            // Mono still opens a cell editor on a double click unless the grid is read-only.
+            Grid_List.ReadOnly = true;
             Grid_List.ContextMenuStrip = Menu_List;
             Grid_List.SelectionChanged += new EventHandler(Grid_List_SelectionChanged);
             Grid_List.CellDoubleClick += new DataGridViewCellEventHandler(Grid_List_CellDoubleClick);
@@ -444,14 +446,19 @@ namespace TelreRio.Components
 
         public int GetId()
         {
-            return DataGrid.GetSelectedRowId(Grid_List);
+            // By the index of the current cell: after a reload Mono may still hold the former
+            // current row, no longer part of the grid.
+            int Index = Grid_List.CurrentCell != null ? Grid_List.CurrentCell.RowIndex : -1;
+            if (Index < 0 || Index >= Grid_List.Rows.Count || !Grid_List.Columns.Contains("Id")) return -1;
+            return DB.ToInt(Grid_List.Rows[Index].Cells[Grid_List.Columns["Id"].Index].Value, -1);
         }
 
         /// <summary>Value of a column of the selected row, or null.</summary>
         public object GetSelectedValue(string _Column)
         {
-            if (Grid_List.CurrentRow == null || !Grid_List.Columns.Contains(_Column)) return null;
-            return Grid_List.CurrentRow.Cells[_Column].Value;
+            int Index = Grid_List.CurrentCell != null ? Grid_List.CurrentCell.RowIndex : -1;
+            if (Index < 0 || Index >= Grid_List.Rows.Count || !Grid_List.Columns.Contains(_Column)) return null;
+            return Grid_List.Rows[Index].Cells[Grid_List.Columns[_Column].Index].Value;
         }
 
         public string GetSqlWhereLine()

@@ -797,7 +797,7 @@ INSERT INTO [EXPENSESTYPE] ([Id_File], [Code], [Title]) VALUES (1, 'OM', 'Taxe d
 INSERT INTO [EXPENSESTYPE] ([Id_File], [Code], [Title]) VALUES (1, 'COPRO', 'Charges de copropriété récupérables');
 INSERT INTO [EXPENSESTYPE] ([Id_File], [Code], [Title]) VALUES (1, 'DIV', 'Divers');
 
-INSERT INTO [PROPERTYDESCMETERTYPE] ([Id_File], [Title], [Unit], [DigitCount]) VALUES (1, 'Eau froide', 'm3', 5);
-INSERT INTO [PROPERTYDESCMETERTYPE] ([Id_File], [Title], [Unit], [DigitCount]) VALUES (1, 'Eau chaude', 'm3', 5);
-INSERT INTO [PROPERTYDESCMETERTYPE] ([Id_File], [Title], [Unit], [DigitCount]) VALUES (1, 'Electricité', 'kWh', 6);
-INSERT INTO [PROPERTYDESCMETERTYPE] ([Id_File], [Title], [Unit], [DigitCount]) VALUES (1, 'Gaz', 'm3', 5);
+INSERT INTO [PROPERTYDESCMETERTYPE] ([Id_File], [Title], [Unit], [DigitCount]) VALUES (1, 'Eau froide', 'm3', 3);
+INSERT INTO [PROPERTYDESCMETERTYPE] ([Id_File], [Title], [Unit], [DigitCount]) VALUES (1, 'Eau chaude', 'm3', 3);
+INSERT INTO [PROPERTYDESCMETERTYPE] ([Id_File], [Title], [Unit], [DigitCount]) VALUES (1, 'Electricité', 'kWh', 0);
+INSERT INTO [PROPERTYDESCMETERTYPE] ([Id_File], [Title], [Unit], [DigitCount]) VALUES (1, 'Gaz', 'm3', 3);
