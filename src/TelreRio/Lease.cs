@@ -111,7 +111,7 @@ namespace TelreRio
                 l_result = GetFormatString(qds.GetField("Code").ToString(),
                                            qds.GetField("TenantDesc").ToString(),
                                            qds.GetField("PropertyDesc").ToString(),
-                                           qds.GetField("OwnerNameDesc").ToString()); ;
+                                           qds.GetField("OwnerDesc").ToString()); ;
             }
             qds.Close();
             qds.Dispose();

@@ -14,8 +14,10 @@ namespace FastReport.Preview
 		{
 			this._Report = _Report;
 			Text = "Aperçu avant impression";
-			Size = new Size(900, 1000);
+			Size = new Size(900, System.Math.Min(1000, Screen.PrimaryScreen.WorkingArea.Height));
 			StartPosition = FormStartPosition.CenterParent;
+			KeyPreview = true;
+			KeyDown += (sender, e) => { if (e.KeyCode == Keys.Escape) Close(); };
 			_Panel.Dock = DockStyle.Fill;
 			_Panel.AutoScroll = true;
 			_Panel.BackColor = Color.DimGray;

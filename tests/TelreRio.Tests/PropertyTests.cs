@@ -211,6 +211,17 @@ namespace TelreRio.Tests
         }
 
         [Fact]
+        public void TheDefaultMeterTypesOfANewDatabaseFitTheDecimalsOfTheMeterTypeWindow()
+        {
+            // EnterMeterType's decimals field takes 0 to 3 and throws on load outside.
+            int First = DB.Command.GetFirstId("PROPERTYDESCMETERTYPE", "Id_File=1");
+            int Last = DB.Command.GetLastId("PROPERTYDESCMETERTYPE", "Id_File=1");
+            Assert.Equal(4, Last - First + 1);
+            for (int Id = First; Id <= Last; Id++)
+                Assert.InRange(Property.Description.Meter.Type.GetDigitCount(Id), 0, 3);
+        }
+
+        [Fact]
         public void ACancelledNewKeyLeavesNoRow()
         {
             int Id = SaveProperty(-1, AddRecord("OWNER", "Name", "Martin"), "Studio", "Lyon", Property.Type.Item.Flat, 1);

@@ -143,7 +143,7 @@ namespace TelreRio.Components
             Lab_Owner.Text = "";
             if (!DesignMode && DataBaseLib.DB.Connection.DBIsOpen() && Id != -1)
             {
-                Lab_Property.Text = Property.GetBDFormatString(Id) + "\r\n" + Property.GetFormatTypeString(Id) + "\r\n" + Property.GetAddress(Id);
+                Lab_Property.Text = Property.GetBDFormatString(Id) + "\r\n" + Property.GetFormatTypeString(Id) + "\r\n" + Property.GetAddress(Id).Replace("#10", "\r\n");
                 int OwnerId = Property.GetOwnerId(Id);
                 if (OwnerId != -1) Lab_Owner.Text = "Propriétaire : " + Owner.GetBDFormatString(OwnerId);
             }
