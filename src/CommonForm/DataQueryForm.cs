@@ -137,6 +137,18 @@ namespace CommonForm
 		}
 
 		//---------------------------------------------------------
+		/// <summary>
+		/// The filter as CommonLib.DataList reads it: one condition "field operator value".
+		/// </summary>
+		public static string QueryXml(string _Field, int _Operator, string _Value)
+		//---------------------------------------------------------
+		{
+			string[] SqlOperators = { "LIKE", "=", "BEGINS", "<>", ">", "<" };
+			return "<Query><Condition><FieldName>" + System.Security.SecurityElement.Escape(_Field) + "</FieldName><Operator>" + SqlOperators[Math.Max(0, _Operator)]
+				+ "</Operator><Value>" + System.Security.SecurityElement.Escape(_Value) + "</Value></Condition></Query>";
+		}
+
+		//---------------------------------------------------------
 		private void Btn_Ok_Click(object sender, EventArgs e)
 		//---------------------------------------------------------
 		{
@@ -152,6 +164,8 @@ namespace CommonForm
 					Set("DataQuery_Operator", Cb_Operator.SelectedItem.ToString());
 					Set("DataQuery_Value", Ed_Value.Text);
 					Set("DataQuery_Expression", Field == "" || Ed_Value.Text == "" ? "" : Expression(Field, Cb_Operator.SelectedIndex, Ed_Value.Text));
+					// The lists read their saved filter from the "Query" key, as CommonLib.DataList XML.
+					Set("Query", Field == "" || Ed_Value.Text == "" ? "" : QueryXml(Field, Cb_Operator.SelectedIndex, Ed_Value.Text));
 					break;
 				default:
 					Set("DataQuery_Keyword", Ed_Keyword.Text.Trim());

@@ -81,7 +81,7 @@ namespace CommonLib
             //---------------------------------------------------------
             /// <summary>
             /// Condition of a saved filter: its conditions joined by AND, or by OR when _Or.
-            /// Operators: =, &lt;&gt;, &lt;, &lt;=, &gt;, &gt;=, LIKE (contains), NOT LIKE, IS NULL,
+            /// Operators: =, &lt;&gt;, &lt;, &lt;=, &gt;, &gt;=, LIKE (contains), NOT LIKE, BEGINS, IS NULL,
             /// IS NOT NULL. Numbers are compared as numbers, other values as text. Empty when
             /// the filter has no condition.
             /// </summary>
@@ -107,6 +107,9 @@ namespace CommonLib
                         case "LIKE":
                         case "NOT LIKE":
                             Conditions.Add(Field + " " + Operator + " '%" + Value.Replace("'", "''") + "%'");
+                            break;
+                        case "BEGINS":
+                            Conditions.Add(Field + " LIKE '" + Value.Replace("'", "''") + "%'");
                             break;
                         case "=": case "<>": case "<": case "<=": case ">": case ">=":
                             Conditions.Add(Field + " " + Operator + " " + Literal(Value));

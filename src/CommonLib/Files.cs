@@ -160,7 +160,25 @@ namespace CommonLib
         public static void Web(string _Url)
         //---------------------------------------------------------
         {
-            Process.Start(_Url);
+            Open(_Url);
+        }
+
+        //---------------------------------------------------------
+        /// <summary>
+        /// Hands the address or file to the system's opener; says so when none can open it.
+        /// </summary>
+        private static void Open(string _Target)
+        //---------------------------------------------------------
+        {
+            try
+            {
+                Process.Start(_Target);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Impossible d'ouvrir \"" + _Target + "\" : aucune application ne permet de l'afficher sur ce poste.\r\n\r\n" + ex.Message,
+                                "Ouverture impossible", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
         }
 
         //---------------------------------------------------------
@@ -178,7 +196,7 @@ namespace CommonLib
                 {
                     if (Path.GetFileName(FileName).IndexOf("manuel", StringComparison.OrdinalIgnoreCase) != -1)
                     {
-                        Process.Start(FileName);
+                        Open(FileName);
                         return;
                     }
                 }

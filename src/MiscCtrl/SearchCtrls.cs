@@ -70,7 +70,7 @@ namespace MiscCtrl
             string Model = XmlDataBaseFieldsModel ?? "";
             if (Model == "" && (XmlDataBaseFieldsModelFilename ?? "") != "")
             {
-                foreach (string Dir in new string[] { AppDomain.CurrentDomain.BaseDirectory, AppLib.AppData.DataDirectory })
+                foreach (string Dir in new string[] { AppLib.Path.DataModel(), AppDomain.CurrentDomain.BaseDirectory, AppLib.AppData.DataDirectory })
                 {
                     string F = Path.Combine(Dir ?? "", XmlDataBaseFieldsModelFilename);
                     if (File.Exists(F)) { Model = File.ReadAllText(F); break; }

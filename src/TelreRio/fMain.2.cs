@@ -1100,7 +1100,8 @@ namespace TelreRio
         //---------------------------------------------------------
         {
             // Starts the calculator by name, relying on the system path to find it.
-            System.Diagnostics.Process.Start("calc");
+            try { System.Diagnostics.Process.Start("calc"); }
+            catch (Exception ex) { MessageBox.Show("La calculatrice n'a pas pu être lancée.\r\n\r\n" + ex.Message, "Calculatrice", MessageBoxButtons.OK, MessageBoxIcon.Exclamation); }
         }
 
         //=========================================

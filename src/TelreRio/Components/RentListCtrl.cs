@@ -142,8 +142,8 @@ namespace TelreRio.Components
                 Table.Columns.Add("TenantPropertyOwner", typeof(string));
                 foreach (DataRow Row in Table.Rows) Row["TenantPropertyOwner"] = Row["TenantDesc"] + "\r\n" + Row["PropertyDesc"] + " - " + Row["OwnerDesc"];
                 foreach (DataRow Row in Table.Rows) Row["State"] = Convert.ToBoolean(Row["Closed"] == DBNull.Value ? false : Row["Closed"]) ? "Clôturé" : "";
-                // Bound again so the grid gets the column added after the binding (Mono's grid misses it).
-                if (!Grid_List.Columns.Contains("TenantPropertyOwner")) { Grid_List.DataSource = null; Grid_List.DataSource = Table; }
+                // The grid gets the column added after the binding (Mono's grid does not add it by itself).
+                if (!Grid_List.Columns.Contains("TenantPropertyOwner")) Grid_List.Columns.Add(new DataGridViewTextBoxColumn { Name = "TenantPropertyOwner", DataPropertyName = "TenantPropertyOwner" });
             }
             Column("Tag", "", "", 6);
             Column("State", "État", "", 60);
