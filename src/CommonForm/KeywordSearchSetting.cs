@@ -64,7 +64,7 @@ namespace CommonForm
 	
 			/// <summary>
 			/// When _XmlSelectedFieldsString is empty the checked fields are read from and written
-			/// back to the database under _TagName and the KeywordFields key, with _DefaultFields
+			/// back to the database under _TagName and the Keyword key, with _DefaultFields
 			/// as fallback; otherwise the string itself is both input and output. The fields are
 			/// saved even when the user cancels; the return value only tells whether OK was
 			/// pressed.
@@ -91,7 +91,7 @@ namespace CommonForm
 				}
 
 				string XmlSelectedColumns = "";
-				if (_XmlSelectedFieldsString == "") XmlSelectedColumns = BDObject.GetStringValue(AppData.Id_File, _TagName, "KeywordFields", _DefaultFields);
+				if (_XmlSelectedFieldsString == "") XmlSelectedColumns = BDObject.GetStringValue(AppData.Id_File, _TagName, "Keyword", _DefaultFields);
 				else XmlSelectedColumns = _XmlSelectedFieldsString;
 
 				StringsList List = new StringsList();
@@ -156,7 +156,7 @@ namespace CommonForm
 				XmlSelectedColumns += "</Columns>";
 				// An empty input string means database storage; with nothing checked an empty
 				// Columns element is still written.
-				if (_XmlSelectedFieldsString == "") BDObject.SetStringValue(AppData.Id_File, _TagName, "KeywordFields", XmlSelectedColumns);
+				if (_XmlSelectedFieldsString == "") BDObject.SetStringValue(AppData.Id_File, _TagName, "Keyword", XmlSelectedColumns);
 				else _XmlSelectedFieldsString = XmlSelectedColumns;
 				
 				Dialog.Dispose();

@@ -54,7 +54,7 @@ namespace MiscCtrl
         /// <summary>The words searched.</summary>
         [Browsable(true), EditorBrowsable(EditorBrowsableState.Always), DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public override string Text { get { return _Box.Text; } set { _Box.Text = value ?? ""; } }
-        /// <summary>Name under which the chosen fields are kept (BDObject "KeywordFields" of that name).</summary>
+        /// <summary>Name under which the chosen fields are kept (BDObject "Keyword" of that name).</summary>
         public string KeywordTagName { get; set; } = "";
         /// <summary>XML list of the fields searched by default.</summary>
         public string DefaultFields { get; set; } = "";

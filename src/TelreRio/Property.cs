@@ -189,12 +189,12 @@ namespace TelreRio
                 {
                     // The stored keyword layout is per file, and it falls back to the Default
                     // column list when nothing has been saved yet.
-                    return DataBaseLib.BDObject.GetStringValue(AppLib.AppData.Id_File, "Property", "KeywordFields", CommonLib.DataList.GetDefaultColumnsXml(Default));
+                    return DataBaseLib.BDObject.GetStringValue(AppLib.AppData.Id_File, "Property", "Keyword", CommonLib.DataList.GetDefaultColumnsXml(Default));
                 }
                 //Enregistrement des donnees
                 public static void Save(string _XmlData)
                 {
-                    DataBaseLib.BDObject.SetStringValue(AppLib.AppData.Id_File, "Property", "KeywordFields", _XmlData);
+                    DataBaseLib.BDObject.SetStringValue(AppLib.AppData.Id_File, "Property", "Keyword", _XmlData);
                 }
             }
 

@@ -137,7 +137,7 @@ namespace TelreRio
                 //------------------------------------------------------------------------------------
                 public static string Load()
                 {
-                    return BDObject.GetStringValue(AppLib.AppData.Id_File, "Rent", "KeywordFields", CommonLib.DataList.GetDefaultColumnsXml(Default));
+                    return BDObject.GetStringValue(AppLib.AppData.Id_File, "Rent", "Keyword", CommonLib.DataList.GetDefaultColumnsXml(Default));
                 }
                 //------------------------------------------------------------------------------------
                 public static void Save(string _XmlData)

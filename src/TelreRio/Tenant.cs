@@ -107,10 +107,7 @@ namespace TelreRio
 
                 public static string Load()
                 {
-                    // The settings key read here is "KeywordFields" while Save writes "Keyword",
-                    // so a saved list is not read back by Load; callers get the default columns
-                    // built from Default unless "KeywordFields" is set elsewhere.
-                    return DataBaseLib.BDObject.GetStringValue(AppData.Id_File, "Tenant", "KeywordFields", CommonLib.DataList.GetDefaultColumnsXml(Default));
+                    return DataBaseLib.BDObject.GetStringValue(AppData.Id_File, "Tenant", "Keyword", CommonLib.DataList.GetDefaultColumnsXml(Default));
                 }
 
                 public static void Save(string _XmlData)

@@ -268,7 +268,7 @@ namespace TelreRio.Components
       /// <summary>
       /// Récupère les données actuels.
       /// </summary>
-      public void LoadData()
+      public virtual void LoadData()
       {
          //--- Effectue la recherche dans la base de donnée
          Cb_List.Items.Clear();
@@ -315,6 +315,14 @@ namespace TelreRio.Components
          }
       }
 
+      /// <summary>
+      /// Window that adds or edits an entry (SelectOwnerCtrl opens the owner window instead).
+      /// </summary>
+      protected virtual bool ShowEnter(ref Int32 _Id)
+      {
+         return Dialog.EnterTenant.Show(ref _Id);
+      }
+
       // ____________________________________________________________________________________
       /// <summary>
       /// Bouton d'ajout d'une entrée de la catégorie.
@@ -322,7 +330,7 @@ namespace TelreRio.Components
       private void Btn_Add_Click(object sender,EventArgs e)
       {
          Int32 _Id=-1;
-         if (Dialog.EnterTenant.Show(ref _Id))
+         if (ShowEnter(ref _Id))
          {
             // The list is reloaded before Id is set so that a new or renamed tenant is present. A
             // tenant with no open lease is not found and the list is left with nothing selected.
@@ -339,7 +347,7 @@ namespace TelreRio.Components
          // The dialog starts from the current tenant. It cannot be -1 here, because Edit is
          // disabled then.
          Int32 _Id=Id;
-         if (Dialog.EnterTenant.Show(ref _Id))
+         if (ShowEnter(ref _Id))
          {
             LoadData();
             Id=_Id;
