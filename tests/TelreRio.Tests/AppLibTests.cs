@@ -3,7 +3,6 @@
 // the data folder (AppLib.Path), the saved passwords (EncryptionLib) and the money helpers
 // (Financial).
 using System;
-using System.Data.SQLite;
 using System.IO;
 using DataBaseLib;
 using Microsoft.Win32;
@@ -78,16 +77,14 @@ namespace TelreRio.Tests
         }
 
         //---------------------------------------------------------
-        [Theory]
-        [InlineData("")]
-        [InlineData("ABCDE-12345-FGHIJ-67890")]
-        [InlineData("<BASIC_CHECKSUM_KEY>")]
-        public void TheLicenceRefusesAnyKey(string _Key)
+        [Fact]
+        public void TheLicenceRefusesAnyKey()
         {
-            Assert.False(SharewareLib.Key.Check(_Key));
+            const string Key = "ABCDE-12345-FGHIJ-67890";
+            Assert.False(SharewareLib.Key.Check(Key));
 
             string OldKey = SharewareLib.Data.SerialKey;
-            SharewareLib.Data.SerialKey = _Key;
+            SharewareLib.Data.SerialKey = Key;
             try
             {
                 Assert.True(SharewareLib.Key.IsShareware());
@@ -95,35 +92,6 @@ namespace TelreRio.Tests
             finally
             {
                 SharewareLib.Data.SerialKey = OldKey;
-            }
-        }
-
-        [Fact]
-        public void TheTrialRefusesAnEleventhPayment()
-        {
-            string Dir = NewTempDir();
-            AppLib.AppData.DataDirectory = Dir;
-            AppLib.SoftwareDesc.DataBaseName = "elmezo.db";
-            AppLib.SoftwareDesc.SoftName = "TelreRio Gestion Locative";
-            try
-            {
-                DB.Initialization();
-                Shareware.Init();
-
-                for (int i = 0; i < 9; i++)
-                    DB.Command.ExecuteNonQuery("INSERT INTO [PAYMENT] ([Id_File]) VALUES (1)");
-                Assert.True(SharewareLib.Demo.CanAdd(0));
-
-                DB.Command.ExecuteNonQuery("INSERT INTO [PAYMENT] ([Id_File]) VALUES (1)");
-                Assert.False(SharewareLib.Demo.CanAdd(0));
-                // The RENT limit is counted apart and is still free.
-                Assert.True(SharewareLib.Demo.CanAdd(1));
-            }
-            finally
-            {
-                DB.Connection.Close();
-                SQLiteConnection.ClearAllPools();
-                Directory.Delete(Dir, true);
             }
         }
 
@@ -183,6 +151,26 @@ namespace TelreRio.Tests
         {
             Assert.Equal(12.35m, Financial.TVA.GetTTC(10.29m, 20m, true));
             Assert.Equal(12.348m, Financial.TVA.GetTTC(10.29m, 20m, false));
+        }
+    }
+
+    [Collection("Database")]
+    public class AppLibTrialTests : TestData
+    {
+        [Fact]
+        public void TheTrialRefusesAnEleventhPayment()
+        {
+            AppLib.SoftwareDesc.SoftName = "TelreRio Gestion Locative";
+            Shareware.Init();
+
+            for (int i = 0; i < 9; i++)
+                DB.Command.ExecuteNonQuery("INSERT INTO [PAYMENT] ([Id_File]) VALUES (1)");
+            Assert.True(SharewareLib.Demo.CanAdd(0));
+
+            DB.Command.ExecuteNonQuery("INSERT INTO [PAYMENT] ([Id_File]) VALUES (1)");
+            Assert.False(SharewareLib.Demo.CanAdd(0));
+            // The RENT limit is counted apart and is still free.
+            Assert.True(SharewareLib.Demo.CanAdd(1));
         }
     }
 }

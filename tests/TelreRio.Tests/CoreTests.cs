@@ -2,73 +2,14 @@
 // deposits) through its own classes, on a new database in a temporary data folder (set through
 // AppLib.AppData.DataDirectory, as the program does).
 using System;
-using System.Data.SQLite;
-using System.IO;
 using DataBaseLib;
 using Xunit;
 
 namespace TelreRio.Tests
 {
     [Collection("Database")]
-    public class CoreTests : IDisposable
+    public class CoreTests : TestData
     {
-        private readonly string Dir;
-
-        public CoreTests()
-        {
-            Dir = Path.Combine(Path.GetTempPath(), "elmezo_core_" + Guid.NewGuid().ToString("N"));
-            AppLib.AppData.DataDirectory = Dir;
-            AppLib.SoftwareDesc.DataBaseName = "elmezo.db";
-            AppLib.AppData.Id_File = 1;
-            DB.Initialization();
-            UpDate.Execute();
-        }
-
-        public void Dispose()
-        {
-            DB.Connection.Close();
-            SQLiteConnection.ClearAllPools();
-            Directory.Delete(Dir, true);
-        }
-
-        //------------------------------------------------------------------------------------
-        // A record of _Table with the given fields, written through the program's DB layer.
-        private static int AddRecord(string _Table, params object[] _Fields)
-        {
-            int Id = DB.Tools.AddNewEmptyRecord(_Table);
-            DB.Direct.SetField(_Table, "Id_File", Id, AppLib.AppData.Id_File);
-            for (int i = 0; i < _Fields.Length; i += 2)
-                DB.Direct.SetField(_Table, (string)_Fields[i], Id, _Fields[i + 1]);
-            return Id;
-        }
-
-        // A monthly lease of one tenant: rent 600 (prorated on the first month) and 50 of charges.
-        private static int AddLease(int _TenantId, DateTime _FirstRentDate)
-        {
-            int LeaseId = AddRecord("LEASE", "FirstRentDate", _FirstRentDate, "RentFrequency", 1, "End_Date", _FirstRentDate.AddYears(3),
-                                    "FirstRentProportionally", true, "Closed", false);
-            AddRecord("LEASETENANTSLIST", "Id_Lease", LeaseId, "Id_Tenant", _TenantId, "EnterDate", _FirstRentDate, "Main", true);
-            AddDetail(LeaseId, Rent.Detail.Type.Item.Lease, "Loyer", 600m, Rent.Detail.Category.Type.Item.Rent, true);
-            AddDetail(LeaseId, Rent.Detail.Type.Item.Lease, "Provision sur charges", 50m, Rent.Detail.Category.Type.Item.Expense, false);
-            return LeaseId;
-        }
-
-        private static void AddDetail(int _RefId, Rent.Detail.Type.Item _Type, string _Title, decimal _Amount, Rent.Detail.Category.Type.Item _Category, bool _CanProportionally)
-        {
-            AddRecord("RENTDETAIL", "Id_Ref", _RefId, "DetailType", _Type, "Title", _Title, "Amount", _Amount, "Quantity", 1,
-                      "Category", _Category, "CanProportionally", _CanProportionally, "VatRate", 0, "VatRound", 100, "DiscountPercent", 0);
-        }
-
-        // The rent call of a month: its lines are the lease's, the prorated ones scaled by _Ratio.
-        private static int CallRent(int _LeaseId, DateTime _BeginDate, decimal _Ratio)
-        {
-            int RentId = AddRecord("RENT", "Id_Lease", _LeaseId, "BeginDate", _BeginDate, "CallDate", _BeginDate, "DueDate", _BeginDate.AddDays(5),
-                                   "EndDate", new DateTime(_BeginDate.Year, _BeginDate.Month, DateTime.DaysInMonth(_BeginDate.Year, _BeginDate.Month)),
-                                   "YearPeriod", _BeginDate.Year, "MonthPeriod", _BeginDate.Month, "Closed", false);
-            Rent.Detail.Copy(_LeaseId, Rent.Detail.Type.Item.Lease, RentId, _Ratio, Rent.Detail.Type.Item.RentBase);
-            return RentId;
-        }
-
         //------------------------------------------------------------------------------------
         [Fact]
         public void ARentCallTakesItsAmountsFromTheLeaseRentDetailsWithTheFirstMonthProrated()

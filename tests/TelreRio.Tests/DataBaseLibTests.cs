@@ -10,25 +10,11 @@ using Xunit;
 namespace TelreRio.Tests
 {
     [Collection("Database")]
-    public class DataBaseLibTests : IDisposable
+    public class DataBaseLibTests : TestData
     {
-        private readonly string Dir;
-
         public DataBaseLibTests()
         {
-            Dir = Path.Combine(Path.GetTempPath(), "elmezo_db_" + Guid.NewGuid().ToString("N"));
-            AppLib.AppData.DataDirectory = Dir;
-            AppLib.SoftwareDesc.DataBaseName = "elmezo.db";
-            DB.Initialization();
-            UpDate.Execute();
             DB.Command.ExecuteNonQuery("CREATE TABLE ITEM ([Id] INTEGER PRIMARY KEY AUTOINCREMENT, [Id_File] INTEGER, [Title] VARCHAR(50), [Amount] DECIMAL(10,2), [Done] BOOLEAN, [DueDate] DATETIME)");
-        }
-
-        public void Dispose()
-        {
-            DB.Connection.Close();
-            SQLiteConnection.ClearAllPools();
-            Directory.Delete(Dir, true);
         }
 
         private static int AddItem(string _Title, decimal _Amount, DateTime _DueDate)

@@ -3,8 +3,6 @@
 // only the model defines) and applies a saved filter on the owner, as the filter dialog saves it.
 // New database in a temporary data folder.
 using System;
-using System.Data.SQLite;
-using System.IO;
 using System.Windows.Forms;
 using DataBaseLib;
 using TelreRio.Components;
@@ -13,45 +11,14 @@ using Xunit;
 namespace TelreRio.Tests
 {
     [Collection("Database")]
-    public class DataModelTests : IDisposable
+    public class DataModelTests : TestData
     {
-        private readonly string Dir;
-
-        public DataModelTests()
-        {
-            Dir = Path.Combine(Path.GetTempPath(), "elmezo_datamodel_" + Guid.NewGuid().ToString("N"));
-            AppLib.AppData.DataDirectory = Dir;
-            AppLib.SoftwareDesc.DataBaseName = "elmezo.db";
-            AppLib.AppData.Id_File = 1;
-            App.Type = App.Types.Manager;
-            DB.Initialization();
-            UpDate.Execute();
-        }
-
-        public void Dispose()
-        {
-            DB.Connection.Close();
-            SQLiteConnection.ClearAllPools();
-            Directory.Delete(Dir, true);
-        }
-
-        //------------------------------------------------------------------------------------
-        private static int AddRecord(string _Table, params object[] _Fields)
-        {
-            int Id = DB.Tools.AddNewEmptyRecord(_Table);
-            DB.Direct.SetField(_Table, "Id_File", Id, AppLib.AppData.Id_File);
-            for (int i = 0; i < _Fields.Length; i += 2) DB.Direct.SetField(_Table, (string)_Fields[i], Id, _Fields[i + 1]);
-            return Id;
-        }
-
         /// <summary>An entry inventory of a lease of the owner's property, with one tenant.</summary>
         private static int AddInventory(string _Owner, string _Tenant)
         {
-            int OwnerId = AddRecord("OWNER", "Name", _Owner);
-            int PropertyId = AddRecord("PROPERTY", "Id_Owner", OwnerId, "Title", "T2 " + _Tenant);
+            int PropertyId = AddRecord("PROPERTY", "Id_Owner", AddOwner(_Owner), "Title", "T2 " + _Tenant);
             int LeaseId = AddRecord("LEASE", "Id_Property", PropertyId, "Closed", false);
-            int TenantId = AddRecord("TENANT", "Civility1", "M.", "Name1", _Tenant, "ForeName1", "Paul");
-            AddRecord("LEASETENANTSLIST", "Id_Lease", LeaseId, "Id_Tenant", TenantId, "Main", true);
+            AddRecord("LEASETENANTSLIST", "Id_Lease", LeaseId, "Id_Tenant", AddTenant(_Tenant), "Main", true);
             return AddRecord("INVENTORY", "Id_Ref", LeaseId, "InventoryType", 1, "InventoryDate", new DateTime(2024, 3, 1));
         }
 

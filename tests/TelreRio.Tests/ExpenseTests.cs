@@ -5,8 +5,6 @@
 // expenses and the advances on charges of a lease (ExpensesAdjustement's lists) and the journal of
 // the adjustments (ExpensesAdjustementListCtrl); on a new database in a temporary data folder.
 using System;
-using System.Data.SQLite;
-using System.IO;
 using System.Windows.Forms;
 using DataBaseLib;
 using TelreRio.Components;
@@ -15,36 +13,8 @@ using Xunit;
 namespace TelreRio.Tests
 {
     [Collection("Database")]
-    public class ExpenseTests : IDisposable
+    public class ExpenseTests : TestData
     {
-        private readonly string Dir;
-
-        public ExpenseTests()
-        {
-            Dir = Path.Combine(Path.GetTempPath(), "elmezo_expense_" + Guid.NewGuid().ToString("N"));
-            AppLib.AppData.DataDirectory = Dir;
-            AppLib.SoftwareDesc.DataBaseName = "elmezo.db";
-            AppLib.AppData.Id_File = 1;
-            DB.Initialization();
-            UpDate.Execute();
-        }
-
-        public void Dispose()
-        {
-            DB.Connection.Close();
-            SQLiteConnection.ClearAllPools();
-            Directory.Delete(Dir, true);
-        }
-
-        //------------------------------------------------------------------------------------
-        private static int AddRecord(string _Table, params object[] _Fields)
-        {
-            int Id = DB.Tools.AddNewEmptyRecord("[" + _Table + "]");
-            DB.Direct.SetField(_Table, "Id_File", Id, 1);
-            for (int i = 0; i < _Fields.Length; i += 2) DB.Direct.SetField(_Table, (string)_Fields[i], Id, _Fields[i + 1]);
-            return Id;
-        }
-
         private static int AddLease()
         {
             return AddRecord("LEASE", "FirstRentDate", new DateTime(2024, 1, 1), "Closed", false);

@@ -4,8 +4,6 @@
 // readings; a locked inventory shown read-only and not deletable; a new inventory without a lease
 // cannot be confirmed and leaves no row. New database in a temporary data folder.
 using System;
-using System.Data.SQLite;
-using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using DataBaseLib;
@@ -15,44 +13,14 @@ using Xunit;
 namespace TelreRio.Tests
 {
     [Collection("Database")]
-    public class InventoryTests : IDisposable
+    public class InventoryTests : TestData
     {
-        private readonly string Dir;
-
-        public InventoryTests()
-        {
-            Dir = Path.Combine(Path.GetTempPath(), "elmezo_inventory_" + Guid.NewGuid().ToString("N"));
-            AppLib.AppData.DataDirectory = Dir;
-            AppLib.SoftwareDesc.DataBaseName = "elmezo.db";
-            AppLib.AppData.Id_File = 1;
-            App.Type = App.Types.Manager;
-            DB.Initialization();
-            UpDate.Execute();
-        }
-
-        public void Dispose()
-        {
-            DB.Connection.Close();
-            SQLiteConnection.ClearAllPools();
-            Directory.Delete(Dir, true);
-        }
-
-        //------------------------------------------------------------------------------------
-        private static int AddRecord(string _Table, params object[] _Fields)
-        {
-            int Id = DB.Tools.AddNewEmptyRecord(_Table);
-            DB.Direct.SetField(_Table, "Id_File", Id, AppLib.AppData.Id_File);
-            for (int i = 0; i < _Fields.Length; i += 2) DB.Direct.SetField(_Table, (string)_Fields[i], Id, _Fields[i + 1]);
-            return Id;
-        }
-
         private int PropertyId, MeterId, KeyId, KitchenSinkId;
 
         /// <summary>A lease of a described property (two rooms, three items, a meter, a key) with one tenant.</summary>
         private int AddLease()
         {
-            int OwnerId = AddRecord("OWNER", "Name", "Martin");
-            PropertyId = AddRecord("PROPERTY", "Id_Owner", OwnerId, "Title", "T2 Croix-Rousse", "CopyDescItemCommentToInventory", true);
+            PropertyId = AddRecord("PROPERTY", "Id_Owner", AddOwner("Martin"), "Title", "T2 Croix-Rousse", "CopyDescItemCommentToInventory", true);
             int Kitchen = AddRecord("PROPERTYDESCLOCATION", "Id_Property", PropertyId, "Title", "Cuisine", "Pos", 1);
             int Room = AddRecord("PROPERTYDESCLOCATION", "Id_Property", PropertyId, "Title", "Chambre", "Pos", 2);
             KitchenSinkId = AddRecord("PROPERTYDESCLOCATIONITEM", "Id_PropertyLocation", Kitchen, "Title", "Evier", "Pos", 1, "Comment", "Inox");
@@ -62,8 +30,7 @@ namespace TelreRio.Tests
             MeterId = AddRecord("PROPERTYDESCMETER", "Id_Property", PropertyId, "Id_MeterType", Water, "MeterValue", 125m);
             KeyId = AddRecord("PROPERTYDESCKEY", "Id_Property", PropertyId, "Title", "Porte", "Quantity", 2);
             int LeaseId = AddRecord("LEASE", "Id_Property", PropertyId, "Closed", false, "FirstRentDate", new DateTime(2024, 1, 1));
-            int TenantId = AddRecord("TENANT", "Civility1", "M.", "Name1", "Durand", "ForeName1", "Paul");
-            AddRecord("LEASETENANTSLIST", "Id_Lease", LeaseId, "Id_Tenant", TenantId, "EnterDate", new DateTime(2024, 1, 1), "Main", true);
+            AddRecord("LEASETENANTSLIST", "Id_Lease", LeaseId, "Id_Tenant", AddTenant("Durand"), "EnterDate", new DateTime(2024, 1, 1), "Main", true);
             return LeaseId;
         }
 

@@ -5,8 +5,6 @@
 // temporary data folder.
 using System;
 using System.Data;
-using System.Data.SQLite;
-using System.IO;
 using System.Windows.Forms;
 using DataBaseLib;
 using TelreRio.Components;
@@ -15,46 +13,11 @@ using Xunit;
 namespace TelreRio.Tests
 {
     [Collection("Database")]
-    public class LeaseTests : IDisposable
+    public class LeaseTests : TestData
     {
-        private readonly string Dir;
-
-        public LeaseTests()
-        {
-            Dir = Path.Combine(Path.GetTempPath(), "elmezo_lease_" + Guid.NewGuid().ToString("N"));
-            AppLib.AppData.DataDirectory = Dir;
-            AppLib.SoftwareDesc.DataBaseName = "elmezo.db";
-            AppLib.AppData.Id_File = 1;
-            DB.Initialization();
-            UpDate.Execute();
-        }
-
-        public void Dispose()
-        {
-            DB.Connection.Close();
-            SQLiteConnection.ClearAllPools();
-            Directory.Delete(Dir, true);
-        }
-
-        //------------------------------------------------------------------------------------
-        private static int AddRecord(string _Table, params object[] _Fields)
-        {
-            int Id = DB.Tools.AddNewEmptyRecord(_Table);
-            DB.Direct.SetField(_Table, "Id_File", Id, AppLib.AppData.Id_File);
-            for (int i = 0; i < _Fields.Length; i += 2)
-                DB.Direct.SetField(_Table, (string)_Fields[i], Id, _Fields[i + 1]);
-            return Id;
-        }
-
         private static int AddProperty(string _Title, string _OwnerName)
         {
-            int OwnerId = AddRecord("OWNER", "Name", _OwnerName);
-            return AddRecord("PROPERTY", "Id_Owner", OwnerId, "Title", _Title, "City", "Lyon", "Archived", false);
-        }
-
-        private static int AddTenant(string _Name)
-        {
-            return AddRecord("TENANT", "Civility1", "M.", "Name1", _Name, "ForeName1", "Paul", "Archived", false);
+            return AddRecord("PROPERTY", "Id_Owner", AddOwner(_OwnerName), "Title", _Title, "City", "Lyon", "Archived", false);
         }
 
         // Makes a lease as NewLeaseWizard.CreateLease does: the draft row made on load, the

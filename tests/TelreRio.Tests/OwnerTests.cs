@@ -4,8 +4,6 @@
 // saved and read back, the edition choice (SelectProduct) and the RTF document models
 // (DocumentModel.Rtf, as DocumentModelRtf uses it); on a new database in a temporary data folder.
 using System;
-using System.Data.SQLite;
-using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using DataBaseLib;
@@ -15,29 +13,8 @@ using Xunit;
 namespace TelreRio.Tests
 {
     [Collection("Database")]
-    public class OwnerTests : IDisposable
+    public class OwnerTests : TestData
     {
-        private readonly string Dir;
-
-        public OwnerTests()
-        {
-            Dir = Path.Combine(Path.GetTempPath(), "elmezo_owner_" + Guid.NewGuid().ToString("N"));
-            AppLib.AppData.DataDirectory = Dir;
-            AppLib.SoftwareDesc.DataBaseName = "elmezo.db";
-            AppLib.AppData.Id_File = 1;
-            App.Type = App.Types.Manager;
-            DB.Initialization();
-            UpDate.Execute();
-        }
-
-        public void Dispose()
-        {
-            DB.Connection.Close();
-            SQLiteConnection.ClearAllPools();
-            Directory.Delete(Dir, true);
-        }
-
-        //------------------------------------------------------------------------------------
         // Writes an owner as EnterOwner does: a blank OWNER row (for a new one), its fields set
         // on the row's query and posted, then the code counter moved on.
         private static int SaveOwner(int _Id, string _CompanyName, string _Name, string _ForeName, string _City, int _Id_File = 1)
@@ -146,26 +123,16 @@ namespace TelreRio.Tests
                 List.RefreshList(-1);
                 Assert.Equal(1, List.RowCount);
 
+                // A search made of spaces filters nothing.
+                List.SearchKeyWord = "   ";
+                List.RefreshList(-1);
+                Assert.Equal(3, List.RowCount);
+
                 // The letter filter reads the company name, else the name.
                 List.SearchKeyWord = null;
                 List.AlphaCharFilter = "S";
                 List.RefreshList(-1);
                 Assert.Equal(1, List.RowCount);
-            }
-        }
-
-        [Fact]
-        public void ABlankKeywordSearchKeepsTheWholeList()
-        {
-            SaveOwner(-1, "", "Dupont", "Jean", "Paris");
-            SaveOwner(-1, "", "Martin", "Paul", "Lyon");
-
-            using (Form Host = new Form())
-            {
-                OwnerListCtrl List = NewList(Host);
-                List.SearchKeyWord = "   ";
-                List.RefreshList(-1);
-                Assert.Equal(2, List.RowCount);
             }
         }
 

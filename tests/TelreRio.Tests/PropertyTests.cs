@@ -5,8 +5,6 @@
 // and meter types in their lists; a cancelled new key leaves no row. New database in a temporary
 // data folder.
 using System;
-using System.Data.SQLite;
-using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using DataBaseLib;
@@ -16,38 +14,8 @@ using Xunit;
 namespace TelreRio.Tests
 {
     [Collection("Database")]
-    public class PropertyTests : IDisposable
+    public class PropertyTests : TestData
     {
-        private readonly string Dir;
-
-        public PropertyTests()
-        {
-            Dir = Path.Combine(Path.GetTempPath(), "elmezo_property_" + Guid.NewGuid().ToString("N"));
-            AppLib.AppData.DataDirectory = Dir;
-            AppLib.SoftwareDesc.DataBaseName = "elmezo.db";
-            AppLib.AppData.Id_File = 1;
-            App.Type = App.Types.Manager;
-            DB.Initialization();
-            UpDate.Execute();
-        }
-
-        public void Dispose()
-        {
-            DB.Connection.Close();
-            SQLiteConnection.ClearAllPools();
-            Directory.Delete(Dir, true);
-        }
-
-        //------------------------------------------------------------------------------------
-        private static int AddRecord(string _Table, params object[] _Fields)
-        {
-            int Id = DB.Tools.AddNewEmptyRecord(_Table);
-            DB.Direct.SetField(_Table, "Id_File", Id, AppLib.AppData.Id_File);
-            for (int i = 0; i < _Fields.Length; i += 2)
-                DB.Direct.SetField(_Table, (string)_Fields[i], Id, _Fields[i + 1]);
-            return Id;
-        }
-
         // Writes a property as EnterProperty does: a blank PROPERTY row, its fields set on the
         // row's query and posted, the code counter moved on once saved.
         private static int SaveProperty(int _Id, int _OwnerId, string _Title, string _City, Property.Type.Item _Type, int _Rooms)
@@ -90,7 +58,7 @@ namespace TelreRio.Tests
         [Fact]
         public void APropertyIsAddedEditedAndDeletedWithItsDescription()
         {
-            int OwnerId = AddRecord("OWNER", "Name", "Martin");
+            int OwnerId = AddOwner("Martin");
             int Id = SaveProperty(-1, OwnerId, "Studio Bellecour", "Lyon", Property.Type.Item.Flat, 1);
             Assert.Equal("Studio Bellecour", DB.Direct.GetField("PROPERTY", "Title", Id));
             Assert.Equal("Appartement Studio/T1 - " + 45.5m.ToString("0.00 m2"), Property.GetFormatTypeString(Id));
@@ -112,8 +80,8 @@ namespace TelreRio.Tests
         [Fact]
         public void ThePropertyListShowsTheActiveOrArchivedPropertiesOfTheOwnerAndFindsThemByKeyword()
         {
-            int Owner1 = AddRecord("OWNER", "Name", "Martin");
-            int Owner2 = AddRecord("OWNER", "Name", "Bernard");
+            int Owner1 = AddOwner("Martin");
+            int Owner2 = AddOwner("Bernard");
             SaveProperty(-1, Owner1, "Studio Bellecour", "Lyon", Property.Type.Item.Flat, 1);
             int Archived = SaveProperty(-1, Owner1, "Garage Part-Dieu", "Lyon", Property.Type.Item.Garage, 0);
             SaveProperty(-1, Owner2, "Maison Vieux-Port", "Marseille", Property.Type.Item.House, 4);
@@ -147,7 +115,7 @@ namespace TelreRio.Tests
         [Fact]
         public void TheWizardCopiesTheDefaultRoomsWithTheirItemsAndNumbersSeveralRoomsOfAKind()
         {
-            int Id = SaveProperty(-1, AddRecord("OWNER", "Name", "Martin"), "T3 Croix-Rousse", "Lyon", Property.Type.Item.Flat, 3);
+            int Id = SaveProperty(-1, AddOwner("Martin"), "T3 Croix-Rousse", "Lyon", Property.Type.Item.Flat, 3);
             Property.Description.AddDefault();
 
             using (PropertyDescWizard Wizard = new PropertyDescWizard())
@@ -171,7 +139,7 @@ namespace TelreRio.Tests
                 List.PropertyId = Id;
                 List.RefreshList(-1, -1);
                 Assert.False(List.Empty());
-                List.PropertyId = SaveProperty(-1, AddRecord("OWNER", "Name", "Bernard"), "Garage", "Lyon", Property.Type.Item.Garage, 0);
+                List.PropertyId = SaveProperty(-1, AddOwner("Bernard"), "Garage", "Lyon", Property.Type.Item.Garage, 0);
                 Assert.True(List.Empty());
             }
         }
@@ -179,7 +147,7 @@ namespace TelreRio.Tests
         [Fact]
         public void KeysMetersAndMeterTypesAreListedForTheirPropertyAndFile()
         {
-            int Id = SaveProperty(-1, AddRecord("OWNER", "Name", "Martin"), "Studio", "Lyon", Property.Type.Item.Flat, 1);
+            int Id = SaveProperty(-1, AddOwner("Martin"), "Studio", "Lyon", Property.Type.Item.Flat, 1);
             int Water = AddRecord("PROPERTYDESCMETERTYPE", "Title", "Eau froide", "Unit", "m3", "DigitCount", 3);
             AddRecord("PROPERTYDESCMETERTYPE", "Title", "Electricité", "Unit", "kWh", "DigitCount", 0);
             AppLib.AppData.Id_File = 2;
@@ -224,7 +192,7 @@ namespace TelreRio.Tests
         [Fact]
         public void ACancelledNewKeyLeavesNoRow()
         {
-            int Id = SaveProperty(-1, AddRecord("OWNER", "Name", "Martin"), "Studio", "Lyon", Property.Type.Item.Flat, 1);
+            int Id = SaveProperty(-1, AddOwner("Martin"), "Studio", "Lyon", Property.Type.Item.Flat, 1);
             int KeyId;
             using (EnterPropertyDescKey Dlg = new EnterPropertyDescKey())
             {

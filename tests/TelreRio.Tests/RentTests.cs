@@ -3,8 +3,6 @@
 // the program's list controls, on a new database in a temporary data folder.
 using System;
 using System.Data;
-using System.Data.SQLite;
-using System.IO;
 using DataBaseLib;
 using TelreRio.Components;
 using Xunit;
@@ -12,54 +10,17 @@ using Xunit;
 namespace TelreRio.Tests
 {
     [Collection("Database")]
-    public class RentTests : IDisposable
+    public class RentTests : TestData
     {
-        private readonly string Dir;
-
         public RentTests()
         {
-            Dir = Path.Combine(Path.GetTempPath(), "elmezo_rent_" + Guid.NewGuid().ToString("N"));
-            AppLib.AppData.DataDirectory = Dir;
-            AppLib.SoftwareDesc.DataBaseName = "elmezo.db";
-            AppLib.AppData.Id_File = 1;
-            DB.Initialization();
-            UpDate.Execute();
             Shareware.Init();
         }
 
-        public void Dispose()
-        {
-            DB.Connection.Close();
-            SQLiteConnection.ClearAllPools();
-            Directory.Delete(Dir, true);
-        }
-
-        //------------------------------------------------------------------------------------
-        private static int AddRecord(string _Table, params object[] _Fields)
-        {
-            int Id = DB.Tools.AddNewEmptyRecord(_Table);
-            DB.Direct.SetField(_Table, "Id_File", Id, AppLib.AppData.Id_File);
-            for (int i = 0; i < _Fields.Length; i += 2)
-                DB.Direct.SetField(_Table, (string)_Fields[i], Id, _Fields[i + 1]);
-            return Id;
-        }
-
-        // A monthly lease from the 1st of _FirstRentDate's month: rent 600 and 50 of charges.
+        // A monthly lease whose rent is due 5 days after its call, the first month whole.
         private static int AddLease(DateTime _FirstRentDate)
         {
-            int TenantId = AddRecord("TENANT", "Name1", "Martin");
-            int LeaseId = AddRecord("LEASE", "FirstRentDate", _FirstRentDate, "RentFrequency", 1, "End_Date", _FirstRentDate.AddYears(3),
-                                    "FirstRentProportionally", false, "Closed", false, "RentCallDueDelayDays", 5);
-            AddRecord("LEASETENANTSLIST", "Id_Lease", LeaseId, "Id_Tenant", TenantId, "EnterDate", _FirstRentDate, "Main", true);
-            AddDetail(LeaseId, "Loyer", 600m, Rent.Detail.Category.Type.Item.Rent);
-            AddDetail(LeaseId, "Provision sur charges", 50m, Rent.Detail.Category.Type.Item.Expense);
-            return LeaseId;
-        }
-
-        private static void AddDetail(int _LeaseId, string _Title, decimal _Amount, Rent.Detail.Category.Type.Item _Category)
-        {
-            AddRecord("RENTDETAIL", "Id_Ref", _LeaseId, "DetailType", Rent.Detail.Type.Item.Lease, "Title", _Title, "Amount", _Amount, "Quantity", 1,
-                      "Category", _Category, "CanProportionally", true, "VatRate", 0, "VatRound", 100, "DiscountPercent", 0);
+            return AddLease(AddRecord("TENANT", "Name1", "Martin"), _FirstRentDate, "FirstRentProportionally", false, "RentCallDueDelayDays", 5);
         }
 
         // The rents due for _Month/_Year, called as the "rents to call" window does.

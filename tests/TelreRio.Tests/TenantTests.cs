@@ -3,8 +3,6 @@
 // the figures of its information panel (TenantInfosCtrl) and of the memo (MemoCtrl), and the
 // tenants of a lease (TenantCtrl); on a new database in a temporary data folder.
 using System;
-using System.Data.SQLite;
-using System.IO;
 using System.Windows.Forms;
 using DataBaseLib;
 using TelreRio.Components;
@@ -13,29 +11,8 @@ using Xunit;
 namespace TelreRio.Tests
 {
     [Collection("Database")]
-    public class TenantTests : IDisposable
+    public class TenantTests : TestData
     {
-        private readonly string Dir;
-
-        public TenantTests()
-        {
-            Dir = Path.Combine(Path.GetTempPath(), "elmezo_tenant_" + Guid.NewGuid().ToString("N"));
-            AppLib.AppData.DataDirectory = Dir;
-            AppLib.SoftwareDesc.DataBaseName = "elmezo.db";
-            AppLib.AppData.Id_File = 1;
-            App.Type = App.Types.Manager;
-            DB.Initialization();
-            UpDate.Execute();
-        }
-
-        public void Dispose()
-        {
-            DB.Connection.Close();
-            SQLiteConnection.ClearAllPools();
-            Directory.Delete(Dir, true);
-        }
-
-        //------------------------------------------------------------------------------------
         // Writes a tenant as EnterTenant does: a new one gets a blank TENANT row and the next code
         // (the counter moves on once saved); the fields are set on the row's query and posted.
         private static int SaveTenant(int _Id, string _Name1, string _ForeName1, string _Job1, string _Address1, string _City, string _Phone1, string _Email1, string _Name2 = "")
@@ -63,27 +40,6 @@ namespace TelreRio.Tests
             Query.Dispose();
             if (Add) CodeCounter.IncInDataBase(Tenant.ToString());
             return _Id;
-        }
-
-        private static int AddRecord(string _Table, params object[] _Fields)
-        {
-            int Id = DB.Tools.AddNewEmptyRecord(_Table);
-            DB.Direct.SetField(_Table, "Id_File", Id, AppLib.AppData.Id_File);
-            for (int i = 0; i < _Fields.Length; i += 2)
-                DB.Direct.SetField(_Table, (string)_Fields[i], Id, _Fields[i + 1]);
-            return Id;
-        }
-
-        // An open monthly lease of the tenant, rent 600 and 50 of charges.
-        private static int AddLease(int _TenantId)
-        {
-            int LeaseId = AddRecord("LEASE", "FirstRentDate", new DateTime(2024, 3, 1), "RentFrequency", 1, "End_Date", new DateTime(2027, 3, 1), "Closed", false);
-            AddRecord("LEASETENANTSLIST", "Id_Lease", LeaseId, "Id_Tenant", _TenantId, "EnterDate", new DateTime(2024, 3, 1), "Main", true);
-            AddRecord("RENTDETAIL", "Id_Ref", LeaseId, "DetailType", Rent.Detail.Type.Item.Lease, "Title", "Loyer", "Amount", 600m, "Quantity", 1,
-                      "Category", Rent.Detail.Category.Type.Item.Rent, "CanProportionally", true, "VatRate", 0, "VatRound", 100, "DiscountPercent", 0);
-            AddRecord("RENTDETAIL", "Id_Ref", LeaseId, "DetailType", Rent.Detail.Type.Item.Lease, "Title", "Charges", "Amount", 50m, "Quantity", 1,
-                      "Category", Rent.Detail.Category.Type.Item.Expense, "CanProportionally", false, "VatRate", 0, "VatRound", 100, "DiscountPercent", 0);
-            return LeaseId;
         }
 
         // The tenant list as the list window sets it up, hosted in a form for its grid binding.
@@ -197,10 +153,8 @@ namespace TelreRio.Tests
             Assert.Equal(0m, Tenant.Calc.Balance.TotalTTC(TenantId));
             Assert.Equal(0, Tenant.Count.RentToPay(TenantId));
 
-            int LeaseId = AddLease(TenantId);
-            int RentId = AddRecord("RENT", "Id_Lease", LeaseId, "BeginDate", new DateTime(2024, 3, 1), "CallDate", new DateTime(2024, 3, 1), "DueDate", new DateTime(2024, 3, 5),
-                                   "EndDate", new DateTime(2024, 3, 31), "YearPeriod", 2024, "MonthPeriod", 3, "Closed", false);
-            Rent.Detail.Copy(LeaseId, Rent.Detail.Type.Item.Lease, RentId, 1m, Rent.Detail.Type.Item.RentBase);
+            int LeaseId = AddLease(TenantId, new DateTime(2024, 3, 1));
+            int RentId = CallRent(LeaseId, new DateTime(2024, 3, 1), 1m);
 
             Assert.Equal(-650m, Tenant.Calc.Balance.TotalTTC(TenantId));
             // The rent balance takes every line of the call, the charges' provision too (as the lease's does).
@@ -219,8 +173,8 @@ namespace TelreRio.Tests
             SaveTenant(-1, "Martin", "Paul", "", "", "Lyon", "", "");
             Assert.Equal(0, Tenant.Count.Active());
 
-            int Lease1 = AddLease(Dupont);
-            AddLease(Dupont);
+            int Lease1 = AddLease(Dupont, new DateTime(2024, 3, 1));
+            AddLease(Dupont, new DateTime(2024, 3, 1));
             Assert.Equal(1, Tenant.Count.Active());
 
             DB.Direct.SetField("LEASE", "Closed", Lease1, true);
@@ -231,7 +185,7 @@ namespace TelreRio.Tests
         public void TheTenantsOfALeaseListOneLinePerName()
         {
             int Couple = SaveTenant(-1, "Dupont", "Jean", "", "", "Lyon", "", "", "Martin");
-            int LeaseId = AddLease(Couple);
+            int LeaseId = AddLease(Couple, new DateTime(2024, 3, 1));
 
             using (Form Host = new Form())
             {

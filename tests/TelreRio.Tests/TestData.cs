@@ -1,0 +1,80 @@
+// Shared setup of the tests on a database: each test gets a new database in its own temporary
+// data folder (set through AppLib.AppData.DataDirectory, as the program does) with file 1 open,
+// closed and deleted after the test; and the helpers writing rows through the program's DB layer.
+using System;
+using System.Data.SQLite;
+using System.IO;
+using DataBaseLib;
+
+namespace TelreRio.Tests
+{
+    public abstract class TestData : IDisposable
+    {
+        protected readonly string Dir;
+
+        protected TestData()
+        {
+            Dir = Path.Combine(Path.GetTempPath(), "elmezo_test_" + Guid.NewGuid().ToString("N"));
+            AppLib.AppData.DataDirectory = Dir;
+            AppLib.SoftwareDesc.DataBaseName = "elmezo.db";
+            AppLib.AppData.Id_File = 1;
+            App.Type = App.Types.Manager;
+            DB.Initialization();
+            UpDate.Execute();
+        }
+
+        public void Dispose()
+        {
+            DB.Connection.Close();
+            SQLiteConnection.ClearAllPools();
+            Directory.Delete(Dir, true);
+        }
+
+        //------------------------------------------------------------------------------------
+        // A record of _Table in the open file with the given fields (name, value, ...).
+        protected static int AddRecord(string _Table, params object[] _Fields)
+        {
+            int Id = DB.Tools.AddNewEmptyRecord(_Table);
+            DB.Direct.SetField(_Table, "Id_File", Id, AppLib.AppData.Id_File);
+            for (int i = 0; i < _Fields.Length; i += 2)
+                DB.Direct.SetField(_Table, (string)_Fields[i], Id, _Fields[i + 1]);
+            return Id;
+        }
+
+        protected static int AddOwner(string _Name)
+        {
+            return AddRecord("OWNER", "Name", _Name);
+        }
+
+        protected static int AddTenant(string _Name)
+        {
+            return AddRecord("TENANT", "Civility1", "M.", "Name1", _Name, "ForeName1", "Paul", "Archived", false);
+        }
+
+        // An open monthly lease of one tenant for three years (plus _LeaseFields): rent 600 (prorated
+        // on a first month begun after the 1st) and 50 of charges.
+        protected static int AddLease(int _TenantId, DateTime _FirstRentDate, params object[] _LeaseFields)
+        {
+            int LeaseId = AddRecord("LEASE", "FirstRentDate", _FirstRentDate, "RentFrequency", 1, "End_Date", _FirstRentDate.AddYears(3),
+                                    "FirstRentProportionally", true, "Closed", false);
+            for (int i = 0; i < _LeaseFields.Length; i += 2)
+                DB.Direct.SetField("LEASE", (string)_LeaseFields[i], LeaseId, _LeaseFields[i + 1]);
+            AddRecord("LEASETENANTSLIST", "Id_Lease", LeaseId, "Id_Tenant", _TenantId, "EnterDate", _FirstRentDate, "Main", true);
+            AddRecord("RENTDETAIL", "Id_Ref", LeaseId, "DetailType", Rent.Detail.Type.Item.Lease, "Title", "Loyer", "Amount", 600m, "Quantity", 1,
+                      "Category", Rent.Detail.Category.Type.Item.Rent, "CanProportionally", true, "VatRate", 0, "VatRound", 100, "DiscountPercent", 0);
+            AddRecord("RENTDETAIL", "Id_Ref", LeaseId, "DetailType", Rent.Detail.Type.Item.Lease, "Title", "Provision sur charges", "Amount", 50m, "Quantity", 1,
+                      "Category", Rent.Detail.Category.Type.Item.Expense, "CanProportionally", false, "VatRate", 0, "VatRound", 100, "DiscountPercent", 0);
+            return LeaseId;
+        }
+
+        // The rent call of a month: its lines are the lease's, the prorated ones scaled by _Ratio.
+        protected static int CallRent(int _LeaseId, DateTime _BeginDate, decimal _Ratio)
+        {
+            int RentId = AddRecord("RENT", "Id_Lease", _LeaseId, "BeginDate", _BeginDate, "CallDate", _BeginDate, "DueDate", _BeginDate.AddDays(5),
+                                   "EndDate", new DateTime(_BeginDate.Year, _BeginDate.Month, DateTime.DaysInMonth(_BeginDate.Year, _BeginDate.Month)),
+                                   "YearPeriod", _BeginDate.Year, "MonthPeriod", _BeginDate.Month, "Closed", false);
+            Rent.Detail.Copy(_LeaseId, Rent.Detail.Type.Item.Lease, RentId, _Ratio, Rent.Detail.Type.Item.RentBase);
+            return RentId;
+        }
+    }
+}
