@@ -15,12 +15,6 @@ namespace TelreRio.Tests
         [InlineData(0L, "zéro")]
         [InlineData(1L, "un")]
         [InlineData(17L, "dix-sept")]
-        public void UnitsAndTeens(long _Value, string _Words)
-        {
-            Assert.Equal(_Words, NumberToWords.Spell(_Value));
-        }
-
-        [Theory]
         [InlineData(21L, "vingt et un")]
         [InlineData(22L, "vingt-deux")]
         [InlineData(71L, "soixante et onze")]
@@ -29,12 +23,6 @@ namespace TelreRio.Tests
         [InlineData(81L, "quatre-vingt-un")]
         [InlineData(91L, "quatre-vingt-onze")]
         [InlineData(99L, "quatre-vingt-dix-neuf")]
-        public void TensWithTheFrenchSpecials(long _Value, string _Words)
-        {
-            Assert.Equal(_Words, NumberToWords.Spell(_Value));
-        }
-
-        [Theory]
         [InlineData(100L, "cent")]
         [InlineData(101L, "cent un")]
         [InlineData(200L, "deux cents")]
@@ -46,7 +34,7 @@ namespace TelreRio.Tests
         [InlineData(200000000L, "deux cents millions")]
         [InlineData(3000000000L, "trois milliards")]
         [InlineData(-5L, "moins cinq")]
-        public void HundredsThousandsAndMillions(long _Value, string _Words)
+        public void WholeNumbersWithTheFrenchSpecials(long _Value, string _Words)
         {
             Assert.Equal(_Words, NumberToWords.Spell(_Value));
         }

@@ -56,43 +56,33 @@ namespace TelreRio.Tests
             DB.QueryDataSet rent = new DB.QueryDataSet();
             rent.Sql.Lines.Add("SELECT * FROM [RENTDETAIL]");
             rent.Open();
-            rent.Insert();
-            rent.SetField("Id_File", AppLib.AppData.Id_File);
-            rent.SetField("Id_Ref", LeaseId);
-            rent.SetField("DetailType", Rent.Detail.Type.Item.Lease);
-            rent.SetField("Category", Rent.Detail.Category.Type.Item.Rent);
-            rent.SetField("Title", _RentTitle);
-            rent.SetField("Amount", _RentAmount);
-            rent.SetField("Quantity", 1);
-            rent.SetField("DiscountPercent", 0);
-            rent.SetField("DiscountAmount", 0);
-            rent.SetField("VatRate", 0);
-            rent.SetField("VatRound", 10000);
-            rent.SetField("CanProportionally", true);
-            rent.SetField("Pos", 1);
+            AddWizardLine(rent, LeaseId, Rent.Detail.Category.Type.Item.Rent, _RentTitle, _RentAmount);
             if (_ExpensesTitle != string.Empty && _ExpensesAmount > decimal.Zero)
-            {
-                rent.Insert();
-                rent.SetField("Id_File", AppLib.AppData.Id_File);
-                rent.SetField("Id_Ref", LeaseId);
-                rent.SetField("DetailType", Rent.Detail.Type.Item.Lease);
-                rent.SetField("Category", Rent.Detail.Category.Type.Item.Expense);
-                rent.SetField("Title", _ExpensesTitle);
-                rent.SetField("Amount", _ExpensesAmount);
-                rent.SetField("Quantity", 1);
-                rent.SetField("DiscountPercent", 0);
-                rent.SetField("DiscountAmount", 0);
-                rent.SetField("VatRate", 0);
-                rent.SetField("VatRound", 10000);
-                rent.SetField("CanProportionally", true);
-                rent.SetField("Pos", 1);
-            }
+                AddWizardLine(rent, LeaseId, Rent.Detail.Category.Type.Item.Expense, _ExpensesTitle, _ExpensesAmount);
             rent.Post();
             rent.Close();
             rent.Dispose();
 
             CodeCounter.IncInDataBase(Lease.ToString());
             return LeaseId;
+        }
+
+        private static void AddWizardLine(DB.QueryDataSet _Query, int _LeaseId, Rent.Detail.Category.Type.Item _Category, string _Title, decimal _Amount)
+        {
+            _Query.Insert();
+            _Query.SetField("Id_File", AppLib.AppData.Id_File);
+            _Query.SetField("Id_Ref", _LeaseId);
+            _Query.SetField("DetailType", Rent.Detail.Type.Item.Lease);
+            _Query.SetField("Category", _Category);
+            _Query.SetField("Title", _Title);
+            _Query.SetField("Amount", _Amount);
+            _Query.SetField("Quantity", 1);
+            _Query.SetField("DiscountPercent", 0);
+            _Query.SetField("DiscountAmount", 0);
+            _Query.SetField("VatRate", 0);
+            _Query.SetField("VatRound", 10000);
+            _Query.SetField("CanProportionally", true);
+            _Query.SetField("Pos", 1);
         }
 
         private static LeaseListCtrl NewList(Form _Host, LeaseListState _State)

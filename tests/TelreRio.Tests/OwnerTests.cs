@@ -15,30 +15,11 @@ namespace TelreRio.Tests
     [Collection("Database")]
     public class OwnerTests : TestData
     {
-        // Writes an owner as EnterOwner does: a blank OWNER row (for a new one), its fields set
-        // on the row's query and posted, then the code counter moved on.
+        // Writes an owner of file _Id_File as EnterOwner does.
         private static int SaveOwner(int _Id, string _CompanyName, string _Name, string _ForeName, string _City, int _Id_File = 1)
         {
-            bool Add = _Id == -1;
-            if (Add) _Id = DB.Tools.AddNewEmptyRecord("OWNER");
-            DB.QueryDataSet Query = new DB.QueryDataSet();
-            Query.Sql.Lines.Add("SELECT * FROM [OWNER] WHERE [OWNER].[Id]=" + _Id.ToString());
-            Query.Open();
-            Query.SetField("Id_File", _Id_File.ToString());
-            if (Add) Query.SetField("Code", CodeCounter.CurrentString(Owner.ToString()));
-            Query.SetField("OwnerType", Owner.Type.Individual);
-            Query.SetField("CompanyName", _CompanyName);
-            Query.SetField("Civility", _Name != "" ? "M." : "");
-            Query.SetField("Name", _Name);
-            Query.SetField("ForeName", _ForeName);
-            Query.SetField("Address1", "1 rue de la Paix");
-            Query.SetField("PostCode", "75002");
-            Query.SetField("City", _City);
-            Query.SetField("Mod_Date", DateTime.Now);
-            Query.Post();
-            Query.Dispose();
-            if (Add) CodeCounter.IncInDataBase(Owner.ToString());
-            return _Id;
+            return SaveAsWindow("OWNER", _Id, Owner.ToString(), "Id_File", _Id_File.ToString(), "OwnerType", Owner.Type.Individual, "CompanyName", _CompanyName,
+                                "Civility", _Name != "" ? "M." : "", "Name", _Name, "ForeName", _ForeName, "Address1", "1 rue de la Paix", "PostCode", "75002", "City", _City);
         }
 
         // The owner list as EnterOwnerList sets it up, hosted in a form for its grid binding.

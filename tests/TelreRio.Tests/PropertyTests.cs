@@ -16,28 +16,11 @@ namespace TelreRio.Tests
     [Collection("Database")]
     public class PropertyTests : TestData
     {
-        // Writes a property as EnterProperty does: a blank PROPERTY row, its fields set on the
-        // row's query and posted, the code counter moved on once saved.
+        // Writes a property as EnterProperty does.
         private static int SaveProperty(int _Id, int _OwnerId, string _Title, string _City, Property.Type.Item _Type, int _Rooms)
         {
-            bool Add = _Id == -1;
-            if (Add) _Id = DB.Tools.AddNewEmptyRecord("PROPERTY");
-            DB.QueryDataSet Query = new DB.QueryDataSet("SELECT * FROM [PROPERTY] WHERE [PROPERTY].[Id]=" + _Id.ToString());
-            Query.Open();
-            Query.SetField("Id_File", AppLib.AppData.Id_File.ToString());
-            Query.SetField("Id_Owner", _OwnerId);
-            if (Add) Query.SetField("Code", CodeCounter.CurrentString(Property.ToString()));
-            Query.SetField("Title", _Title);
-            Query.SetField("City", _City);
-            Query.SetField("PropertyType", (int)_Type);
-            Query.SetField("RoomCount", _Rooms);
-            Query.SetField("Surface", 45.5m);
-            Query.SetField("Archived", false);
-            Query.SetField("Mod_Date", DateTime.Now);
-            Query.Post();
-            Query.Dispose();
-            if (Add) CodeCounter.IncInDataBase(Property.ToString());
-            return _Id;
+            return SaveAsWindow("PROPERTY", _Id, Property.ToString(), "Id_Owner", _OwnerId, "Title", _Title, "City", _City, "PropertyType", (int)_Type,
+                                "RoomCount", _Rooms, "Surface", 45.5m, "Archived", false);
         }
 
         private static PropertyListCtrl NewList(Form _Host)

@@ -13,33 +13,11 @@ namespace TelreRio.Tests
     [Collection("Database")]
     public class TenantTests : TestData
     {
-        // Writes a tenant as EnterTenant does: a new one gets a blank TENANT row and the next code
-        // (the counter moves on once saved); the fields are set on the row's query and posted.
+        // Writes a tenant as EnterTenant does.
         private static int SaveTenant(int _Id, string _Name1, string _ForeName1, string _Job1, string _Address1, string _City, string _Phone1, string _Email1, string _Name2 = "")
         {
-            bool Add = _Id == -1;
-            if (Add) _Id = DB.Tools.AddNewEmptyRecord("TENANT");
-            DB.QueryDataSet Query = new DB.QueryDataSet();
-            Query.Sql.Lines.Add("SELECT * FROM [TENANT] WHERE [TENANT].[Id]=" + _Id.ToString());
-            Query.Open();
-            Query.SetField("Id_File", AppLib.AppData.Id_File.ToString());
-            if (Add) Query.SetField("Code", CodeCounter.CurrentString(Tenant.ToString()));
-            Query.SetField("Civility1", "M.");
-            Query.SetField("Name1", _Name1);
-            Query.SetField("ForeName1", _ForeName1);
-            Query.SetField("Job1", _Job1);
-            Query.SetField("Name2", _Name2);
-            Query.SetField("Address1", _Address1);
-            Query.SetField("PostCode", "69001");
-            Query.SetField("City", _City);
-            Query.SetField("Phone1", _Phone1);
-            Query.SetField("Email1", _Email1);
-            Query.SetField("Archived", false);
-            Query.SetField("Mod_Date", DateTime.Now);
-            Query.Post();
-            Query.Dispose();
-            if (Add) CodeCounter.IncInDataBase(Tenant.ToString());
-            return _Id;
+            return SaveAsWindow("TENANT", _Id, Tenant.ToString(), "Civility1", "M.", "Name1", _Name1, "ForeName1", _ForeName1, "Job1", _Job1, "Name2", _Name2,
+                                "Address1", _Address1, "PostCode", "69001", "City", _City, "Phone1", _Phone1, "Email1", _Email1, "Archived", false);
         }
 
         // The tenant list as the list window sets it up, hosted in a form for its grid binding.

@@ -41,6 +41,25 @@ namespace TelreRio.Tests
             return Id;
         }
 
+        // Writes a row as the entry windows do: a new one (_Id -1) gets a blank row and the next code
+        // of _CodeName (the counter moves on once saved); the fields are set on the row's query and posted.
+        protected static int SaveAsWindow(string _Table, int _Id, string _CodeName, params object[] _Fields)
+        {
+            bool Add = _Id == -1;
+            if (Add) _Id = DB.Tools.AddNewEmptyRecord(_Table);
+            DB.QueryDataSet Query = new DB.QueryDataSet("SELECT * FROM [" + _Table + "] WHERE [" + _Table + "].[Id]=" + _Id.ToString());
+            Query.Open();
+            Query.SetField("Id_File", AppLib.AppData.Id_File.ToString());
+            if (Add) Query.SetField("Code", CodeCounter.CurrentString(_CodeName));
+            for (int i = 0; i < _Fields.Length; i += 2)
+                Query.SetField((string)_Fields[i], _Fields[i + 1]);
+            Query.SetField("Mod_Date", DateTime.Now);
+            Query.Post();
+            Query.Dispose();
+            if (Add) CodeCounter.IncInDataBase(_CodeName);
+            return _Id;
+        }
+
         protected static int AddOwner(string _Name)
         {
             return AddRecord("OWNER", "Name", _Name);
