@@ -1,7 +1,8 @@
 // MiscCtrl: the document store (GED) of the records. Each record (its kind, DataTag, and its Id)
 // keeps pictures and documents in folders of the data directory:
 // Images\Ged\<file>\<tag>\<id>\ and Files\Ged\<file>\<tag>\<id>\. Ged_Images and Ged_Files
-// list, add and delete them; GedTabsCtrl shows them in two tabs of thumbnails.
+// list, add and delete them; GedTabsCtrl shows them in two tabs of thumbnails, and adds a document
+// scanned to PDF (CommonForm.ScanToPdf).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -78,7 +79,7 @@ namespace MiscCtrl
         private ListView _ImgList = new ListView(), _FileList = new ListView();
         private ImageList _Thumbs = new ImageList(), _Icons = new ImageList();
         private FlowLayoutPanel _Bar = new FlowLayoutPanel();
-        private Button _Add = new Button(), _Open = new Button(), _Delete = new Button();
+        private Button _Add = new Button(), _Scan = new Button(), _Open = new Button(), _Delete = new Button();
         private bool _ReadOnly = false;
 
         //----------------------------------------------------------------------------------------
@@ -99,12 +100,13 @@ namespace MiscCtrl
             TabPage P2 = new TabPage("Documents"); P2.Controls.Add(_FileList);
             _Tabs.TabPages.Add(P1); _Tabs.TabPages.Add(P2);
             _Tabs.Dock = DockStyle.Fill;
-            _Add.Text = "Ajouter"; _Open.Text = "Ouvrir"; _Delete.Text = "Supprimer";
+            _Add.Text = "Ajouter"; _Scan.Text = "Numériser"; _Open.Text = "Ouvrir"; _Delete.Text = "Supprimer";
             _Add.Click += (s, e) => AddFiles();
+            _Scan.Click += (s, e) => ScanFile();
             _Open.Click += (s, e) => OpenSelected();
             _Delete.Click += (s, e) => DeleteSelected();
             _Bar.Dock = DockStyle.Bottom; _Bar.Height = 30;
-            _Bar.Controls.AddRange(new Control[] { _Add, _Open, _Delete });
+            _Bar.Controls.AddRange(new Control[] { _Add, _Scan, _Open, _Delete });
             Controls.Add(_Tabs);
             Controls.Add(_Bar);
         }
@@ -114,7 +116,7 @@ namespace MiscCtrl
         public int DataTag { get; set; }
         public int Id_File { get; set; } = -1;
         public int Id_Ref { get; set; } = -1;
-        public bool ReadOnly { get { return _ReadOnly; } set { _ReadOnly = value; _Add.Enabled = !value; _Delete.Enabled = !value; } }
+        public bool ReadOnly { get { return _ReadOnly; } set { _ReadOnly = value; _Add.Enabled = _Scan.Enabled = !value; _Delete.Enabled = !value; } }
         public bool TreeVisible { get; set; } = false;
         public Size ImageThumbsSize { get { return _Thumbs.ImageSize; } set { _Thumbs.ImageSize = new Size(Math.Min(256, value.Width), Math.Min(256, value.Height)); } }
         public Size PdfThumbsSize { get; set; } = new Size(140, 140);
@@ -210,6 +212,23 @@ namespace MiscCtrl
                 foreach (string F in D.FileNames) GED.GedStore.Add(ImagesTab, Id_File, DataTag.ToString(), Id_Ref, F);
             }
             RefreshData();
+        }
+
+        /// <summary>Scans pages into one PDF kept in the record's documents.</summary>
+        private void ScanFile()
+        {
+            if (_ReadOnly || Id_Ref < 0) return;
+            string Pdf = Path.Combine(Path.GetTempPath(), "Numérisation " + DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss") + ".pdf");
+            using (CommonForm.ScanToPdf Scan = new CommonForm.ScanToPdf())
+            {
+                Scan.ShowTitle = false;
+                Scan.PdfFileName = Pdf;
+                if (!Scan.CanShow || Scan.ShowDialog() != DialogResult.OK || !File.Exists(Pdf)) return;
+            }
+            GED.GedStore.Add(false, Id_File, DataTag.ToString(), Id_Ref, Pdf);
+            File.Delete(Pdf);
+            RefreshData();
+            _Tabs.SelectedIndex = 1;
         }
 
         private ListViewItem Selected

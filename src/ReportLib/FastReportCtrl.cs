@@ -121,7 +121,12 @@ namespace ReportLib
 		}
 		public static void ShowPreview(string _ReportName, string _XmlReportString, string _XmlDataString)
 		{
-			using (Report report = Build(_ReportName, _XmlReportString, _XmlDataString)) report.Show();
+			using (Report report = Build(_ReportName, _XmlReportString, _XmlDataString))
+			{
+				report.Prepare();
+				AddWatermark(report, TrialWatermark());
+				report.ShowPrepared();
+			}
 		}
 
 		//----------------------------------------------------------------------------------------
@@ -133,6 +138,7 @@ namespace ReportLib
 			using (Report report = Build(_ReportName, _XmlReportString, ""))
 			{
 				report.Prepare();
+				AddWatermark(report, TrialWatermark());
 				report.PrintPrepared(_PrinterSettings);
 			}
 		}
@@ -145,6 +151,7 @@ namespace ReportLib
 		{
 			Fill(_Report, _ReportName, _XmlReportString, "");
 			_Report.Prepare();
+			AddWatermark(_Report, TrialWatermark());
 		}
 
 		//----------------------------------------------------------------------------------------
@@ -170,6 +177,7 @@ namespace ReportLib
 			using (Report report = Build(_ReportName, _XmlReportString, ""))
 			{
 				report.Prepare();
+				AddWatermark(report, TrialWatermark());
 				switch (_Format)
 				{
 					case Export.Format.Pdf:

@@ -21,7 +21,7 @@ namespace ReportLib
 		/// </summary>
 		public static void ShowPreview(string _ReportName, string _XmlReportString, string _XmlDataString, bool _WaitAnim)
 		{
-			CommonForm.Dialog.FastReportPreview.Show(_ReportName, _XmlReportString, _XmlDataString, _WaitAnim);
+			CommonForm.Dialog.FastReportPreview.Show(_ReportName, _XmlReportString, _XmlDataString, _WaitAnim, TrialWatermark());
 		}
 
 		//----------------------------------------------------------------------------------------
@@ -34,19 +34,34 @@ namespace ReportLib
 			using (Report report = Build(_ReportName, _XmlReportString, _XmlDataString))
 			{
 				report.Prepare();
-				if (!string.IsNullOrEmpty(_Watermark))
-				{
-					foreach (PreparedPage page in report.PreparedPages)
-					{
-						PreparedObject watermark = new PreparedObject();
-						watermark.Bounds = new RectangleF(0F, page.Size.Height / 2F - 40F, page.Size.Width, 80F);
-						watermark.Text = _Watermark;
-						watermark.Font = new Font("Arial", 48F, FontStyle.Bold);
-						watermark.HorzAlign = StringAlignment.Center;
-						page.Objects.Add(watermark);
-					}
-				}
+				AddWatermark(report, string.IsNullOrEmpty(_Watermark) ? TrialWatermark() : _Watermark);
 				report.PrintPrepared(_PrinterSettings);
+			}
+		}
+
+		//----------------------------------------------------------------------------------------
+		/// <summary>
+		/// The trial's watermark (SharewareLib.Data.Limitation: "un filigrane apparaitra sur les
+		/// impressions"), empty once the program is registered.
+		/// </summary>
+		public static string TrialWatermark()
+		{
+			return SharewareLib.Key.IsShareware() ? "Version d'évaluation" : "";
+		}
+
+		//----------------------------------------------------------------------------------------
+		/// <summary>Writes _Watermark across the middle of each prepared page (nothing when empty).</summary>
+		public static void AddWatermark(Report _Report, string _Watermark)
+		{
+			if (string.IsNullOrEmpty(_Watermark)) return;
+			foreach (PreparedPage page in _Report.PreparedPages)
+			{
+				PreparedObject watermark = new PreparedObject();
+				watermark.Bounds = new RectangleF(0F, page.Size.Height / 2F - 40F, page.Size.Width, 80F);
+				watermark.Text = _Watermark;
+				watermark.Font = new Font("Arial", 48F, FontStyle.Bold);
+				watermark.HorzAlign = StringAlignment.Center;
+				page.Objects.Add(watermark);
 			}
 		}
 

@@ -116,7 +116,7 @@ namespace TelreRio.Tests
                 List.Type = Reminder.Type.Rent;
                 DataTable Rows = List.GetData();
                 Assert.Single(Rows.Rows);
-                Assert.Equal("Relance n°1", Rows.Rows[0]["LevelDesc"]);
+                Assert.Equal("1er rappel le 20/01/2024", Rows.Rows[0]["RentCallReminderLevelDateDesc"]);
             }
         }
 

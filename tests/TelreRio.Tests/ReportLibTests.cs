@@ -108,6 +108,8 @@ namespace TelreRio.Tests
                     Assert.Equal("Bernard", rows.Rows[0]["Name"]);
                     Assert.Equal("Martin", rows.Rows[1]["Name"]);
                     Assert.Equal("LISTE", report.GetParameterValue("Title"));
+                    // The trial's printouts carry its watermark (Shareware.cs's limitation text).
+                    Assert.Contains(report.PreparedPages[0].Objects, o => o.Text == "Version d'évaluation");
                 }
                 finally
                 {

@@ -9,26 +9,8 @@ using System.Windows.Forms;
 
 namespace TelreRio.Components
 {
-    public class DepositListCtrl : ExpensesGridListCtrl
+    public class DepositListCtrl : ExpensesGridEventListCtrl
     {
-        public class ListEventArgs : EventArgs
-        {
-            public int Id;
-            public ListEventArgs(int _Id) { Id = _Id; }
-        }
-        public delegate void RefreshGridEventHandler(object sender, ListEventArgs e);
-        public delegate void AfterAddHandler(object sender, ListEventArgs e);
-        public delegate void AfterEditHandler(object sender, ListEventArgs e);
-        public delegate void AfterDeleteHandler(object sender, ListEventArgs e);
-        public delegate void AfterPaymentHandler(object sender, ListEventArgs e);
-        public delegate void SelectionChangedEventHandler(object sender, ListEventArgs e);
-        public event RefreshGridEventHandler RefreshGrid;
-        public event AfterAddHandler AfterAdd;
-        public event AfterEditHandler AfterEdit;
-        public event AfterDeleteHandler AfterDelete;
-        public event AfterPaymentHandler AfterPayment;
-        public event SelectionChangedEventHandler SelectionChanged;
-
         private Control _ControlRefund;
 
         /// <summary>Yes: refunded deposits only; No: deposits not refunded.</summary>
@@ -150,7 +132,7 @@ namespace TelreRio.Components
             if (Dialog.EnterDeposit.Show(ref NewId, false))
             {
                 RefreshList(NewId);
-                if (AfterAdd != null) AfterAdd(this, new ListEventArgs(NewId));
+                OnAfterAdd(NewId);
             }
         }
 
@@ -160,7 +142,7 @@ namespace TelreRio.Components
             if (Dialog.EnterDeposit.Show(ref EditId, false))
             {
                 RefreshList(EditId);
-                if (AfterEdit != null) AfterEdit(this, new ListEventArgs(EditId));
+                OnAfterEdit(EditId);
             }
         }
 
@@ -170,7 +152,7 @@ namespace TelreRio.Components
             if (EditId != -1 && Dialog.EnterDeposit.Show(ref EditId, true))
             {
                 RefreshList(EditId);
-                if (AfterEdit != null) AfterEdit(this, new ListEventArgs(EditId));
+                OnAfterEdit(EditId);
             }
         }
 
@@ -181,17 +163,13 @@ namespace TelreRio.Components
                 int Next = NeighbourId(_Id);
                 Deposit.Delete(_Id);
                 RefreshList(DataBaseLib.DB.Command.IdExist("DEPOSIT", _Id) ? _Id : Next);
-                if (AfterDelete != null) AfterDelete(this, new ListEventArgs(_Id));
+                OnAfterDelete(_Id);
             }
         }
 
         protected override void DoPayment(int _Id)
         {
-            if (Dialog.AddPayment.Show(Deposit.GetLeaseId(_Id), _Id, Operation.Type.Item.Guarantee))
-            {
-                RefreshList(_Id);
-                if (AfterPayment != null) AfterPayment(this, new ListEventArgs(_Id));
-            }
+            Pay(Deposit.GetLeaseId(_Id), _Id, Operation.Type.Item.Guarantee);
         }
 
         protected override void DoPrintList()
@@ -202,16 +180,6 @@ namespace TelreRio.Components
         protected override void DoPrintFich(int _Id)
         {
             Reports.Deposit.Fich(_Id);
-        }
-
-        protected override void Refreshed()
-        {
-            if (RefreshGrid != null) RefreshGrid(this, new ListEventArgs(GetId()));
-        }
-
-        protected override void SelectionMoved(int _Id)
-        {
-            if (SelectionChanged != null) SelectionChanged(this, new ListEventArgs(_Id));
         }
     }
 }

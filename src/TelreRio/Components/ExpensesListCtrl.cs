@@ -10,27 +10,10 @@ using System.Windows.Forms;
 
 namespace TelreRio.Components
 {
-    public class ExpensesListCtrl : ExpensesGridListCtrl
+    public class ExpensesListCtrl : ExpensesGridEventListCtrl
     {
-        public class ListEventArgs : EventArgs
-        {
-            public int Id;
-            public ListEventArgs(int _Id) { Id = _Id; }
-        }
-        public delegate void RefreshGridEventHandler(object sender, ListEventArgs e);
-        public delegate void AfterAddHandler(object sender, ListEventArgs e);
-        public delegate void AfterEditHandler(object sender, ListEventArgs e);
-        public delegate void AfterDeleteHandler(object sender, ListEventArgs e);
-        public delegate void AfterPaymentHandler(object sender, ListEventArgs e);
         public delegate void CheckedColumnChangedEventHandler(object sender, ListEventArgs e);
-        public delegate void SelectionChangedEventHandler(object sender, ListEventArgs e);
-        public event RefreshGridEventHandler RefreshGrid;
-        public event AfterAddHandler AfterAdd;
-        public event AfterEditHandler AfterEdit;
-        public event AfterDeleteHandler AfterDelete;
-        public event AfterPaymentHandler AfterPayment;
         public event CheckedColumnChangedEventHandler CheckedColumnChanged;
-        public event SelectionChangedEventHandler SelectionChanged;
 
         /// <summary>Adjustment whose expenses are listed (-1: none, the other filters apply).</summary>
         public int AdjustementId { get; set; } = -1;
@@ -179,7 +162,7 @@ namespace TelreRio.Components
             if (Dialog.EnterExpense.Show(ref NewId))
             {
                 RefreshList(NewId);
-                if (AfterAdd != null) AfterAdd(this, new ListEventArgs(NewId));
+                OnAfterAdd(NewId);
             }
         }
 
@@ -189,7 +172,7 @@ namespace TelreRio.Components
             if (Dialog.EnterExpense.Show(ref EditId))
             {
                 RefreshList(EditId);
-                if (AfterEdit != null) AfterEdit(this, new ListEventArgs(EditId));
+                OnAfterEdit(EditId);
             }
         }
 
@@ -200,17 +183,13 @@ namespace TelreRio.Components
                 int Next = NeighbourId(_Id);
                 Expense.Delete(_Id);
                 RefreshList(Next);
-                if (AfterDelete != null) AfterDelete(this, new ListEventArgs(_Id));
+                OnAfterDelete(_Id);
             }
         }
 
         protected override void DoPayment(int _Id)
         {
-            if (Dialog.AddPayment.Show(Expense.GetLeaseId(_Id), _Id, Operation.Type.Item.Expenses))
-            {
-                RefreshList(_Id);
-                if (AfterPayment != null) AfterPayment(this, new ListEventArgs(_Id));
-            }
+            Pay(Expense.GetLeaseId(_Id), _Id, Operation.Type.Item.Expenses);
         }
 
         protected override void DoPrintList()
@@ -223,19 +202,9 @@ namespace TelreRio.Components
             Reports.Expense.Fich(_Id);
         }
 
-        protected override void Refreshed()
-        {
-            if (RefreshGrid != null) RefreshGrid(this, new ListEventArgs(GetId()));
-        }
-
         protected override void ChecksChanged(int _Id)
         {
             if (CheckedColumnChanged != null) CheckedColumnChanged(this, new ListEventArgs(_Id));
-        }
-
-        protected override void SelectionMoved(int _Id)
-        {
-            if (SelectionChanged != null) SelectionChanged(this, new ListEventArgs(_Id));
         }
     }
 }

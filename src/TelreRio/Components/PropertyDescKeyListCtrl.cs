@@ -1,18 +1,11 @@
 // TelreRio.Components.PropertyDescKeyListCtrl: the keys handed over with a property
 // (PROPERTYDESCKEY rows of PropertyId): title, type, quantity and comment; add, edit, delete.
-using System;
 using System.Windows.Forms;
 
 namespace TelreRio.Components
 {
-    public class PropertyDescKeyListCtrl : PropertyGridListCtrl
+    public class PropertyDescKeyListCtrl : PropertyDescListCtrl
     {
-        /// <summary>Property whose keys are listed; set it before RefreshList.</summary>
-        public int PropertyId { get; set; } = -1;
-
-        public event EventHandler SelectionChanged;
-        public event EventHandler RefreshGrid;
-
         //----------------------------------------------------------------------------------------
         protected override string[] SelectLines()
         {
@@ -50,36 +43,16 @@ namespace TelreRio.Components
         }
 
         //----------------------------------------------------------------------------------------
-        protected override void DoAdd()
+        protected override bool ShowEnter(ref int _Id)
         {
-            int Id = -1;
-            if (Dialog.EnterPropertyDescKey.Show(ref Id, PropertyId)) RefreshList(Id);
+            return Dialog.EnterPropertyDescKey.Show(ref _Id, PropertyId);
         }
 
-        protected override void DoEdit(int _Id)
-        {
-            int Id = _Id;
-            if (Dialog.EnterPropertyDescKey.Show(ref Id, PropertyId)) RefreshList(Id);
-        }
+        protected override string DeleteQuestion { get { return "Souhaitez-vous supprimer cette clé ?"; } }
 
-        protected override void DoDelete(int _Id)
+        protected override void DeleteItem(int _Id)
         {
-            if (MessageBox.Show("Souhaitez-vous supprimer cette clé ?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-            {
-                int Next = NeighbourId(_Id);
-                Property.Description.Key.Delete(_Id);
-                RefreshList(Next);
-            }
-        }
-
-        protected override void SelectionMoved(int _Id)
-        {
-            if (SelectionChanged != null) SelectionChanged(this, EventArgs.Empty);
-        }
-
-        protected override void Refreshed()
-        {
-            if (RefreshGrid != null) RefreshGrid(this, EventArgs.Empty);
+            Property.Description.Key.Delete(_Id);
         }
     }
 }

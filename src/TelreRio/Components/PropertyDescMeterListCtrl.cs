@@ -1,18 +1,11 @@
 // TelreRio.Components.PropertyDescMeterListCtrl: the meters of a property (PROPERTYDESCMETER rows
 // of PropertyId with their type, value and unit); add, edit, delete.
-using System;
 using System.Windows.Forms;
 
 namespace TelreRio.Components
 {
-    public class PropertyDescMeterListCtrl : PropertyGridListCtrl
+    public class PropertyDescMeterListCtrl : PropertyDescListCtrl
     {
-        /// <summary>Property whose meters are listed; set it before RefreshList.</summary>
-        public int PropertyId { get; set; } = -1;
-
-        public event EventHandler SelectionChanged;
-        public event EventHandler RefreshGrid;
-
         //----------------------------------------------------------------------------------------
         protected override string[] SelectLines()
         {
@@ -50,36 +43,16 @@ namespace TelreRio.Components
         }
 
         //----------------------------------------------------------------------------------------
-        protected override void DoAdd()
+        protected override bool ShowEnter(ref int _Id)
         {
-            int Id = -1;
-            if (Dialog.EnterPropertyDescMeter.Show(ref Id, PropertyId)) RefreshList(Id);
+            return Dialog.EnterPropertyDescMeter.Show(ref _Id, PropertyId);
         }
 
-        protected override void DoEdit(int _Id)
-        {
-            int Id = _Id;
-            if (Dialog.EnterPropertyDescMeter.Show(ref Id, PropertyId)) RefreshList(Id);
-        }
+        protected override string DeleteQuestion { get { return "Souhaitez-vous supprimer ce compteur ?"; } }
 
-        protected override void DoDelete(int _Id)
+        protected override void DeleteItem(int _Id)
         {
-            if (MessageBox.Show("Souhaitez-vous supprimer ce compteur ?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-            {
-                int Next = NeighbourId(_Id);
-                Property.Description.Meter.Delete(_Id);
-                RefreshList(Next);
-            }
-        }
-
-        protected override void SelectionMoved(int _Id)
-        {
-            if (SelectionChanged != null) SelectionChanged(this, EventArgs.Empty);
-        }
-
-        protected override void Refreshed()
-        {
-            if (RefreshGrid != null) RefreshGrid(this, EventArgs.Empty);
+            Property.Description.Meter.Delete(_Id);
         }
     }
 }

@@ -54,7 +54,7 @@ namespace TelreRio.Components
         {
             return "SELECT [REMINDER].[Id], [REMINDER].[Id_Ref], [REMINDER].[ReminderDateTime], [REMINDER].[ReminderLevel], [REMINDER].[ReminderType], "
                 + "[REMINDER].[EmailSend], [REMINDER].[EmailSendDateTime], [REMINDER].[MailSend], [REMINDER].[MailSendDateTime], [REMINDER].[Comment], "
-                + "'Relance n°' || [REMINDER].[ReminderLevel] as LevelDesc FROM [REMINDER]";
+                + Sql.Expression.Rent.Reminder.Desc.LevelDate.ToString() + " FROM [REMINDER]";
         }
 
         protected override List<string> Conditions()
@@ -70,8 +70,10 @@ namespace TelreRio.Components
 
         protected override void SetupColumns()
         {
-            Column("LevelDesc", "Niveau", "", 90);
-            Column("ReminderDateTime", "Date", "d", 90);
+            foreach (string Name in new[] { "Id", "Id_Ref", "ReminderDateTime", "ReminderLevel", "ReminderType" })
+                if (Grid_List.Columns.Contains(Name)) Grid_List.Columns[Name].Visible = false;
+            Column("RentCallReminderLevelDateDesc", "Relance", "", 160);
+            if (Grid_List.Columns.Contains("RentCallReminderLevelDateDesc")) Grid_List.Columns["RentCallReminderLevelDateDesc"].DisplayIndex = 0;
             Column("EmailSend", "E-mail", "", 50);
             Column("EmailSendDateTime", "Envoyé le", "g", 110);
             Column("MailSend", "Courrier", "", 60);

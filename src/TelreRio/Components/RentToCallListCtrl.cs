@@ -76,7 +76,21 @@ namespace TelreRio.Components
                 Table.Columns.Add("TenantPropertyOwner", typeof(string));
                 foreach (DataRow Row in Table.Rows) Row["TenantPropertyOwner"] = Row["TenantDesc"] + "\r\n" + Row["PropertyDesc"] + " - " + Row["OwnerDesc"];
             }
+            Grid_List.RowTemplate.Height = RowsHeight;
+            Grid_List.ColumnHeadersHeight = Math.Max(RowHeaderHeight, 4);
+            Grid_List.ColumnHeadersDefaultCellStyle.Font = RowHeaderFont;
+            Grid_List.DefaultCellStyle.Font = RowsFont;
             Grid_List.DataSource = Table;
+            SetupColumns();
+            UpdateActions();
+            if (RefreshGrid != null) RefreshGrid(this, new ListEventArgs(Id));
+            if (SelectionChanged != null) SelectionChanged(this, EventArgs.Empty);
+        }
+
+        //------------------------------------------------------------------------------------
+        /// <summary>Titles of the columns (also once the grid has made them, at the end of the binding).</summary>
+        protected override void SetupColumns()
+        {
             foreach (DataGridViewColumn Col in Grid_List.Columns) Col.ReadOnly = Col.Name != "Check";
             Column("Check", "", "", 30);
             Column("TenantDesc", "Locataire(s)", "", 200);
@@ -87,10 +101,8 @@ namespace TelreRio.Components
             Column("RentAmount", "Montant", "C2", 90);
             Column("TenantPropertyOwner", "Locataire / Bien / Propriétaire", "", 250);
             if (Grid_List.Columns.Contains("TenantPropertyOwner")) Grid_List.Columns["TenantPropertyOwner"].DefaultCellStyle.WrapMode = DataGridViewTriState.True;
-            if (VisibleColumns != null && VisibleColumns.Length > 0) DataBaseLib.DataGrid.VisibleColumns(Grid_List, VisibleColumns);
-            UpdateActions();
-            if (RefreshGrid != null) RefreshGrid(this, new ListEventArgs(Id));
-            if (SelectionChanged != null) SelectionChanged(this, EventArgs.Empty);
+            // With no columns chosen, the tick, the tenant / property / owner, the period, its dates and the amount.
+            DataBaseLib.DataGrid.VisibleColumns(Grid_List, VisibleColumns != null && VisibleColumns.Length > 0 ? VisibleColumns : new string[] { "Check", "TenantPropertyOwner", "RentPeriod", "BeginDate", "EndDate", "RentAmount" });
         }
 
         //------------------------------------------------------------------------------------

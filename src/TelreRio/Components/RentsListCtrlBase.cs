@@ -48,7 +48,7 @@ namespace TelreRio.Components
             public Action Run;
         }
 
-        protected DataGridView Grid_List;
+        protected CustomGrid.ModDataGridView Grid_List;
         protected ContextMenuStrip Menu_List;
         protected DataTable Table;
         private List<ListAction> Actions = new List<ListAction>();
@@ -58,7 +58,7 @@ namespace TelreRio.Components
         //------------------------------------------------------------------------------------
         public RentsListCtrlBase()
         {
-            Grid_List = new DataGridView();
+            Grid_List = new CustomGrid.ModDataGridView();
             Grid_List.Dock = DockStyle.Fill;
             Grid_List.ReadOnly = true;
             Grid_List.AllowUserToAddRows = false;
@@ -74,6 +74,8 @@ namespace TelreRio.Components
             Grid_List.SelectionChanged += (s, e) => { UpdateActions(); OnRowChanged(); };
             Grid_List.DataBindingComplete += (s, e) => FormatColumns();
             Grid_List.Resize += (s, e) => AdjustColumn();
+            // The tenant / property / owner column is drawn from the row's TenantDesc, PropertyDesc and OwnerDesc cells.
+            Grid_List.CellPainting += (s, e) => { if (e.ColumnIndex >= 0 && Grid_List.Columns.Contains("TenantDesc")) Grid.CellPainting.Draw.TenantPropertyOwner(Grid_List, e); };
             Menu_List = new ContextMenuStrip();
             Menu_List.Opening += (s, e) => { UpdateActions(); e.Cancel = !ShowContextMenuStrip || Menu_List.Items.Count == 0; };
             Grid_List.ContextMenuStrip = Menu_List;
