@@ -55,7 +55,7 @@ namespace TelreRio
                     int TenantId = AddDemoRecord("TENANT", "Code", NextCode(Tenant.ToString()), "Civility1", i == 0 ? "M." : "Mme", "Name1", Demo[i, 0], "ForeName1", Demo[i, 1],
                                                  "Address1", Demo[i, 3], "PostCode", "69003", "City", "LYON", "Country", "France", "Archived", false);
                     int PropertyId = AddDemoRecord("PROPERTY", "Code", NextCode(Property.ToString()), "Id_Owner", OwnerId, "Title", Demo[i, 2], "Address1", Demo[i, 3],
-                                                   "PostCode", "69003", "City", "LYON", "Country", "France", "PropertyType", Convert.ToInt32(Property.Type.Item.Flat), "Archived", false);
+                                                   "PostCode", "69003", "City", "LYON", "Country", "France", "PropertyType", Convert.ToInt32(Property.Type.Item.Flat), "DateOfConstruction", new DateTime(Now.Year, 1, 1), "Archived", false);
                     int LeaseId = AddDemoRecord("LEASE", "Code", NextCode(Lease.ToString()), "Id_Owner", OwnerId, "Id_Property", PropertyId, "Id_Tenant", -1,
                                                 "LeaseType", Lease.Type.Item.House, "LeaseDurationYear", 3, "LeaseDuration", 3, "LeaseDurationType", 5,
                                                 "RentCallDay", 5, "RentCallDueDelayDays", 8, "RentFrequency", Rent.Frequency.Type.Item.Monthly,

@@ -275,8 +275,8 @@ namespace TelreRio
       this.groupBox1.Controls.Add(this.mandatoryFieldsCtrl1);
       this.PropertyTypeCtrl.Location = new Point(10, 100);
       this.PropertyTypeCtrl.Size = new Size(180, 36);
-      this.PropertyTypeCtrl.Change += new System.EventHandler(this.PropertyTypeCtrl_Change);
-      this.PropertyTypeCtrl.Change += new System.EventHandler(this.Ed_TextChanged);
+      this.PropertyTypeCtrl.Change += new TelreRio.Components.PropertyTypeCtrl.ChangeHandler(this.PropertyTypeCtrl_Change);
+      this.PropertyTypeCtrl.Change += new TelreRio.Components.PropertyTypeCtrl.ChangeHandler(this.Ed_TextChanged);
       this.groupBox1.Controls.Add(this.PropertyTypeCtrl);
       this.propertyTypeCtrl1.Visible = false;
       this.label7.Location = new Point(200, 100);

@@ -25,6 +25,8 @@ namespace TelreRio.Components
         public RentToCallListCtrl()
         {
             Year = -1;
+            // Rows high enough for the three lines of the tenant / property / owner column.
+            RowsHeight = 45;
             ActRentCall = NewAction("Appeler les loyers cochés", false, () => CallRents(false));
             ActAllRentCall = NewAction("Appeler tous les loyers", false, () => CallRents(true));
             ActSelectAll = NewAction("Tout cocher", false, () => SetChecks(true));
@@ -103,6 +105,7 @@ namespace TelreRio.Components
             if (Grid_List.Columns.Contains("TenantPropertyOwner")) Grid_List.Columns["TenantPropertyOwner"].DefaultCellStyle.WrapMode = DataGridViewTriState.True;
             // With no columns chosen, the tick, the tenant / property / owner, the period, its dates and the amount.
             DataBaseLib.DataGrid.VisibleColumns(Grid_List, VisibleColumns != null && VisibleColumns.Length > 0 ? VisibleColumns : new string[] { "Check", "TenantPropertyOwner", "RentPeriod", "BeginDate", "EndDate", "RentAmount" });
+            if (!string.IsNullOrEmpty(AdjustedColumnSize)) DataBaseLib.DataGrid.NoScrollResizeColumn(Grid_List, AdjustedColumnSize);
         }
 
         //------------------------------------------------------------------------------------
