@@ -323,7 +323,8 @@ namespace MiscCtrl
         public DurationComboBox()
         {
             Panel P = new Panel();
-            _Num.Minimum = 0; _Num.Maximum = 999; _Num.Width = 50; _Num.Dock = DockStyle.Left; _Num.TextAlign = HorizontalAlignment.Right;
+            // The number stays left-aligned: Mono's NumericUpDown shows no text when right-aligned.
+            _Num.Minimum = 0; _Num.Maximum = 999; _Num.Width = 50; _Num.Dock = DockStyle.Left;
             _Unit.DropDownStyle = ComboBoxStyle.DropDownList; _Unit.Dock = DockStyle.Fill;
             P.Controls.Add(_Unit); P.Controls.Add(_Num);
             SetField(P);

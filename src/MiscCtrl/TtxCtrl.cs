@@ -71,7 +71,8 @@ namespace MiscCtrl
             {
                 _Loading = true;
                 string V = value ?? "";
-                if (V.TrimStart().StartsWith(@"{\rtf")) _Rtb.Rtf = V; else _Rtb.Text = V;
+                // Characters past ASCII (merged data such as "€", "è") go in as \uN? so every RTF reader keeps them.
+                if (V.TrimStart().StartsWith(@"{\rtf")) _Rtb.Rtf = System.Text.RegularExpressions.Regex.Replace(V, @"[^\x00-\x7F]", m => @"\u" + (short)m.Value[0] + "?"); else _Rtb.Text = V;
                 _Loading = false;
                 ValueChanged?.Invoke(this, EventArgs.Empty);
             }

@@ -332,6 +332,21 @@ namespace FastReport
 				{
 					foreach (string column in columns)
 					{
+						string rtf = ToText(table.Rows[0][column]);
+						if (rtf.StartsWith(@"{\rtf"))
+						{
+							// Un document RTF (contrat, annexe) : son texte, une bande par paragraphe, haute de ce qu'il occupe.
+							using (System.Windows.Forms.RichTextBox box = new System.Windows.Forms.RichTextBox { Rtf = rtf })
+								foreach (string paragraph in box.Lines)
+								{
+									Font font = new Font("Arial", 9F);
+									float height = System.Math.Max(lineHeight, System.Windows.Forms.TextRenderer.MeasureText(paragraph, font, new Size((int)width, 0), System.Windows.Forms.TextFormatFlags.WordBreak).Height + 2F);
+									BandBase text = new BandBase { Kind = "ChildBand", Name = name + "_" + column + page.Bands.Count, Height = height };
+									text.Objects.Add(new TextObject { Text = paragraph, Width = width, Height = height, Font = font });
+									page.Bands.Add(text);
+								}
+							continue;
+						}
 						BandBase line = new BandBase { Kind = "DataBand", Name = name + "_" + column, Height = lineHeight, DataSourceName = name };
 						line.Objects.Add(new TextObject { Text = column, Width = width * 0.35F, Height = lineHeight, Font = new Font("Arial", 8F, FontStyle.Bold) });
 						line.Objects.Add(new TextObject { Text = "[" + name + "." + column + "]", Left = width * 0.35F, Width = width * 0.65F, Height = lineHeight, Font = new Font("Arial", 8F) });

@@ -3,7 +3,8 @@
 // open file, with a strip of year tabs, an optional check column whose checked rows make a total,
 // the keyword search, the saved filter and sort of the list, a legend line, and the add / edit /
 // delete / payment / print actions reached from linked controls, the context menu or a double
-// click. Each list gives its SQL, its conditions, its columns and its actions.
+// click (the grid and the add / edit / delete part: GridListCtrl). Each list gives its SQL, its
+// conditions, its columns and its actions.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -17,29 +18,19 @@ using DataGrid = DataBaseLib.DataGrid;
 
 namespace TelreRio.Components
 {
-    public abstract class ExpensesGridListCtrl : UserControl
+    public abstract class ExpensesGridListCtrl : GridListCtrl
     {
-        protected CustomGrid.ModDataGridView Grid_List;
-        protected ContextMenuStrip Menu_List;
-        protected ToolStripMenuItem Menu_Add;
-        protected ToolStripMenuItem Menu_Edit;
-        protected ToolStripMenuItem Menu_Delete;
         protected ToolStripMenuItem Menu_Payment;
         protected ToolStripMenuItem Menu_CheckAll;
         protected ToolStripMenuItem Menu_UnCheckAll;
         protected ToolStrip Tabs_Years;
         protected Label Lab_Legend;
         protected Panel Pan_Shadow;
-        protected DB.QueryDataSet Query_List = new DB.QueryDataSet();
 
-        private Control _ControlAdd, _ControlEdit, _ControlDelete, _ControlPayment;
-        private Ctrls.Properties.ControlState _ControlAddState = new Ctrls.Properties.ControlState();
-        private Ctrls.Properties.ControlState _ControlEditState = new Ctrls.Properties.ControlState();
-        private Ctrls.Properties.ControlState _ControlDeleteState = new Ctrls.Properties.ControlState();
+        private Control _ControlPayment;
         private Ctrls.Properties.ControlState _ControlPaymentState = new Ctrls.Properties.ControlState();
         private Ctrls.Properties.ControlState _ControlReportListState = new Ctrls.Properties.ControlState();
         private Ctrls.Properties.ControlState _ControlReportFichState = new Ctrls.Properties.ControlState();
-        private bool _ShowContextMenuStrip = true;
         private string[] _VisibleColumns = new string[0];
         private int _RowHeaderHeight = 35;
         private int _RowsHeight = 30;
@@ -54,15 +45,10 @@ namespace TelreRio.Components
         //----------------------------------------------------------------------------------------
         protected ExpensesGridListCtrl()
         {
-            Grid_List = new CustomGrid.ModDataGridView();
-            Menu_List = new ContextMenuStrip();
-            Menu_Add = new ToolStripMenuItem("&Ajouter", null, new EventHandler(Menu_Add_Click));
-            Menu_Edit = new ToolStripMenuItem("&Modifier", null, new EventHandler(Menu_Edit_Click));
-            Menu_Delete = new ToolStripMenuItem("&Supprimer", null, new EventHandler(Menu_Delete_Click));
             Menu_Payment = new ToolStripMenuItem("&Encaisser / Payer", null, new EventHandler(Menu_Payment_Click));
             Menu_CheckAll = new ToolStripMenuItem("&Tout cocher", null, delegate { SetAllChecks(true); });
             Menu_UnCheckAll = new ToolStripMenuItem("Tout &décocher", null, delegate { SetAllChecks(false); });
-            Menu_List.Items.AddRange(new ToolStripItem[] { Menu_Add, Menu_Edit, Menu_Delete, Menu_Payment, Menu_CheckAll, Menu_UnCheckAll });
+            Menu_List.Items.AddRange(new ToolStripItem[] { Menu_Payment, Menu_CheckAll, Menu_UnCheckAll });
             Menu_List.Opening += new CancelEventHandler(Menu_List_Opening);
 
             Tabs_Years = new ToolStrip();
@@ -84,54 +70,23 @@ namespace TelreRio.Components
             Lab_Legend.TextAlign = ContentAlignment.MiddleLeft;
             Lab_Legend.Visible = false;
 
-            ((ISupportInitialize)Grid_List).BeginInit();
+            // The grid is read-only (GridListCtrl): Mono still opens a cell editor on a double click otherwise.
             SuspendLayout();
-            Grid_List.Dock = DockStyle.Fill;
-            Grid_List.AllowUserToAddRows = false;
-            Grid_List.AllowUserToDeleteRows = false;
-            Grid_List.AllowUserToResizeRows = false;
-            Grid_List.MultiSelect = false;
-            Grid_List.RowHeadersVisible = false;
-            Grid_List.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            Grid_List.BackgroundColor = Color.WhiteSmoke;
-            Grid_List.BorderStyle = BorderStyle.None;
-            Grid_List.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             Grid_List.EditMode = DataGridViewEditMode.EditProgrammatically;
-            // Mono still opens a cell editor on a double click unless the grid is read-only.
-            Grid_List.ReadOnly = true;
-            Grid_List.ContextMenuStrip = Menu_List;
             Grid_List.SelectionChanged += new EventHandler(Grid_List_SelectionChanged);
             Grid_List.CellDoubleClick += new DataGridViewCellEventHandler(Grid_List_CellDoubleClick);
             Grid_List.CellClick += new DataGridViewCellEventHandler(Grid_List_CellClick);
             Grid_List.CellFormatting += new DataGridViewCellFormattingEventHandler(Grid_List_CellFormatting);
             Grid_List.ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(Grid_List_ColumnHeaderMouseClick);
-            Controls.Add(Grid_List);
             Controls.Add(Pan_Shadow);
             Controls.Add(Tabs_Years);
             Controls.Add(Lab_Legend);
-            Size = new Size(300, 150);
-            ((ISupportInitialize)Grid_List).EndInit();
             ResumeLayout(false);
         }
 
         //----------------------------------------------------------------------------------------
         // Linked controls and their states
         //----------------------------------------------------------------------------------------
-        public Control ControlAdd
-        {
-            get { return _ControlAdd; }
-            set { _ControlAdd = value; if (value != null) value.Click += new EventHandler(Menu_Add_Click); }
-        }
-        public Control ControlEdit
-        {
-            get { return _ControlEdit; }
-            set { _ControlEdit = value; if (value != null) value.Click += new EventHandler(Menu_Edit_Click); }
-        }
-        public Control ControlDelete
-        {
-            get { return _ControlDelete; }
-            set { _ControlDelete = value; if (value != null) value.Click += new EventHandler(Menu_Delete_Click); }
-        }
         public Control ControlPayment
         {
             get { return _ControlPayment; }
@@ -152,12 +107,6 @@ namespace TelreRio.Components
         private ToolStripItem PrintListItem, PrintFichItem;
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public Ctrls.Properties.ControlState ControlAddState { get { return _ControlAddState; } set { _ControlAddState = value; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public Ctrls.Properties.ControlState ControlEditState { get { return _ControlEditState; } set { _ControlEditState = value; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public Ctrls.Properties.ControlState ControlDeleteState { get { return _ControlDeleteState; } set { _ControlDeleteState = value; } }
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public Ctrls.Properties.ControlState ControlPaymentState { get { return _ControlPaymentState; } set { _ControlPaymentState = value; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public Ctrls.Properties.ControlState ControlReportListState { get { return _ControlReportListState; } set { _ControlReportListState = value; } }
@@ -167,18 +116,11 @@ namespace TelreRio.Components
         //----------------------------------------------------------------------------------------
         // Look
         //----------------------------------------------------------------------------------------
-        public bool ShowContextMenuStrip
-        {
-            get { return _ShowContextMenuStrip; }
-            set { _ShowContextMenuStrip = value; Grid_List.ContextMenuStrip = value ? Menu_List : null; }
-        }
-        public bool DoubleClickEdit { get; set; } = true;
         public bool EnableSortColumns
         {
             get { return _EnableSortColumns; }
             set { _EnableSortColumns = value; SetColumnsSortMode(); }
         }
-        public string AdjustedColumnSize { get; set; } = "Title";
         /// <summary>Columns shown, in their order; "Name:Width" also sets the width.</summary>
         public string[] VisibleColumns
         {
@@ -195,8 +137,6 @@ namespace TelreRio.Components
             get { return _RowsHeight; }
             set { _RowsHeight = value; Grid_List.RowTemplate.Height = Math.Max(4, GfxLib.Screen.Scale.Factor.ToInt(value)); }
         }
-        public Font RowHeaderFont { get; set; } = new Font("Arial", 9, FontStyle.Bold);
-        public Font RowsFont { get; set; } = new Font("Arial", 8, FontStyle.Regular);
         /// <summary>A thin shadow along the top of the list.</summary>
         public bool ShadowTopVisible
         {
@@ -256,21 +196,6 @@ namespace TelreRio.Components
         /// <summary>A SQL condition added to the others.</summary>
         public string SqlQuery { get; set; }
 
-        /// <summary>The selected row's Id (-1 when none); setting it selects that row.</summary>
-        [Browsable(false)]
-        public int Id
-        {
-            get { return GetId(); }
-            set { if (value != -1) DataGrid.MoveToIndex(Grid_List, value); }
-        }
-
-        [Browsable(false)]
-        public int RowCount
-        {
-            get { return Grid_List.RowCount; }
-            set { }
-        }
-
         //----------------------------------------------------------------------------------------
         // What each list gives
         //----------------------------------------------------------------------------------------
@@ -298,16 +223,9 @@ namespace TelreRio.Components
         protected virtual Color RowColor(DataRow _Row) { return Color.Empty; }
         /// <summary>Column summed into TotalAmount over the checked rows.</summary>
         protected virtual string AmountColumn { get { return ""; } }
-        protected virtual void DoAdd() { }
-        protected virtual void DoEdit(int _Id) { }
-        protected virtual void DoDelete(int _Id) { }
         protected virtual void DoPayment(int _Id) { }
         protected virtual void DoPrintList() { }
         protected virtual void DoPrintFich(int _Id) { }
-        /// <summary>Raised after the selection moved.</summary>
-        protected virtual void SelectionMoved(int _Id) { }
-        /// <summary>Raised once the rows were loaded again.</summary>
-        protected virtual void Refreshed() { }
         /// <summary>Raised after a row was checked or unchecked.</summary>
         protected virtual void ChecksChanged(int _Id) { }
         /// <summary>Extra rules on the states of the actions (paid, adjusted, archived...).</summary>
@@ -316,11 +234,6 @@ namespace TelreRio.Components
         //----------------------------------------------------------------------------------------
         // Data
         //----------------------------------------------------------------------------------------
-        protected bool DataReady()
-        {
-            return !DesignMode && DB.Connection.DBIsOpen();
-        }
-
         /// <summary>Builds the query once and binds the grid to its table; later calls do nothing.</summary>
         public void CreateDataSet()
         {
@@ -444,7 +357,7 @@ namespace TelreRio.Components
             ControlsState();
         }
 
-        public int GetId()
+        public override int GetId()
         {
             // By the index of the current cell: after a reload Mono may still hold the former
             // current row, no longer part of the grid.
@@ -459,16 +372,6 @@ namespace TelreRio.Components
             int Index = Grid_List.CurrentCell != null ? Grid_List.CurrentCell.RowIndex : -1;
             if (Index < 0 || Index >= Grid_List.Rows.Count || !Grid_List.Columns.Contains(_Column)) return null;
             return Grid_List.Rows[Index].Cells[Grid_List.Columns[_Column].Index].Value;
-        }
-
-        public string GetSqlWhereLine()
-        {
-            return Query_List.GetWhereLine();
-        }
-
-        public string GetSqlOrderByLine()
-        {
-            return Query_List.GetOrderByLine();
         }
 
         //----------------------------------------------------------------------------------------
@@ -830,21 +733,6 @@ namespace TelreRio.Components
         protected virtual bool HasDelete { get { return true; } }
         protected virtual bool HasPayment { get { return false; } }
 
-        protected void Menu_Add_Click(object sender, EventArgs e)
-        {
-            if (ControlAddState.Enabled) DoAdd();
-        }
-
-        protected void Menu_Edit_Click(object sender, EventArgs e)
-        {
-            if (ControlEditState.Enabled && GetId() != -1) DoEdit(GetId());
-        }
-
-        protected void Menu_Delete_Click(object sender, EventArgs e)
-        {
-            if (ControlDeleteState.Enabled && GetId() != -1) DoDelete(GetId());
-        }
-
         protected void Menu_Payment_Click(object sender, EventArgs e)
         {
             if (ControlPaymentState.Enabled && GetId() != -1) DoPayment(GetId());
@@ -858,18 +746,6 @@ namespace TelreRio.Components
         private void PrintFich_Click(object sender, EventArgs e)
         {
             if (GetId() != -1) DoPrintFich(GetId());
-        }
-
-        /// <summary>The Id of the row that follows _Id, else of the row before it, else -1.</summary>
-        protected int NeighbourId(int _Id)
-        {
-            for (int i = 0; i < Grid_List.Rows.Count; i++)
-            {
-                if (DB.ToInt(Grid_List.Rows[i].Cells["Id"].Value, -1) != _Id) continue;
-                if (i + 1 < Grid_List.Rows.Count) return DB.ToInt(Grid_List.Rows[i + 1].Cells["Id"].Value, -1);
-                if (i > 0) return DB.ToInt(Grid_List.Rows[i - 1].Cells["Id"].Value, -1);
-            }
-            return -1;
         }
 
         /// <summary>Title and width of a column, when the list has it.</summary>
@@ -892,12 +768,6 @@ namespace TelreRio.Components
         {
             if (!_Row.Table.Columns.Contains(_Column) || _Row[_Column] == DBNull.Value) return 0;
             return Convert.ToDecimal(_Row[_Column]);
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) Query_List.Dispose();
-            base.Dispose(disposing);
         }
     }
 }

@@ -1,54 +1,20 @@
 // OwnerListCtrl: the list of the owners (landlords) of the open file (OWNER rows of
 // AppLib.AppData.Id_File) in a grid, with its filters (first letter, keywords, saved query,
 // caller's SQL), its add/edit/delete actions and its report menu items. Used by EnterOwnerList
-// (the owner list of the Professional edition).
+// (the owner list of the Professional edition). The common part is FilteredListCtrl.
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
-using System.Xml;
 
 namespace TelreRio.Components
 {
-    public class OwnerListCtrl : UserControl
+    public class OwnerListCtrl : FilteredListCtrl
     {
-        private DataBaseLib.DB.QueryDataSet Query_List = new DataBaseLib.DB.QueryDataSet();
-
-        private System.ComponentModel.IContainer components = null;
-        private CustomGrid.ModDataGridView Grid_List;
-        private Panel Pan_Alpha;
-        private ContextMenuStrip ContextMenu;
-        private ToolStripMenuItem Menu_Add;
-        private ToolStripMenuItem Menu_Edit;
-        private ToolStripMenuItem Menu_Delete;
-
         #region "Constructor"
 
-        public OwnerListCtrl()
+        public OwnerListCtrl() : base("&Ajouter un bailleur", "OwnerListCtrl")
         {
-            InitializeComponent();
-
-            this.SetStyle(ControlStyles.AllPaintingInWmPaint, true);
-            this.SetStyle(ControlStyles.DoubleBuffer, true);
-            this.SetStyle(ControlStyles.ResizeRedraw, true);
-            this.SetStyle(ControlStyles.Selectable, true);
-            this.SetStyle(ControlStyles.SupportsTransparentBackColor, true);
-            this.SetStyle(ControlStyles.UserPaint, true);
-
-            this.TabStop = true;
-
-            GfxLib.Screen.Scale.Factor.Controls.Set(this.Controls, this.components);
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                if (components != null) components.Dispose();
-                Query_List.Dispose();
-            }
-            base.Dispose(disposing);
+            AdjustedColumnSize = "OwnerDesc";
         }
 
         #endregion
@@ -72,215 +38,59 @@ namespace TelreRio.Components
 
         #endregion
 
-        #region "Prototype function"
+        #region "What the list gives"
 
-        /// <summary>
-        /// Builds the query and the grid columns once; later calls do nothing.
-        /// </summary>
-        public void CreateDataSet()
+        protected override string TableName { get { return "OWNER"; } }
+
+        protected override string[] SelectLines()
         {
-            if (Query_List.Sql.Lines.Count == 0 && !DesignMode && DataBaseLib.DB.Connection.DBIsOpen())
-            {
-                Grid_List.Visible = false;
-
-                // The keyword and sort fields of Owner.Data are named "Owner" + column (OwnerCode,
-                // OwnerName...): they are given as aliases so that SQLite finds them in WHERE and
-                // ORDER BY without a fields model file.
-                string Aliases = "";
-                foreach (string Field in Owner.Data.Keyword.Default)
-                    Aliases += ", [OWNER].[" + Field.Substring("Owner".Length) + "] as " + Field;
-
-                Query_List.Sql.Lines.Add(Sql.Expression.Owner.Command.Select.ToString() + Aliases);
-                Query_List.Sql.Lines.Add(Sql.Expression.Owner.Command.From.ToString());
-                Query_List.Sql.Lines.Add(GetWhereQuery());
-                Query_List.Sql.Lines.Add(GetOrderByQuery());
-                Query_List.Open();
-
-                Grid_List.DataSource = Query_List.DataSet.Tables[0];
-                Grid_List.ColumnHeadersDefaultCellStyle.Font = this.RowHeaderFont;
-                DataBaseLib.DataGrid.ColumnsFont(Grid_List, this.RowsFont, true);
-
-                SetColumn("Code", "Code", 80, DataGridViewContentAlignment.MiddleCenter);
-                SetColumn("OwnerDesc", "Bailleur", 300, DataGridViewContentAlignment.MiddleLeft);
-                SetColumn("Address1", "Adresse", 200, DataGridViewContentAlignment.MiddleLeft);
-                SetColumn("City", "Ville", 160, DataGridViewContentAlignment.MiddleLeft);
-                SetColumn("Phone", "Téléphone", 100, DataGridViewContentAlignment.MiddleCenter);
-                SetColumn("Email", "Email", 180, DataGridViewContentAlignment.MiddleLeft);
-
-                foreach (DataGridViewColumn Column in Grid_List.Columns) Column.Width = GfxLib.Screen.Scale.Factor.ToInt(Column.Width);
-
-                // The SQL ORDER BY gives the first order; clicking a header sorts the grid.
-                if (!EnableSortColumns) DataBaseLib.DataGrid.DisableColumnSort(Grid_List, false);
-
-                ApplyVisibleColumns();
-                Grid_List.ShowCellToolTips = false;
-                Grid_List.ColumnHeadersHeight = this.RowHeaderHeight;
-                Grid_List.RowTemplate.Height = this.RowsHeight;
-                Grid_List.Visible = true;
-            }
+            // The keyword and sort fields of Owner.Data are named "Owner" + column (OwnerCode,
+            // OwnerName...): they are given as aliases so that SQLite finds them in WHERE and
+            // ORDER BY without a fields model file.
+            string Aliases = "";
+            foreach (string Field in Owner.Data.Keyword.Default)
+                Aliases += ", [OWNER].[" + Field.Substring("Owner".Length) + "] as " + Field;
+            return new string[] { Sql.Expression.Owner.Command.Select.ToString() + Aliases, Sql.Expression.Owner.Command.From.ToString() };
         }
 
-        private void SetColumn(string _Name, string _HeaderText, int _Width, DataGridViewContentAlignment _Alignment)
+        // Filtre alphabétique (société ou nom)
+        protected override string AlphaExpression { get { return "(CASE WHEN [OWNER].[CompanyName] != '' THEN [OWNER].[CompanyName] ELSE [OWNER].[Name] END)"; } }
+
+        protected override string[] DefaultKeywordFields { get { return Owner.Data.Keyword.Default; } }
+
+        protected override string DefaultOrderBy { get { return Sql.Expression.Owner.Command.OrderBy; } }
+
+        protected override void SetupColumns()
         {
-            if (!Grid_List.Columns.Contains(_Name)) return;
-            Grid_List.Columns[_Name].HeaderText = _HeaderText;
-            Grid_List.Columns[_Name].Width = _Width;
-            Grid_List.Columns[_Name].DefaultCellStyle.Alignment = _Alignment;
+            SetColumn("Code", "Code", 80, DataGridViewContentAlignment.MiddleCenter);
+            SetColumn("OwnerDesc", "Bailleur", 300, DataGridViewContentAlignment.MiddleLeft);
+            SetColumn("Address1", "Adresse", 200, DataGridViewContentAlignment.MiddleLeft);
+            SetColumn("City", "Ville", 160, DataGridViewContentAlignment.MiddleLeft);
+            SetColumn("Phone", "Téléphone", 100, DataGridViewContentAlignment.MiddleCenter);
+            SetColumn("Email", "Email", 180, DataGridViewContentAlignment.MiddleLeft);
         }
 
-        private void ApplyVisibleColumns()
+        protected override string[] DefaultColumns()
         {
-            if (VisibleColumns != null && VisibleColumns.Length > 0) DataBaseLib.DataGrid.VisibleColumns(Grid_List, VisibleColumns);
-            else DataBaseLib.DataGrid.VisibleColumns(Grid_List, DefaultColumns);
+            return new string[] { "Code", "OwnerDesc", "Address1", "City", "Phone", "Email" };
         }
 
-        /// <summary>
-        /// WHERE line: the open file, then each filter set, joined by AND.
-        /// </summary>
-        public string GetWhereQuery()
-        {
-            string l_WhereQuery = "WHERE [OWNER].[Id_File]=" + AppLib.AppData.Id_File.ToString();
+        protected override bool AddDialog(ref int _Id) { return Dialog.EnterOwner.Show(ref _Id); }
 
-            // Filtre alphabétique (société ou nom)
-            if (!string.IsNullOrEmpty(AlphaCharFilter))
-            {
-                string l_Char = AlphaCharFilter.Replace("'", "''");
-                l_WhereQuery += " AND (CASE WHEN [OWNER].[CompanyName] != '' THEN [OWNER].[CompanyName] ELSE [OWNER].[Name] END) LIKE '" + l_Char + "%'";
-            }
+        protected override bool EditDialog(ref int _Id) { return Dialog.EnterOwner.Show(ref _Id); }
 
-            // Mots clés
-            if ((SearchKeyWord != null) && (SearchKeyWord.Replace(" ", "") != ""))
-            {
-                string l_KeywordLine = CommonLib.DataList.Sql.GetKeywordsWhereString(this.XmlDataBaseFieldsModel, KeyWordFieldsList ?? CommonLib.DataList.GetDefaultColumnsXml(Owner.Data.Keyword.Default), SearchKeyWord);
-                if (l_KeywordLine != "") l_WhereQuery += " AND (" + l_KeywordLine + ")";
-            }
+        protected override string DeleteQuestion { get { return "Souhaitez-vous supprimer ce bailleur ?"; } }
 
-            // Requête enregistrée
-            if (!string.IsNullOrEmpty(QueryList))
-            {
-                string l_QueryLine = CommonLib.DataList.Sql.GetWhereString(this.XmlDataBaseFieldsModel, QueryList, false);
-                if (l_QueryLine != "") l_WhereQuery += " AND (" + l_QueryLine + ")";
-            }
+        // Owner.Delete refuses (with a message) an owner linked to a property.
+        protected override void DeleteRecord(int _Id) { Owner.Delete(_Id); }
 
-            // Sql de l'appelant: with or without its leading " AND ".
-            if (!string.IsNullOrEmpty(SqlQuery) && SqlQuery.Trim() != "")
-            {
-                if (SqlQuery.IndexOf(" AND ") != 0) l_WhereQuery += " AND ";
-                l_WhereQuery += SqlQuery;
-            }
+        protected override void ReportList(string _Where) { Reports.Owner.List(_Where, ""); }
 
-            return l_WhereQuery;
-        }
+        protected override void ReportFich(int _Id) { Reports.Owner.Fich(_Id); }
 
-        /// <summary>
-        /// ORDER BY line from the sort list (Sorts/Sort: FieldName, Order), else the owners' default.
-        /// </summary>
-        private string GetOrderByQuery()
-        {
-            List<string> l_Fields = new List<string>();
-            if (!string.IsNullOrEmpty(SortFieldsList))
-            {
-                try
-                {
-                    XmlDocument l_Doc = new XmlDocument();
-                    l_Doc.LoadXml(SortFieldsList);
-                    foreach (XmlNode l_Node in l_Doc.SelectNodes("Sorts/Sort"))
-                    {
-                        XmlNode l_Name = l_Node.SelectSingleNode("FieldName");
-                        XmlNode l_Order = l_Node.SelectSingleNode("Order");
-                        if (l_Name == null || l_Name.InnerText.Trim() == "") continue;
-                        string l_Dir = (l_Order != null && l_Order.InnerText.Trim().ToUpper() == "DESC") ? "DESC" : "ASC";
-                        l_Fields.Add("[" + l_Name.InnerText.Trim().Replace("]", "]]") + "] " + l_Dir);
-                    }
-                }
-                catch (XmlException) { l_Fields.Clear(); }
-            }
-            if (l_Fields.Count == 0) return Sql.Expression.Owner.Command.OrderBy;
-            return "ORDER BY " + string.Join(", ", l_Fields);
-        }
+        protected override void SelectionMoved(int _Id) { OnSelectionChanged(new SelectionChangedEventArgs(_Id)); }
 
-        #endregion
-
-        #region "Events Grid List"
-
-        private void Grid_List_VisibleChanged(object sender, EventArgs e)
-        {
-            if (this.DesignMode == false && Query_List.Active())
-            {
-                ApplyVisibleColumns();
-                ControlsSize();
-            }
-        }
-
-        private void Grid_List_DoubleClick(object sender, EventArgs e)
-        {
-            if (this.DoubleClickEdit) Menu_Edit_Click(sender, e);
-            else this.OnDoubleClick(e);
-        }
-
-        private void Grid_List_SelectionChanged(object sender, EventArgs e)
-        {
-            OnSelectionChanged(new SelectionChangedEventArgs(GetId()));
-            ControlsState();
-        }
-
-        #endregion
-
-        #region "ContextMenu / Actions"
-
-        private void ContextMenu_Opening(object sender, CancelEventArgs e)
-        {
-            Menu_Add.Enabled = ControlAddState.Enabled; Menu_Add.Visible = ControlAddState.Visible;
-            Menu_Edit.Enabled = ControlEditState.Enabled; Menu_Edit.Visible = ControlEditState.Visible;
-            Menu_Delete.Enabled = ControlDeleteState.Enabled; Menu_Delete.Visible = ControlDeleteState.Visible;
-        }
-
-        private void Menu_Add_Click(object sender, EventArgs e)
-        {
-            if (!ControlAddState.Enabled) return;
-            int Id = -1;
-            if (Dialog.EnterOwner.Show(ref Id))
-                RefreshList(Id);
-        }
-
-        private void Menu_Edit_Click(object sender, EventArgs e)
-        {
-            if (!ControlEditState.Enabled) return;
-            int Id = GetId();
-            if (Id != -1 && Dialog.EnterOwner.Show(ref Id))
-                RefreshList(Id);
-        }
-
-        private void Menu_Delete_Click(object sender, EventArgs e)
-        {
-            if (!ControlDeleteState.Enabled) return;
-            int Id = GetId();
-            if (Id == -1) return;
-            if (MessageBox.Show("Souhaitez-vous supprimer ce bailleur ?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-            {
-                // Owner.Delete refuses (with a message) an owner linked to a property.
-                Owner.Delete(Id);
-                RefreshList(-1);
-            }
-        }
-
-        private void Menu_Report_List_Click(object sender, EventArgs e)
-        {
-            // The report lists the rows shown, in the default order.
-            List<string> l_Ids = new List<string>();
-            foreach (System.Data.DataRow l_Row in Query_List.DataSet.Tables[0].Rows) l_Ids.Add(ToId(l_Row["Id"]).ToString());
-            Reports.Owner.List(l_Ids.Count > 0 ? "[OWNER].[Id] IN (" + string.Join(",", l_Ids) + ")" : "[OWNER].[Id]=-1", "");
-        }
-
-        private void Menu_Report_Fich_Click(object sender, EventArgs e)
-        {
-            if (GetId() != -1) Reports.Owner.Fich(GetId());
-        }
-
-        private static int ToId(object _Value)
-        {
-            return (_Value == null || _Value == DBNull.Value) ? -1 : Convert.ToInt32(_Value);
-        }
+        protected override void Refreshed() { OnRefreshGrid(EventArgs.Empty); }
 
         #endregion
 
@@ -299,315 +109,15 @@ namespace TelreRio.Components
             if (RefreshGrid != null) RefreshGrid(this, e);
         }
 
-        protected override void OnResize(EventArgs e)
-        {
-            base.OnResize(e);
-            ControlsSize();
-        }
-
-        #endregion
-
-        #region "private Procedure"
-
-        /// <summary>
-        /// Edit and delete need a selected row; the linked controls follow the states.
-        /// </summary>
-        private void ControlsState()
-        {
-            bool Selected = GetId() != -1;
-
-            ControlEditState.Enabled = Selected;
-            ControlDeleteState.Enabled = Selected;
-            ControlReportFichState.Enabled = Selected;
-            ControlReportListState.Enabled = Grid_List.Rows.Count > 0;
-
-            Link(ControlAdd, ControlAddState);
-            Link(ControlEdit, ControlEditState);
-            Link(ControlDelete, ControlDeleteState);
-            Link(ControlPrintList, ControlReportListState);
-            Link(ControlPrintFich, ControlReportFichState);
-        }
-
-        private static void Link(Control _Control, Ctrls.Properties.ControlState _State)
-        {
-            if (_Control == null) return;
-            _Control.Enabled = _State.Enabled;
-            _Control.Visible = _State.Visible;
-        }
-
-        private static void Link(ToolStripItem _Item, Ctrls.Properties.ControlState _State)
-        {
-            if (_Item == null) return;
-            _Item.Enabled = _State.Enabled;
-            _Item.Visible = _State.Visible;
-        }
-
-        private void ControlsSize()
-        {
-            if (this.DesignMode == false && Query_List.Active())
-            {
-                if (Query_List.DataSet.Tables[0].Columns.IndexOf(this.AdjustedColumnSize) != -1)
-                    DataBaseLib.DataGrid.NoScrollResizeColumn(Grid_List, this.AdjustedColumnSize);
-            }
-        }
-
-        #endregion
-
-        #region "Public Procedure"
-
-        /// <summary>
-        /// Reloads the rows with the current filters and selects the owner AId (none with -1).
-        /// </summary>
-        public void RefreshList(int AId)
-        {
-            if (this.DesignMode == false && DataBaseLib.DB.Connection.DBIsOpen())
-            {
-                if (Query_List.Sql.Lines.Count == 0) CreateDataSet();
-
-                Grid_List.Visible = false;
-                Query_List.ReplaceWhereLine(GetWhereQuery());
-                int l_Index = Query_List.Sql.Lines.FindIndex(l => l.TrimStart().StartsWith("ORDER BY", StringComparison.OrdinalIgnoreCase));
-                if (l_Index != -1) Query_List.Sql.Lines[l_Index] = GetOrderByQuery();
-                Query_List.Refresh();
-
-                DataBaseLib.DataGrid.MoveToIndex(Grid_List, AId);
-
-                Grid_List.Visible = true;
-                OnRefreshGrid(EventArgs.Empty);
-            }
-            ControlsState();
-            ControlsSize();
-        }
-
-        /// <summary>
-        /// Id of the selected owner, or -1.
-        /// </summary>
-        public int GetId()
-        {
-            return DataBaseLib.DataGrid.GetSelectedRowId(Grid_List);
-        }
-
-        public bool SetId(int _Id)
-        {
-            return DataBaseLib.DataGrid.MoveToIndex(Grid_List, _Id);
-        }
-
-        public int GetRowCount()
-        {
-            return Query_List.Active() ? Query_List.DataSet.Tables[0].Rows.Count : 0;
-        }
-
-        /// <summary>
-        /// The Ids of the rows shown, in their order.
-        /// </summary>
-        public List<int> GetIds()
-        {
-            List<int> l_Ids = new List<int>();
-            if (Query_List.Active())
-                foreach (System.Data.DataRow l_Row in Query_List.DataSet.Tables[0].Rows) l_Ids.Add(ToId(l_Row["Id"]));
-            return l_Ids;
-        }
-
         #endregion
 
         #region "Public propertys"
 
-        private Ctrls.Properties.ControlState _ControlAddState = new Ctrls.Properties.ControlState();
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public Ctrls.Properties.ControlState ControlAddState { get { return _ControlAddState; } set { _ControlAddState = value; } }
-        private Ctrls.Properties.ControlState _ControlEditState = new Ctrls.Properties.ControlState();
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public Ctrls.Properties.ControlState ControlEditState { get { return _ControlEditState; } set { _ControlEditState = value; } }
-        private Ctrls.Properties.ControlState _ControlDeleteState = new Ctrls.Properties.ControlState();
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public Ctrls.Properties.ControlState ControlDeleteState { get { return _ControlDeleteState; } set { _ControlDeleteState = value; } }
-        private Ctrls.Properties.ControlState _ControlReportListState = new Ctrls.Properties.ControlState();
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public Ctrls.Properties.ControlState ControlReportListState { get { return _ControlReportListState; } set { _ControlReportListState = value; } }
-        private Ctrls.Properties.ControlState _ControlReportFichState = new Ctrls.Properties.ControlState();
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public Ctrls.Properties.ControlState ControlReportFichState { get { return _ControlReportFichState; } set { _ControlReportFichState = value; } }
-
-        // Linked controls: their Click runs the action, and they follow the states above.
-        private Control _ControlAdd = null;
-        public Control ControlAdd { get { return _ControlAdd; } set { _ControlAdd = value; if (value != null) value.Click += new EventHandler(Menu_Add_Click); } }
-        private Control _ControlEdit = null;
-        public Control ControlEdit { get { return _ControlEdit; } set { _ControlEdit = value; if (value != null) value.Click += new EventHandler(Menu_Edit_Click); } }
-        private Control _ControlDelete = null;
-        public Control ControlDelete { get { return _ControlDelete; } set { _ControlDelete = value; if (value != null) value.Click += new EventHandler(Menu_Delete_Click); } }
-
-        private ToolStripMenuItem _ControlPrintList = null;
-        public ToolStripMenuItem ControlPrintList { get { return _ControlPrintList; } set { _ControlPrintList = value; if (value != null) value.Click += new EventHandler(Menu_Report_List_Click); } }
-        private ToolStripMenuItem _ControlPrintFich = null;
-        public ToolStripMenuItem ControlPrintFich { get { return _ControlPrintFich; } set { _ControlPrintFich = value; if (value != null) value.Click += new EventHandler(Menu_Report_Fich_Click); } }
-
-        [Description("Menu")]
-        private bool _ShowContextMenuStrip = true;
-        public bool ShowContextMenuStrip
-        {
-            get { return _ShowContextMenuStrip; }
-            set { _ShowContextMenuStrip = value; Grid_List.ContextMenuStrip = value ? ContextMenu : null; }
-        }
-
-        [Description("éditer la fiche par double click dans la grille")]
-        public bool DoubleClickEdit { get; set; } = true;
-
-        [Description("Filtre alphabètique")]
-        private string _AlphaCharFilter = string.Empty;
-        public string AlphaCharFilter
-        {
-            get { return _AlphaCharFilter; }
-            set { _AlphaCharFilter = value ?? string.Empty; }
-        }
-
-        [Description("Onglets alphabétiques visibles")]
-        public bool AlphaTabsVisible
-        {
-            get { return Pan_Alpha.Visible; }
-            set { Pan_Alpha.Visible = value; }
-        }
-
-        [Description("Champs à trier")]
-        public string SortFieldsList { get; set; } = null;
-
-        [Description("Champs pour la recherche par mots clés")]
-        public string KeyWordFieldsList { get; set; } = null;
-
-        [Description("Mots clés à rechercher")]
-        public string SearchKeyWord { get; set; } = null;
-
-        [Description("Liste des requetes")]
-        public string QueryList { get; set; } = null;
-
         [Description("Requete Sql")]
-        public string SqlQuery { get; set; } = null;
-
-        [Description("Model des champs de la base de données")]
-        public string XmlDataBaseFieldsModel { get; set; } = null;
-
-        [Description("Id")]
-        public int Id
+        public string SqlQuery
         {
-            get { return GetId(); }
-            set { SetId(value); }
-        }
-
-        [Description("Colonne remplissante")]
-        public string AdjustedColumnSize { get; set; } = "OwnerDesc";
-
-        private static string[] DefaultColumns = new string[] { "Code", "OwnerDesc", "Address1", "City", "Phone", "Email" };
-        [Description("Colonnes visibles")]
-        public string[] VisibleColumns { get; set; } = new string[0];
-
-        [Description("Active le trie par l'entête de colonne")]
-        public bool EnableSortColumns { get; set; } = true;
-
-        [Browsable(false)]
-        [Description("Retourne le nombre de ligne")]
-        public int RowCount
-        {
-            get { return GetRowCount(); }
-            set { }
-        }
-
-        private int _RowHeaderHeight = 35;
-        public int RowHeaderHeight
-        {
-            get { return GfxLib.Screen.Scale.Factor.ToInt(_RowHeaderHeight); }
-            set { _RowHeaderHeight = value; }
-        }
-
-        private int _RowsHeight = 45;
-        public int RowsHeight
-        {
-            get { return GfxLib.Screen.Scale.Factor.ToInt(_RowsHeight); }
-            set { _RowsHeight = value; }
-        }
-
-        public Font RowHeaderFont { get; set; } = new Font("Arial", 9f, FontStyle.Bold);
-
-        public Font RowsFont { get; set; } = new Font("Arial", 8f, FontStyle.Regular);
-
-        #endregion
-
-        #region Construction des contrôles
-
-        private void InitializeComponent()
-        {
-            this.components = new System.ComponentModel.Container();
-            this.Grid_List = new CustomGrid.ModDataGridView();
-            this.Pan_Alpha = new Panel();
-            this.ContextMenu = new ContextMenuStrip(this.components);
-            this.Menu_Add = new ToolStripMenuItem("&Ajouter un bailleur");
-            this.Menu_Edit = new ToolStripMenuItem("&Modifier la fiche");
-            this.Menu_Delete = new ToolStripMenuItem("&Supprimer");
-            ((ISupportInitialize)(this.Grid_List)).BeginInit();
-            this.SuspendLayout();
-
-            // ContextMenu
-            this.ContextMenu.Items.AddRange(new ToolStripItem[] { this.Menu_Add, this.Menu_Edit, this.Menu_Delete });
-            this.ContextMenu.Opening += new CancelEventHandler(this.ContextMenu_Opening);
-            this.Menu_Add.Click += new EventHandler(this.Menu_Add_Click);
-            this.Menu_Edit.Click += new EventHandler(this.Menu_Edit_Click);
-            this.Menu_Delete.Click += new EventHandler(this.Menu_Delete_Click);
-
-            // Grid_List
-            this.Grid_List.AllowUserToAddRows = false;
-            this.Grid_List.AllowUserToDeleteRows = false;
-            this.Grid_List.AllowUserToResizeRows = false;
-            this.Grid_List.Appearance = CustomGrid.ModDataGridView.Appearances.WebFlat;
-            this.Grid_List.BackgroundColor = Color.FromArgb(240, 240, 240);
-            this.Grid_List.BorderStyle = BorderStyle.None;
-            this.Grid_List.CellBorderStyle = DataGridViewCellBorderStyle.None;
-            this.Grid_List.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.None;
-            this.Grid_List.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-            this.Grid_List.ContextMenuStrip = this.ContextMenu;
-            this.Grid_List.Dock = DockStyle.Fill;
-            this.Grid_List.EnableHeadersVisualStyles = false;
-            this.Grid_List.MultiSelect = false;
-            this.Grid_List.Name = "Grid_List";
-            this.Grid_List.ReadOnly = true;
-            this.Grid_List.RowHeadersVisible = false;
-            this.Grid_List.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            this.Grid_List.SelectionChanged += new EventHandler(this.Grid_List_SelectionChanged);
-            this.Grid_List.VisibleChanged += new EventHandler(this.Grid_List_VisibleChanged);
-            this.Grid_List.DoubleClick += new EventHandler(this.Grid_List_DoubleClick);
-
-            // Pan_Alpha: Tous, A..Z
-            this.Pan_Alpha.Dock = DockStyle.Top;
-            this.Pan_Alpha.Height = 22;
-            this.Pan_Alpha.Padding = new Padding(5, 1, 5, 1);
-            for (char c = 'Z'; c >= 'A'; c--) this.Pan_Alpha.Controls.Add(AlphaButton(c.ToString(), c.ToString()));
-            this.Pan_Alpha.Controls.Add(AlphaButton("Tous", ""));
-
-            // OwnerListCtrl
-            this.Controls.Add(this.Grid_List);
-            this.Controls.Add(this.Pan_Alpha);
-            this.BackColor = Color.FromArgb(240, 240, 240);
-            this.Font = new Font("Arial", 8.25F);
-            this.Name = "OwnerListCtrl";
-            this.Size = new Size(600, 300);
-            ((ISupportInitialize)(this.Grid_List)).EndInit();
-            this.ResumeLayout(false);
-        }
-
-        private Button AlphaButton(string _Text, string _Char)
-        {
-            Button l_Btn = new Button();
-            l_Btn.FlatStyle = FlatStyle.Flat;
-            l_Btn.FlatAppearance.BorderSize = 0;
-            l_Btn.Text = _Text;
-            l_Btn.Tag = _Char;
-            l_Btn.Width = _Char == "" ? 40 : 22;
-            l_Btn.Dock = DockStyle.Left;
-            l_Btn.Click += new EventHandler(this.Alpha_Click);
-            return l_Btn;
-        }
-
-        private void Alpha_Click(object sender, EventArgs e)
-        {
-            AlphaCharFilter = (string)((Control)sender).Tag;
-            RefreshList(-1);
+            get { return CallerSql; }
+            set { CallerSql = value; }
         }
 
         #endregion

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Xml;
 
 namespace TelreRio.Components
 {
@@ -229,37 +228,15 @@ namespace TelreRio.Components
             if (!string.IsNullOrEmpty(AlphaCharFilter))
                 Where.Add("[PROPERTY].[" + AlphaCharFilterField + "] LIKE '" + AlphaCharFilter.Replace("'", "''") + "%'");
             if (!string.IsNullOrEmpty(SqlExpression)) Where.Add("(" + SqlExpression + ")");
-            if (!string.IsNullOrEmpty(QueryList))
-            {
-                string Query = CommonLib.DataList.Sql.GetWhereString(XmlDataBaseFieldsModel, QueryList, false);
-                if (Query != "") Where.Add("(" + Query + ")");
-            }
-            if (!string.IsNullOrEmpty(SearchKeyWord) && !string.IsNullOrEmpty(KeyWordFieldsList))
-            {
-                string Keywords = CommonLib.DataList.Sql.GetKeywordsWhereString(XmlDataBaseFieldsModel, KeyWordFieldsList, SearchKeyWord);
-                if (Keywords != "") Where.Add("(" + Keywords + ")");
-            }
+            foreach (string Filter in new string[] { FilteredListCtrl.QueryFilter(XmlDataBaseFieldsModel, QueryList), FilteredListCtrl.KeywordFilter(XmlDataBaseFieldsModel, KeyWordFieldsList, SearchKeyWord) })
+                if (Filter != "") Where.Add(Filter);
             return "WHERE " + string.Join(" AND ", Where);
         }
 
         protected override string OrderByLine()
         {
             // The saved sort: <Sorts><Sort><FieldName>PropertyCode</FieldName><Order>ASC</Order></Sort>...
-            List<string> Order = new List<string>();
-            if (!string.IsNullOrEmpty(SortFieldsList))
-            {
-                XmlDocument Doc = new XmlDocument();
-                Doc.LoadXml(SortFieldsList);
-                foreach (XmlNode Node in Doc.SelectNodes("Sorts/Sort"))
-                {
-                    XmlNode Field = Node.SelectSingleNode("FieldName");
-                    XmlNode Dir = Node.SelectSingleNode("Order");
-                    if (Field == null || Field.InnerText.Trim() == "") continue;
-                    Order.Add("[" + Field.InnerText.Trim() + "] " + (Dir != null && Dir.InnerText.Trim().ToUpper() == "DESC" ? "DESC" : "ASC"));
-                }
-            }
-            if (Order.Count == 0) Order.Add("[PROPERTY].[Code] ASC, [PROPERTY].[Title] ASC");
-            return "ORDER BY " + string.Join(", ", Order);
+            return FilteredListCtrl.SortOrderBy(SortFieldsList, "ORDER BY [PROPERTY].[Code] ASC, [PROPERTY].[Title] ASC");
         }
 
         protected override string[] DefaultColumns()
