@@ -66,7 +66,8 @@ namespace MiscCtrl
         [Browsable(true), EditorBrowsable(EditorBrowsableState.Always), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public override string Text
         {
-            get { return _Rtb.Rtf; }
+            // Mono writes a character past 0xFF as \'<its code in hex> (\'20AC for "€"): written back as \uN?.
+            get { string T = _Rtb.Text; return System.Text.RegularExpressions.Regex.Replace(_Rtb.Rtf, @"\\'[0-9A-F]{3,4}", m => { for (int n = m.Length - 2; n >= 3; n--) { char C = (char)Convert.ToInt32(m.Value.Substring(2, n), 16); if (T.IndexOf(C) >= 0) return @"\u" + (short)C + "?" + m.Value.Substring(2 + n); } return m.Value; }); }
             set
             {
                 _Loading = true;

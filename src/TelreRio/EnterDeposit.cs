@@ -40,7 +40,7 @@ namespace TelreRio
             Cb_Lease = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Bounds = new Rectangle(110, 20, 300, 21) };
             Ed_Title = new TextBox { Bounds = new Rectangle(110, 48, 300, 21) };
             DateTime_Operation = new DateTimePicker { Format = DateTimePickerFormat.Short, Bounds = new Rectangle(110, 76, 120, 21) };
-            Ed_Amount = new NumericUpDown { DecimalPlaces = 2, Maximum = 100000000, Minimum = 0, ThousandsSeparator = true, TextAlign = HorizontalAlignment.Right, Bounds = new Rectangle(110, 104, 120, 21) };
+            Ed_Amount = new NumericUpDown { DecimalPlaces = 2, Maximum = 100000000, Minimum = 0, ThousandsSeparator = true, Bounds = new Rectangle(110, 104, 120, 21) };
             Ed_Comment = new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical, Bounds = new Rectangle(110, 132, 300, 72) };
             AddLabel(Grp_Deposit, "Bail", 23);
             AddLabel(Grp_Deposit, "Désignation", 51);
@@ -51,7 +51,7 @@ namespace TelreRio
 
             Grp_Refund = new GroupBox { Text = "Remboursement", Bounds = new Rectangle(10, 230, 420, 120) };
             DateTime_Refund = new DateTimePicker { Format = DateTimePickerFormat.Short, Bounds = new Rectangle(110, 20, 120, 21) };
-            Ed_RefundAmount = new NumericUpDown { DecimalPlaces = 2, Maximum = 100000000, Minimum = 0, ThousandsSeparator = true, TextAlign = HorizontalAlignment.Right, Bounds = new Rectangle(110, 48, 120, 21) };
+            Ed_RefundAmount = new NumericUpDown { DecimalPlaces = 2, Maximum = 100000000, Minimum = 0, ThousandsSeparator = true, Bounds = new Rectangle(110, 48, 120, 21) };
             Ed_RefundComment = new TextBox { Multiline = true, Bounds = new Rectangle(110, 76, 300, 36) };
             AddLabel(Grp_Refund, "Date", 23);
             AddLabel(Grp_Refund, "Montant", 51);

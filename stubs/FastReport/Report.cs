@@ -554,6 +554,7 @@ namespace FastReport
 					index++;
 					e.HasMorePages = index < _PreparedPages.Count;
 				};
+				if (!document.PrinterSettings.IsValid) { System.Windows.Forms.MessageBox.Show("Aucune imprimante n'est installée : l'impression est impossible.", "Impression", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation); return; }
 				if (_PreparedPages.Count > 0) document.Print();
 			}
 		}

@@ -640,7 +640,7 @@ namespace TelreRio.Components
          this.Cb_List.TabIndex = 3;
          this.Cb_List.DropDown += new System.EventHandler(this.Cb_Select_DropDown);
          this.Cb_List.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.Cb_DrawItem);
-         this.Cb_List.TextChanged += new System.EventHandler(this.Cb_Select_TextChanged);
+         this.Cb_List.SelectedIndexChanged += new System.EventHandler(this.Cb_Select_TextChanged);
          this.Cb_List.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Cb_Select_KeyPress);
          // 
          // SelectTenantCtrl

@@ -371,7 +371,7 @@ CREATE TABLE IF NOT EXISTS [LEASE] (
     [Misc12] TEXT DEFAULT '',
     [RentCallDay] INTEGER DEFAULT 0,
     [RentCallDueDelayDays] INTEGER DEFAULT 0,
-    [RentFrequency] INTEGER DEFAULT 0,
+    [RentFrequency] INTEGER DEFAULT 1,
     [RentSubsidyAmount] NUMERIC DEFAULT 0,
     [Revaluation] BOOLEAN DEFAULT 0,
     [RevaluationAlarm] BOOLEAN DEFAULT 0,
