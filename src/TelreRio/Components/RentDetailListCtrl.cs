@@ -33,7 +33,7 @@ namespace TelreRio.Components
 
         /// <summary>Lease or rent call the lines belong to.</summary>
         public int RefId { get; set; } = -1;
-        public Rent.Detail.Type.Item DetailType { get; set; } = Rent.Detail.Type.Item.Lease;
+        public Rent.Detail.Type.Item DetailType { get; set; } = Rent.Detail.Type.Item.RentDetail;
         public Component ControlAdd { get { return ActAdd.Control; } set { SetControl(ActAdd, value); } }
         public Component ControlEdit { get { return ActEdit.Control; } set { SetControl(ActEdit, value); } }
         public Component ControlDelete { get { return ActDelete.Control; } set { SetControl(ActDelete, value); } }
