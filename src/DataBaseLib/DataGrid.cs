@@ -15,11 +15,14 @@ namespace DataBaseLib
             string[] Names = System.Array.ConvertAll(_Columns, c => c.Split(':')[0]);
             foreach (DataGridViewColumn Column in _Grid.Columns)
                 Column.Visible = System.Array.IndexOf(Names, Column.Name) != -1;
+            // Mono sorts the columns again at each DisplayIndex set and leaves two columns of one
+            // DisplayIndex in no set order: there each shown column goes past the last one in turn.
+            bool Mono = System.Type.GetType("Mono.Runtime") != null;
             int Index = 0;
             for (int i = 0; i < _Columns.Length; i++)
             {
                 if (!_Grid.Columns.Contains(Names[i])) continue;
-                _Grid.Columns[Names[i]].DisplayIndex = Index++;
+                _Grid.Columns[Names[i]].DisplayIndex = Mono ? _Grid.Columns.Count : Index++;
                 string[] Parts = _Columns[i].Split(':');
                 int Width;
                 if (Parts.Length > 1 && int.TryParse(Parts[1], out Width)) _Grid.Columns[Names[i]].Width = Width;

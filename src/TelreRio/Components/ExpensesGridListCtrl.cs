@@ -254,9 +254,10 @@ namespace TelreRio.Components
             Grid_List.ColumnHeadersDefaultCellStyle.Font = RowHeaderFont;
             DataGrid.ColumnsFont(Grid_List, RowsFont, true);
             foreach (DataGridViewColumn Col in Grid_List.Columns)
-                if (Col.ValueType == typeof(decimal) || Col.ValueType == typeof(double))
+                // Amounts, also of the computed columns whose type the query could not tell.
+                if (Col.ValueType == typeof(decimal) || Col.ValueType == typeof(double) || Col.Name.EndsWith("TTC") || Col.Name.EndsWith("Balance") || Col.Name == AmountColumn)
                 {
-                    Col.DefaultCellStyle.Format = "N2";
+                    Col.DefaultCellStyle.Format = CommonLib.Culture.Format.CurrencyString();
                     Col.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                 }
                 else if (Col.ValueType == typeof(DateTime)) Col.DefaultCellStyle.Format = "d";

@@ -110,23 +110,30 @@ namespace TelreRio.Components
                 Query_List.Open();
                 TableOpened(Query_List.DataSet.Tables[0]);
 
+                // The columns are set up once the grid has them (Grid_List_DataBindingComplete).
                 Grid_List.DataSource = Query_List.DataSet.Tables[0];
-                Grid_List.ColumnHeadersDefaultCellStyle.Font = this.RowHeaderFont;
-                DataBaseLib.DataGrid.ColumnsFont(Grid_List, this.RowsFont, true);
-
-                SetupColumns();
-
-                foreach (DataGridViewColumn Column in Grid_List.Columns) Column.Width = GfxLib.Screen.Scale.Factor.ToInt(Column.Width);
-
-                // The SQL ORDER BY gives the first order; clicking a header sorts the grid.
-                if (!EnableSortColumns) DataBaseLib.DataGrid.DisableColumnSort(Grid_List, false);
-
-                ApplyVisibleColumns();
                 Grid_List.ShowCellToolTips = false;
                 Grid_List.ColumnHeadersHeight = this.RowHeaderHeight;
                 Grid_List.RowTemplate.Height = this.RowsHeight;
                 Grid_List.Visible = true;
             }
+        }
+
+        /// <summary>Titles, widths, fonts, sorting and shown columns of the grid's columns.</summary>
+        private void SetupGrid()
+        {
+            Grid_List.ColumnHeadersDefaultCellStyle.Font = this.RowHeaderFont;
+            DataBaseLib.DataGrid.ColumnsFont(Grid_List, this.RowsFont, true);
+
+            SetupColumns();
+
+            foreach (DataGridViewColumn Column in Grid_List.Columns) Column.Width = GfxLib.Screen.Scale.Factor.ToInt(Column.Width);
+
+            // The SQL ORDER BY gives the first order; clicking a header sorts the grid.
+            if (!EnableSortColumns) DataBaseLib.DataGrid.DisableColumnSort(Grid_List, false);
+
+            ApplyVisibleColumns();
+            SetupFirstColumn = Grid_List.Columns[0];
         }
 
         protected void SetColumn(string _Name, string _HeaderText, int _Width, DataGridViewContentAlignment _Alignment)
@@ -235,6 +242,15 @@ namespace TelreRio.Components
                 ApplyVisibleColumns();
                 ControlsSize();
             }
+        }
+
+        private DataGridViewColumn SetupFirstColumn = null;
+
+        private void Grid_List_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            // Set up new columns only: Mono makes them anew (and loses their titles, widths, formats
+            // and order) when the grid gets its handle or binding context.
+            if (Query_List.Active() && Grid_List.Columns.Count > 0 && Grid_List.Columns[0] != SetupFirstColumn) SetupGrid();
         }
 
         private void Grid_List_DoubleClick(object sender, EventArgs e)
@@ -581,6 +597,7 @@ namespace TelreRio.Components
             this.Grid_List.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.Grid_List.SelectionChanged += new EventHandler(this.Grid_List_SelectionChanged);
             this.Grid_List.VisibleChanged += new EventHandler(this.Grid_List_VisibleChanged);
+            this.Grid_List.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(this.Grid_List_DataBindingComplete);
             this.Grid_List.DoubleClick += new EventHandler(this.Grid_List_DoubleClick);
 
             // Pan_Alpha: Tous, A..Z

@@ -86,6 +86,8 @@ namespace TelreRio.Components
             Column("MethodOfPayment", "Mode", "", 90);
             Column("PaymentRef", "Référence", "", 90);
             Column("Amount", "Montant", "C2", 90);
+            // With no columns chosen (the payment list window), the date, title, tenant, property, method, reference and amount.
+            if (VisibleColumns == null || VisibleColumns.Length == 0) DataBaseLib.DataGrid.VisibleColumns(Grid_List, new string[] { "PaymentDate", "Title", "TenantDesc", "PropertyDesc", "MethodOfPayment", "PaymentRef", "Amount" });
         }
 
         protected override void OnRefreshed()

@@ -140,10 +140,13 @@ namespace TelreRio.Components
             if (Table != null && Table.Columns.Contains("TenantPropertyOwner") == false)
             {
                 Table.Columns.Add("TenantPropertyOwner", typeof(string));
+                Table.Columns.Add("PropertyOwner", typeof(string));
                 foreach (DataRow Row in Table.Rows) Row["TenantPropertyOwner"] = Row["TenantDesc"] + "\r\n" + Row["PropertyDesc"] + " - " + Row["OwnerDesc"];
+                foreach (DataRow Row in Table.Rows) Row["PropertyOwner"] = Row["PropertyDesc"] + "\r\n" + Row["OwnerDesc"];
                 foreach (DataRow Row in Table.Rows) Row["State"] = Convert.ToBoolean(Row["Closed"] == DBNull.Value ? false : Row["Closed"]) ? "Clôturé" : "";
                 // The grid gets the column added after the binding (Mono's grid does not add it by itself).
-                if (!Grid_List.Columns.Contains("TenantPropertyOwner")) Grid_List.Columns.Add(new DataGridViewTextBoxColumn { Name = "TenantPropertyOwner", DataPropertyName = "TenantPropertyOwner" });
+                foreach (string Name in new string[] { "TenantPropertyOwner", "PropertyOwner" })
+                    if (!Grid_List.Columns.Contains(Name)) Grid_List.Columns.Add(new DataGridViewTextBoxColumn { Name = Name, DataPropertyName = Name });
             }
             Column("Tag", "", "", 6);
             Column("State", "État", "", 60);
@@ -155,6 +158,9 @@ namespace TelreRio.Components
             Column("RentCallTotalTTC", "Montant", "C2", 90);
             Column("RentCallPaymentTotalTTC", "Payé", "C2", 90);
             Column("RentCallBalance", "Solde", "C2", 90);
+            Column("PropertyOwner", "Bien / Propriétaire", "", 200);
+            // With no columns chosen (the property and lease windows), those of the rent call list.
+            if (VisibleColumns == null || VisibleColumns.Length == 0) DataBaseLib.DataGrid.VisibleColumns(Grid_List, new string[] { "Tag", "State", "Designation", "TenantPropertyOwner", "RentCallTotalTTC", "RentCallPaymentTotalTTC", "RentCallBalance" });
         }
 
         protected override void OnRefreshed()
