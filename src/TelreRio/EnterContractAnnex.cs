@@ -44,6 +44,8 @@ namespace TelreRio
             this.Btn_Annex_Add.Top = this.Ed_ModelTitle.Top + (this.Ed_ModelTitle.Height - this.Btn_Annex_Add.Height)/2;
             this.Btn_Annex_Edit.Top = this.Btn_Annex_Add.Top;
             this.Btn_Annex_Delete.Top = this.Btn_Annex_Add.Top;
+            // No TextChanged has fired yet, so this sets the initial Ok state (empty description).
+            ControlsState();
         }
 
         private void Btn_Cancel_Click(object sender, EventArgs e)

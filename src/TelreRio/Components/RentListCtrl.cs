@@ -31,6 +31,8 @@ namespace TelreRio.Components
         //------------------------------------------------------------------------------------
         public RentListCtrl()
         {
+            // Rows high enough for the three lines of the tenant / property / owner column.
+            RowsHeight = 45;
             ActAdd = NewAction("Appeler des loyers...", false, () => { if (Dialog.RentToCall.Show()) Changed(AfterRentCall, Id); });
             ActEdit = NewAction("Modifier", true, EditRow);
             ActDelete = NewAction("Supprimer", true, DeleteRow);

@@ -209,9 +209,10 @@ namespace TelreRio.Components
             _Id = _SelectId;
             if (EmptyIfNoSelectedLease && LeaseId == -1) Table = GetEmpty();
             else Table = LoadTable();
+            // The rows take their height from the template when they are made, at the binding.
+            Grid_List.RowTemplate.Height = RowsHeight;
             Grid_List.DataSource = Table;
             Grid_List.ColumnHeadersHeight = Math.Max(RowHeaderHeight, 4);
-            Grid_List.RowTemplate.Height = RowsHeight;
             Grid_List.ColumnHeadersDefaultCellStyle.Font = RowHeaderFont;
             DataBaseLib.DataGrid.ColumnsFont(Grid_List, RowsFont, true);
             FormatColumns();
