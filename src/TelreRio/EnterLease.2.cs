@@ -767,7 +767,16 @@ namespace TelreRio
         }
 
         private void Menu_Report_Fich_Click(object sender, EventArgs e) { SaveBeforeReport(); Reports.Lease.Fich(Id_Lease); }
-        private void Menu_Report_Contract_Click(object sender, EventArgs e) { SaveBeforeReport(); Reports.Lease.Contract(Id_Lease); }
+        private void Menu_Report_Contract_Click(object sender, EventArgs e)
+        {
+            SaveBeforeReport();
+            Reports.Lease.Contract(Id_Lease);
+            // The contract's signature dialog writes its date, city and copies to the lease itself.
+            foreach (string Field in new[] { "Contract_Date", "Contract_City", "Contract_NumberOfCopies" })
+                Query_Enter.SetField(Field, DataBaseLib.DB.Direct.GetField("LEASE", Field, Id_Lease));
+            if (Query_Enter.GetField("Contract_Date") != System.DBNull.Value)
+                DateTime_Contract_Date.Value = Convert.ToDateTime(Query_Enter.GetField("Contract_Date"));
+        }
         private void Menu_Report_RentCall_Click(object sender, EventArgs e) { SaveBeforeReport(); Reports.Rent.List("[LEASE].[Id]=" + Id_Lease.ToString()); }
         private void Menu_Report_RentToCall_Click(object sender, EventArgs e) { SaveBeforeReport(); Reports.Rent.ToCall.List(TelreRio.Rent.ToCall.XmlData.Lease.ToString(Id_Lease)); }
         private void Menu_Report_Expenses_Click(object sender, EventArgs e) { SaveBeforeReport(); Reports.Expense.List("[LEASE].[Id]=" + Id_Lease.ToString()); }

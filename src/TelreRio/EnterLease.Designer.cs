@@ -999,8 +999,11 @@ namespace TelreRio
 			this.groupBox6.TabIndex = 164;
 			this.groupBox6.TabStop = false;
 			this.groupBox6.Text = "Appels de loyers ";
+			this.RentCallListCtrl.AdjustedColumnSize = "TenantPropertyOwner";
 			this.RentCallListCtrl.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.RentCallListCtrl.Location = new System.Drawing.Point(10, 21);
 			this.RentCallListCtrl.Name = "RentCallListCtrl";
+			this.RentCallListCtrl.Size = new System.Drawing.Size(823, 269);
 			this.RentCallListCtrl.TabIndex = 0;
 			this.RentCallListCtrl.AfterDelete += this.RentCallListCtrl_AfterDelete;
 			//
@@ -1028,8 +1031,11 @@ namespace TelreRio
 			this.groupBox4.TabIndex = 165;
 			this.groupBox4.TabStop = false;
 			this.groupBox4.Text = "Loyers à appeler ";
+			this.RentToCallListCtrl.AdjustedColumnSize = "TenantPropertyOwner";
 			this.RentToCallListCtrl.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.RentToCallListCtrl.Location = new System.Drawing.Point(10, 21);
 			this.RentToCallListCtrl.Name = "RentToCallListCtrl";
+			this.RentToCallListCtrl.Size = new System.Drawing.Size(823, 259);
 			this.RentToCallListCtrl.TabIndex = 0;
 			this.RentToCallListCtrl.AfterRentCall += this.RentToCallListCtrl_AfterRentCall;
 			//
@@ -1072,7 +1078,9 @@ namespace TelreRio
 			this.GuaranteeListCtrl.ControlDelete = this.Btn_Guarantee_Delete;
 			this.GuaranteeListCtrl.ControlEdit = this.Btn_Guarantee_Edit;
 			this.GuaranteeListCtrl.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.GuaranteeListCtrl.Location = new System.Drawing.Point(10, 21);
 			this.GuaranteeListCtrl.Name = "GuaranteeListCtrl";
+			this.GuaranteeListCtrl.Size = new System.Drawing.Size(823, 263);
 			this.GuaranteeListCtrl.TabIndex = 0;
 			this.Btn_Guarantee_Add.Dock = System.Windows.Forms.DockStyle.Left;
 			this.Btn_Guarantee_Add.Location = new System.Drawing.Point(10, 0);
