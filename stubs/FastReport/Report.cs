@@ -336,7 +336,8 @@ namespace FastReport
 						if (rtf.StartsWith(@"{\rtf"))
 						{
 							// Un document RTF (contrat, annexe) : son texte, une bande par paragraphe, haute de ce qu'il occupe.
-							using (System.Windows.Forms.RichTextBox box = new System.Windows.Forms.RichTextBox { Rtf = rtf })
+							// Les caractères hors ASCII fusionnés tels quels ("€", "è"), que le RichTextBox de Mono lit "?", entrent en \uN?.
+							using (System.Windows.Forms.RichTextBox box = new System.Windows.Forms.RichTextBox { Rtf = Regex.Replace(rtf, @"[^\x00-\x7F]", m => @"\u" + (short)m.Value[0] + "?") })
 								foreach (string paragraph in box.Lines)
 								{
 									Font font = new Font("Arial", 9F);
