@@ -515,7 +515,8 @@ namespace FastReport
 				else if (!string.IsNullOrEmpty(obj.Text))
 				{
 					using (Font font = new Font(obj.Font.FontFamily, obj.Font.Size * _Scale, obj.Font.Style))
-					using (StringFormat format = new StringFormat { Alignment = obj.HorzAlign, Trimming = StringTrimming.EllipsisCharacter })
+					// NoClip : libgdiplus rognerait l'accent des capitales ("É") en haut de la case.
+					using (StringFormat format = new StringFormat { Alignment = obj.HorzAlign, Trimming = StringTrimming.EllipsisCharacter, FormatFlags = StringFormatFlags.NoClip })
 						_Graphics.DrawString(obj.Text, font, Brushes.Black, rect, format);
 				}
 			}
