@@ -10,7 +10,7 @@ namespace TelreRio.Components
 {
     public class PropertyCtrl : UserControl
     {
-        private Label Label;
+        private MiscCtrl.LabelAngle Label;
         private Panel Panel;
         private Label Lab_Property;
         private Label Lab_Owner;
@@ -30,7 +30,7 @@ namespace TelreRio.Components
         //----------------------------------------------------------------------------------------
         public PropertyCtrl()
         {
-            Label = new Label();
+            Label = new MiscCtrl.LabelAngle();
             Panel = new Panel();
             Lab_Property = new Label();
             Lab_Owner = new Label();
@@ -42,7 +42,7 @@ namespace TelreRio.Components
             Label.BackColor = Color.Gainsboro;
             Label.ForeColor = Color.SteelBlue;
             Label.Font = new Font("Arial", 12F, FontStyle.Bold);
-            Label.TextAlign = ContentAlignment.MiddleCenter;
+            Label.Angle = 90;
             Label.Text = "BIEN";
 
             Btn_Select = Action("Choisir", Btn_Select_Click);
