@@ -1,7 +1,6 @@
 // Form of Dialog.NumberToWords: the user types a number and reads it spelled in French words,
-// as an amount in euros or as a plain number. The spelling rules are the static members below.
+// as an amount in euros or as a plain number, spelled by CommonLib.Numeric.NumberToWords.
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
@@ -15,9 +14,6 @@ namespace CommonForm
 		internal TextBox Ed_Words;
 		internal Button Btn_Copy;
 		internal Button Btn_Close;
-
-		private static readonly string[] Units = { "", "un", "deux", "trois", "quatre", "cinq", "six", "sept", "huit", "neuf", "dix", "onze", "douze", "treize", "quatorze", "quinze", "seize" };
-		private static readonly string[] Tens = { "", "dix", "vingt", "trente", "quarante", "cinquante", "soixante" };
 
 		//---------------------------------------------------------
 		public NumberToWords()
@@ -79,24 +75,7 @@ namespace CommonForm
 		public static string SpellAmount(decimal _Amount)
 		//---------------------------------------------------------
 		{
-			string Sign = _Amount < 0 ? "moins " : "";
-			decimal Abs = Math.Round(Math.Abs(_Amount), 2, MidpointRounding.AwayFromZero);
-			long Euros = (long)Math.Floor(Abs);
-			int Cents = (int)((Abs - Euros) * 100);
-
-			string Result = "";
-			if (Euros > 0 || Cents == 0)
-			{
-				string Unit = Euros > 1 ? "euros" : "euro";
-				// "un million d'euros": a number ending on million or milliard takes "de".
-				if (Euros >= 1000000 && Euros % 1000000 == 0) Result = Spell(Euros) + " d'" + Unit;
-				else Result = Spell(Euros) + " " + Unit;
-			}
-			if (Cents > 0)
-			{
-				Result += (Result != "" ? " et " : "") + Spell(Cents) + (Cents > 1 ? " centimes" : " centime");
-			}
-			return Sign + Result;
+			return CommonLib.Numeric.NumberToWords.CurrencyNumberToFrenchWords(_Amount, new string[] { "euro", "euros" });
 		}
 
 		//---------------------------------------------------------
@@ -132,75 +111,12 @@ namespace CommonForm
 		}
 
 		//---------------------------------------------------------
-		/// <summary>
-		/// Spells a whole number in French (traditional spelling: hyphens below one hundred,
-		/// "et" in 21, 31, ... 71, plural "cents" and "quatre-vingts" only at the end of the
-		/// number or before million and milliard, invariable "mille").
-		/// </summary>
+		/// <summary>Spells a whole number in French (CommonLib's traditional spelling).</summary>
 		public static string Spell(long _Value)
 		//---------------------------------------------------------
 		{
-			if (_Value == 0) return "zéro";
 			if (_Value < 0) return "moins " + Spell(-_Value);
-
-			List<string> Parts = new List<string>();
-			long Billions = _Value / 1000000000;
-			int Millions = (int)(_Value / 1000000 % 1000);
-			int Thousands = (int)(_Value / 1000 % 1000);
-			int Rest = (int)(_Value % 1000);
-
-			if (Billions > 0) Parts.Add(Billions == 1 ? "un milliard" : Spell(Billions) + " milliards");
-			if (Millions > 0) Parts.Add(Millions == 1 ? "un million" : Hundreds(Millions, true) + " millions");
-			if (Thousands > 0) Parts.Add(Thousands == 1 ? "mille" : Hundreds(Thousands, false) + " mille");
-			if (Rest > 0) Parts.Add(Hundreds(Rest, true));
-
-			return string.Join(" ", Parts.ToArray());
-		}
-
-		//---------------------------------------------------------
-		/// <summary>
-		/// 1 to 999. _Plural tells whether "cents" and "quatre-vingts" may take their s, which
-		/// they lose before "mille".
-		/// </summary>
-		private static string Hundreds(int _Value, bool _Plural)
-		//---------------------------------------------------------
-		{
-			int Hundred = _Value / 100;
-			int Rest = _Value % 100;
-			string Result = "";
-
-			if (Hundred == 1) Result = "cent";
-			else if (Hundred > 1) Result = Units[Hundred] + " cent" + (Rest == 0 && _Plural ? "s" : "");
-
-			if (Rest > 0) Result += (Result != "" ? " " : "") + BelowHundred(Rest, _Plural);
-			return Result;
-		}
-
-		//---------------------------------------------------------
-		/// <summary>
-		/// 1 to 99, with soixante-dix, quatre-vingts and quatre-vingt-dix built on 60 and 80.
-		/// </summary>
-		private static string BelowHundred(int _Value, bool _Plural)
-		//---------------------------------------------------------
-		{
-			if (_Value < 17) return Units[_Value];
-			if (_Value < 20) return "dix-" + Units[_Value - 10];
-
-			int Ten = _Value / 10;
-			int Unit = _Value % 10;
-			switch (Ten)
-			{
-				case 7:
-					return _Value == 71 ? "soixante et onze" : "soixante-" + BelowHundred(_Value - 60, _Plural);
-				case 8:
-					return Unit == 0 ? (_Plural ? "quatre-vingts" : "quatre-vingt") : "quatre-vingt-" + Units[Unit];
-				case 9:
-					return "quatre-vingt-" + BelowHundred(_Value - 80, _Plural);
-				default:
-					if (Unit == 0) return Tens[Ten];
-					if (Unit == 1) return Tens[Ten] + " et un";
-					return Tens[Ten] + "-" + Units[Unit];
-			}
+			return CommonLib.Numeric.NumberToWords.ToWords(_Value);
 		}
 	}
 }

@@ -56,7 +56,7 @@ namespace CommonLib
             /// "quatre-vingts", "deux cents", "deux cent un", "mille", "deux mille",
             /// "deux millions".
             /// </summary>
-            static string ToWords(long _Number)
+            public static string ToWords(long _Number)
             //---------------------------------------------------------
             {
                 if (_Number == 0) return Units[0];
