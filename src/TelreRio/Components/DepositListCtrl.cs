@@ -48,12 +48,7 @@ namespace TelreRio.Components
 
         protected override List<string> Conditions()
         {
-            List<string> Where = new List<string>();
-            Where.Add("[DEPOSIT].[Id_File]=" + AppLib.AppData.Id_File.ToString());
-            if (LeaseId != -1) Where.Add("[DEPOSIT].[Id_Lease]=" + LeaseId.ToString());
-            else if (EmptyIfNoSelectedLease) Where.Add("0=1");
-            if (PropertyId != -1) Where.Add("[LEASE].[Id_Property]=" + PropertyId.ToString());
-            if (TenantId != -1) Where.Add("[DEPOSIT].[Id_Lease] IN (SELECT [Id_Lease] FROM [LEASETENANTSLIST] WHERE [Id_Tenant]=" + TenantId.ToString() + ")");
+            List<string> Where = FileAndLeaseConditions();
             string Refund = Sql.Expression.Deposit.Refund.TotalTTC.ToString(false);
             switch (RefundState)
             {

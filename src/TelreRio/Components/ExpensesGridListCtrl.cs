@@ -207,6 +207,21 @@ namespace TelreRio.Components
         protected abstract string SelectSql();
         /// <summary>Conditions of the rows to show now (the file, the lease...).</summary>
         protected abstract List<string> Conditions();
+
+        /// <summary>
+        /// The conditions the lists share on MainTable: the open file, then the lease (or no row
+        /// without one when EmptyIfNoSelectedLease), the property and the tenant filters.
+        /// </summary>
+        protected List<string> FileAndLeaseConditions()
+        {
+            List<string> Where = new List<string>();
+            Where.Add("[" + MainTable + "].[Id_File]=" + AppLib.AppData.Id_File.ToString());
+            if (LeaseId != -1) Where.Add("[" + MainTable + "].[Id_Lease]=" + LeaseId.ToString());
+            else if (EmptyIfNoSelectedLease) Where.Add("0=1");
+            if (PropertyId != -1) Where.Add("[LEASE].[Id_Property]=" + PropertyId.ToString());
+            if (TenantId != -1) Where.Add("[" + MainTable + "].[Id_Lease] IN (SELECT [Id_Lease] FROM [LEASETENANTSLIST] WHERE [Id_Tenant]=" + TenantId.ToString() + ")");
+            return Where;
+        }
         /// <summary>ORDER BY expression when no sort is saved.</summary>
         protected abstract string DefaultOrderBy();
         /// <summary>Date column that the year tabs and Date1/Date2 apply to, or "".</summary>
