@@ -83,6 +83,20 @@ namespace CommonForm
 
 		//---------------------------------------------------------
 		/// <summary>
+		/// A picture filling its container, the image zoomed to fit on the given background.
+		/// </summary>
+		public static PictureBox Picture(Color _BackColor)
+		//---------------------------------------------------------
+		{
+			PictureBox Img = new PictureBox();
+			Img.Dock = DockStyle.Fill;
+			Img.SizeMode = PictureBoxSizeMode.Zoom;
+			Img.BackColor = _BackColor;
+			return Img;
+		}
+
+		//---------------------------------------------------------
+		/// <summary>
 		/// Adds controls to a container so that they stack from the top in the given order
 		/// (docking takes the last added first, so they are added in reverse).
 		/// </summary>

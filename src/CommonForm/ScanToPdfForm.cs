@@ -43,10 +43,7 @@ namespace CommonForm
 			FormKit.Frame(this, "Numérisation d'un document PDF", 520, 420);
 
 			Panel Pan = FormKit.Content(this);
-			Img_Page = new PictureBox();
-			Img_Page.Dock = DockStyle.Fill;
-			Img_Page.SizeMode = PictureBoxSizeMode.Zoom;
-			Img_Page.BackColor = Color.Gray;
+			Img_Page = FormKit.Picture(Color.Gray);
 			Lb_Pages = new ListBox();
 			Lb_Pages.Dock = DockStyle.Left;
 			Lb_Pages.Width = 140;

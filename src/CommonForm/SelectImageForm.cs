@@ -38,10 +38,7 @@ namespace CommonForm
 			FormType = _Type;
 
 			Panel Pan = FormKit.Content(this);
-			Img_Select = new PictureBox();
-			Img_Select.Dock = DockStyle.Fill;
-			Img_Select.SizeMode = PictureBoxSizeMode.Zoom;
-			Img_Select.BackColor = Color.White;
+			Img_Select = FormKit.Picture(Color.White);
 			Img_Select.BorderStyle = BorderStyle.FixedSingle;
 			Lab_Title = FormKit.TopLabel("Titre");
 			Ed_Title = new TextBox();

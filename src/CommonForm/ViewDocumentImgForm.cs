@@ -33,10 +33,7 @@ namespace CommonForm
 			MaximizeBox = true;
 
 			Panel Pan = FormKit.Content(this);
-			Img_View = new PictureBox();
-			Img_View.Dock = DockStyle.Fill;
-			Img_View.SizeMode = PictureBoxSizeMode.Zoom;
-			Img_View.BackColor = Color.White;
+			Img_View = FormKit.Picture(Color.White);
 			Pan.Controls.Add(Img_View);
 
 			Btn_Close = FormKit.Btn("Fermer", DialogResult.OK);
@@ -96,10 +93,7 @@ namespace CommonForm
 			MaximizeBox = true;
 
 			Panel Pan = FormKit.Content(this);
-			Img_View = new PictureBox();
-			Img_View.Dock = DockStyle.Fill;
-			Img_View.SizeMode = PictureBoxSizeMode.Zoom;
-			Img_View.BackColor = Color.White;
+			Img_View = FormKit.Picture(Color.White);
 			Pan.Controls.Add(Img_View);
 
 			Btn_Close = FormKit.Btn("Fermer", DialogResult.OK);
