@@ -210,7 +210,7 @@ namespace TelreRio
             // Older demo layout: owner 6 named "FONTANEAU", user file 6 not yet flagged deleted,
             // and exactly 55 rents in file 6. The file is then flagged deleted and a new empty
             // file titled "Exemple de dossier" is created, so the conversion runs only once.
-            if(Convert.ToString(DB.Direct.GetField("OWNER", "Name", 6)).Trim() == "FONTANEAU")
+            if(DB.Direct.GetField("OWNER", "Name", 6).ToString().Trim() == "FONTANEAU")
             {
                 if (!Convert.ToBoolean(DB.Direct.GetField("USERFILE", "[Delete]", 6)))
                 {
