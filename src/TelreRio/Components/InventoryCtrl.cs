@@ -309,6 +309,26 @@ namespace TelreRio.Components
             set { Sign_Tenant.Image = value; }
         }
 
+        /// <summary>
+        /// Fills a meter or key grid of the inventory: one row per reading of _Table, its Title,
+        /// Comment and _Cells, and in "Last" the _LastColumn of the previous inventory's reading.
+        /// </summary>
+        private void FillReadings(DataGridView _Grid, string _Table, string _Select, string _From, string _OrderBy, string _IdColumn, string _LastColumn, params string[] _Cells)
+        {
+            _Grid.Rows.Clear();
+            Dictionary<int, DataRow> Last = LastRows(_Table, "Id_Ref");
+            foreach (DataRow Row in Load(_Select + ", [" + _Table + "].[Id_Ref] " + _From + " WHERE [" + _Table + "].[Id_Inventory]=@p0 ORDER BY " + _OrderBy, InventoryId).Rows)
+            {
+                DataGridViewRow GridRow = _Grid.Rows[_Grid.Rows.Add()];
+                GridRow.Tag = DB.ToInt(Row[_IdColumn], -1);
+                GridRow.Cells["Title"].Value = Row["Title"].ToString();
+                foreach (string Cell in _Cells) GridRow.Cells[Cell].Value = Row[Cell].ToString();
+                GridRow.Cells["Comment"].Value = Row["Comment"].ToString();
+                DataRow LastRow;
+                if (Last.TryGetValue(DB.ToInt(Row["Id_Ref"], -1), out LastRow)) GridRow.Cells["Last"].Value = LastRow[_LastColumn].ToString();
+            }
+        }
+
         private void Changed(object sender, EventArgs e)
         {
             if (!Loading) Mod = true;
@@ -372,37 +392,10 @@ namespace TelreRio.Components
                 if (Last.TryGetValue(DB.ToInt(Row["ItemId"], -1), out LastRow)) GridRow.Cells["Last"].Value = StatesText(LastRow);
             }
 
-            Grid_Meter.Rows.Clear();
-            Last = LastRows("INVENTORYMETER", "Id_Ref");
-            foreach (DataRow Row in Load(Sql.Expression.Inventory.Description.Meter.Command.Select.ToString() + ", [INVENTORYMETER].[Id_Ref] " + Sql.Expression.Inventory.Description.Meter.Command.From.ToString() +
-                " WHERE [INVENTORYMETER].[Id_Inventory]=@p0 ORDER BY [PROPERTYDESCMETERTYPE].[Title]", InventoryId).Rows)
-            {
-                int Index = Grid_Meter.Rows.Add();
-                DataGridViewRow GridRow = Grid_Meter.Rows[Index];
-                GridRow.Tag = DB.ToInt(Row["InventoryMeterId"], -1);
-                GridRow.Cells["Title"].Value = Row["Title"].ToString();
-                GridRow.Cells["Unit"].Value = Row["Unit"].ToString();
-                GridRow.Cells["MeterValue"].Value = Row["MeterValue"].ToString();
-                GridRow.Cells["Comment"].Value = Row["Comment"].ToString();
-                DataRow LastRow;
-                if (Last.TryGetValue(DB.ToInt(Row["Id_Ref"], -1), out LastRow)) GridRow.Cells["Last"].Value = LastRow["MeterValue"].ToString();
-            }
-
-            Grid_Key.Rows.Clear();
-            Last = LastRows("INVENTORYKEY", "Id_Ref");
-            foreach (DataRow Row in Load(Sql.Expression.Inventory.Description.Key.Command.Select.ToString() + ", [INVENTORYKEY].[Id_Ref] " + Sql.Expression.Inventory.Description.Key.Command.From.ToString() +
-                " WHERE [INVENTORYKEY].[Id_Inventory]=@p0 ORDER BY [PROPERTYDESCKEY].[Title]", InventoryId).Rows)
-            {
-                int Index = Grid_Key.Rows.Add();
-                DataGridViewRow GridRow = Grid_Key.Rows[Index];
-                GridRow.Tag = DB.ToInt(Row["InventoryKeyId"], -1);
-                GridRow.Cells["Title"].Value = Row["Title"].ToString();
-                GridRow.Cells["KeyType"].Value = Row["KeyType"].ToString();
-                GridRow.Cells["Quantity"].Value = Row["Quantity"].ToString();
-                GridRow.Cells["Comment"].Value = Row["Comment"].ToString();
-                DataRow LastRow;
-                if (Last.TryGetValue(DB.ToInt(Row["Id_Ref"], -1), out LastRow)) GridRow.Cells["Last"].Value = LastRow["Quantity"].ToString();
-            }
+            FillReadings(Grid_Meter, "INVENTORYMETER", Sql.Expression.Inventory.Description.Meter.Command.Select.ToString(), Sql.Expression.Inventory.Description.Meter.Command.From.ToString(),
+                "[PROPERTYDESCMETERTYPE].[Title]", "InventoryMeterId", "MeterValue", "Unit", "MeterValue");
+            FillReadings(Grid_Key, "INVENTORYKEY", Sql.Expression.Inventory.Description.Key.Command.Select.ToString(), Sql.Expression.Inventory.Description.Key.Command.From.ToString(),
+                "[PROPERTYDESCKEY].[Title]", "InventoryKeyId", "Quantity", "KeyType", "Quantity");
             Loading = false;
         }
 
