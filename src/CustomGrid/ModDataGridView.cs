@@ -2,6 +2,7 @@
 // flat web look: plain and odd row colours, a colour for the selected row, a header colour and
 // thin cell borders. Cells a CellPainting handler leaves unhandled are painted that way; the
 // selected row is reported by the DataGridView itself (SelectedRows, SelectionChanged).
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -101,6 +102,30 @@ namespace CustomGrid
             }
             e.Paint(e.ClipBounds, parts);
             e.Handled = true;
+        }
+
+        //----------------------------------------------------------------------------------------
+        // Mono builds the bound columns again when the bound table is reset (its rows cleared and
+        // filled again): a column that comes back keeps what was set on the one it replaces.
+        private Dictionary<string, DataGridViewColumn> FRemovedColumns = new Dictionary<string, DataGridViewColumn>();
+
+        protected override void OnColumnRemoved(DataGridViewColumnEventArgs e)
+        {
+            base.OnColumnRemoved(e);
+            if (e.Column.DataPropertyName != "") FRemovedColumns[e.Column.Name] = e.Column;
+        }
+
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            base.OnColumnAdded(e);
+            DataGridViewColumn Old;
+            if (!FRemovedColumns.TryGetValue(e.Column.Name, out Old)) return;
+            FRemovedColumns.Remove(e.Column.Name);
+            e.Column.HeaderText = Old.HeaderText;
+            e.Column.Width = Old.Width;
+            e.Column.Visible = Old.Visible;
+            e.Column.SortMode = Old.SortMode;
+            e.Column.DefaultCellStyle = Old.DefaultCellStyle;
         }
 
         //----------------------------------------------------------------------------------------

@@ -83,7 +83,7 @@ namespace GlassCtrl
         public Color BottomColor2 { get { return FBottomColor2; } set { FBottomColor2 = value; Invalidate(); } }
         public bool BottomRound { get { return FBottomRound; } set { FBottomRound = value; Invalidate(); } }
         public CompositingQuality CompositingQuality { get { return FCompositingQuality; } set { FCompositingQuality = value; Invalidate(); } }
-        public int CornerAngle { get { return FCornerAngle; } set { FCornerAngle = Math.Max(0, value); Invalidate(); } }
+        public long CornerAngle { get { return FCornerAngle; } set { FCornerAngle = (int)Math.Max(0, value); Invalidate(); } }
         public Image Image { get { return FImage; } set { FImage = value; Invalidate(); } }
         public int Image2TextSpacing { get { return FImage2TextSpacing; } set { FImage2TextSpacing = value; Invalidate(); } }
         public bool ImageBlink { get { return FImageBlink; } set { FImageBlink = value; UpdateBlink(); } }

@@ -234,6 +234,14 @@ namespace MiscCtrl
             if (_C is CheckBox) ((CheckBox)_C).CheckedChanged += Field_Changed;
             if (_C is NumComboBox) ((NumComboBox)_C).Change += Field_Changed;
             if (_C is DataComboBox) ((DataComboBox)_C).Change += Field_Changed;
+            // A choice control of the program tells its new choice by its SelectionChanged event.
+            SelectionEvent(_C)?.AddEventHandler(_C, new EventHandler(Field_Changed));
+        }
+
+        private static System.Reflection.EventInfo SelectionEvent(Control _C)
+        {
+            System.Reflection.EventInfo Ev = _C.GetType().GetEvent("SelectionChanged");
+            return Ev != null && Ev.EventHandlerType == typeof(EventHandler) ? Ev : null;
         }
 
         private void Unwatch(Control _C)
@@ -243,6 +251,7 @@ namespace MiscCtrl
             if (_C is CheckBox) ((CheckBox)_C).CheckedChanged -= Field_Changed;
             if (_C is NumComboBox) ((NumComboBox)_C).Change -= Field_Changed;
             if (_C is DataComboBox) ((DataComboBox)_C).Change -= Field_Changed;
+            SelectionEvent(_C)?.RemoveEventHandler(_C, new EventHandler(Field_Changed));
         }
 
         private void Field_Changed(object sender, EventArgs e) { Refresh_State(); }

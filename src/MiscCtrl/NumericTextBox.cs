@@ -23,7 +23,7 @@ namespace MiscCtrl
         #region Propriétés
         //----------------------------------------------------------------------------------------
         private int _DigitsCount = 2;
-        public int DigitsCount { get { return _DigitsCount; } set { _DigitsCount = Math.Max(0, value); ShowValue(); } }
+        public long DigitsCount { get { return _DigitsCount; } set { _DigitsCount = (int)Math.Max(0, value); ShowValue(); } }
         private string _Symbol = "";
         public string Symbol { get { return _Symbol; } set { _Symbol = value ?? ""; ShowValue(); } }
         public bool AcceptNegativeValue { get; set; } = false;

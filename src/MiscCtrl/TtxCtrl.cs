@@ -23,6 +23,7 @@ namespace MiscCtrl
         private ToolStripDropDownButton _Tags = new ToolStripDropDownButton("Balises");
         private string[] _WordTags = new string[0];
         private bool _Loading = false;
+        private bool _InKeyPressed = false;
 
         //----------------------------------------------------------------------------------------
         public TtxCtrl()
@@ -31,7 +32,8 @@ namespace MiscCtrl
             _Rtb.BorderStyle = BorderStyle.None;
             _Rtb.AcceptsTab = true;
             _Rtb.TextChanged += (s, e) => { if (!_Loading) ValueChanged?.Invoke(this, EventArgs.Empty); };
-            _Rtb.KeyPress += (s, e) => KeyPressed?.Invoke(this, EventArgs.Empty);
+            // Keys queued behind a handler's modal box do not raise the event again while it is open.
+            _Rtb.KeyPress += (s, e) => { if (_InKeyPressed) return; _InKeyPressed = true; try { KeyPressed?.Invoke(this, EventArgs.Empty); } finally { _InKeyPressed = false; } };
             _Page.Dock = DockStyle.Fill;
             _Page.BackColor = Color.White;
             _Page.Padding = new Padding(10, 4, 4, 4);

@@ -72,7 +72,8 @@ namespace ReportLib
 		/// ORDER BY). La table est celle du nom du DataSet sans "ds" (dsRENT : [RENT]), sinon la
 		/// première table nommée dans les conditions. Une table ne se joint à une autre que par
 		/// une colonne Id_X où X désigne l'autre table (Id_Lease : [LEASE], Id_MeterType :
-		/// [PROPERTYDESCMETERTYPE]) qui tient des liens ; une table sans chemin n'est pas jointe.
+		/// [PROPERTYDESCMETERTYPE]) qui tient des liens, ou un Id_Ref de RefLinks ; une table sans
+		/// chemin n'est pas jointe. Une table de Names ajoute les noms de ses lignes.
 		/// </summary>
 		public static string DefaultSelect(string _DataSetName, string _Conditions)
 		{
@@ -80,14 +81,16 @@ namespace ReportLib
 			foreach (DataRow row in Query("SELECT [name] FROM [sqlite_master] WHERE [type]='table'", "TABLES").Rows)
 				tables.Add(row["name"].ToString());
 
+			string main = _DataSetName.StartsWith("ds") ? _DataSetName.Substring(2) : _DataSetName;
+			string names = Names.ContainsKey(main) ? Names[main] : "";
+
 			List<string> named = new List<string>();
-			foreach (System.Text.RegularExpressions.Match match in System.Text.RegularExpressions.Regex.Matches(_Conditions ?? "", @"\[(\w+)\]\s*\.\s*\["))
+			foreach (System.Text.RegularExpressions.Match match in System.Text.RegularExpressions.Regex.Matches((_Conditions ?? "") + " " + names, @"\[(\w+)\]\s*\.\s*\["))
 			{
 				string table = tables.Find(t => string.Equals(t, match.Groups[1].Value, System.StringComparison.OrdinalIgnoreCase));
 				if (table != null && !named.Contains(table)) named.Add(table);
 			}
 
-			string main = _DataSetName.StartsWith("ds") ? _DataSetName.Substring(2) : _DataSetName;
 			string found = tables.Find(t => string.Equals(t, main, System.StringComparison.OrdinalIgnoreCase));
 			if (found != null) main = found;
 			else if (named.Count > 0) main = named[0];
@@ -100,7 +103,7 @@ namespace ReportLib
 				{
 					string name = column["name"].ToString();
 					if (!name.StartsWith("Id_")) continue;
-					string target = LinkedTable(tables, name.Substring(3));
+					string target = name == "Id_Ref" ? (RefLinks.ContainsKey(table) ? RefLinks[table] : null) : LinkedTable(tables, name.Substring(3));
 					// Une colonne qui ne tient que -1 ou rien ne lie rien (LEASE.Id_Tenant : les
 					// locataires d'un bail sont dans LEASETENANTSLIST).
 					if (target == null || target == table) continue;
@@ -138,8 +141,20 @@ namespace ReportLib
 				}
 				from += string.Concat(joins);
 			}
-			return "SELECT [" + main + "].* " + from;
+			return "SELECT " + (names != "" ? names + ", " : "") + "[" + main + "].* " + from;
 		}
+
+		//----------------------------------------------------------------------------------------
+		// Ce que les noms des colonnes ne disent pas : l'Id_Ref des relevés de clés et de compteurs
+		// d'un état des lieux désigne la clé et le compteur du bien, et les noms de pièce,
+		// d'élément, de clé et de compteur que la fiche d'état des lieux montre sur ses lignes.
+		private static readonly Dictionary<string, string> RefLinks = new Dictionary<string, string> { { "INVENTORYKEY", "PROPERTYDESCKEY" }, { "INVENTORYMETER", "PROPERTYDESCMETER" } };
+		private static readonly Dictionary<string, string> Names = new Dictionary<string, string>
+		{
+			{ "INVENTORYDETAIL", "[PROPERTYDESCLOCATION].[Title] as LocationTitle, [PROPERTYDESCLOCATIONITEM].[Title] as ItemTitle" },
+			{ "INVENTORYKEY", "[PROPERTYDESCKEY].[Title], [PROPERTYDESCKEY].[KeyType]" },
+			{ "INVENTORYMETER", "[PROPERTYDESCMETERTYPE].[Title], [PROPERTYDESCMETERTYPE].[Unit]" }
+		};
 
 		//----------------------------------------------------------------------------------------
 		// Table désignée par le X d'une colonne Id_X : même nom, ou seule table dont le nom finit

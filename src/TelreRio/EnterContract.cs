@@ -73,7 +73,6 @@ namespace TelreRio
         //---------------------------------------------------------
 
         private bool IsContractEdit = false;
-        private bool Asking = false;
         /// <summary>
         /// Stays true until List_Load ends. Combo change events raised while the designer sets
         /// initial values must not trigger a merge.
@@ -301,15 +300,13 @@ namespace TelreRio
             { 
                 // Typing outside edit mode only prompts; Yes goes through the same path as the
                 // Edit button.
-                if (!IsContractEdit && !Asking)
+                if (!IsContractEdit)
                 {
-                    Asking = true;  // keys arriving while the box is open must not open another one
                     if (MessageBox.Show("Souhaitez-vous activer le mode de modification du contrat ?", 
                                         "INFORMATION !!", 
                                         MessageBoxButtons.YesNo, 
                                         MessageBoxIcon.Exclamation) == DialogResult.Yes)
                         Btn_Contract_Edit_Click(sender, e);
-                    Asking = false;
                 }
             }
         }

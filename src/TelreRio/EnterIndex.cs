@@ -81,13 +81,6 @@ namespace TelreRio
 
                 IndexYear = Index.LastYear(IndexType);
                 IndexQuarter = Index.LastQuarter(IndexType, IndexYear);
-                // No value of this index yet: the proposal below becomes the quarter before today's.
-                if (IndexYear == -1)
-                {
-                    IndexYear = DateTime.Now.Year;
-                    IndexQuarter = (DateTime.Now.Month - 1) / 3 - 1;
-                    if (IndexQuarter < 1) { IndexQuarter += 4; IndexYear--; }
-                }
 
                 // Proposes the quarter after the last recorded one: quarter 4 of year Y becomes
                 // quarter 1 of Y+1, and quarter 2 becomes quarter 3 of the same year.

@@ -157,9 +157,6 @@ namespace TelreRio {
 
     DataBaseLib.DB.QueryDataSet Query_Enter= new DataBaseLib.DB.QueryDataSet();
 
-    // components is declared in EnterTenant.Designer.cs (declared twice, the build refused it).
-    // private System.ComponentModel.IContainer components = null;
-
     #region Forms
     public EnterTenant()
     {

@@ -375,7 +375,7 @@ namespace TelreRio
             this.TenantListCtrl.ControlReportRentCallState.Visible = true;
             this.TenantListCtrl.ControlReportRentToCallState.Enabled = true;
             this.TenantListCtrl.ControlReportRentToCallState.Visible = true;
-            this.TenantListCtrl.ControlUnArchive = null;
+            this.TenantListCtrl.ControlUnArchive = this.Btn_Delete;
             this.TenantListCtrl.ControlUnArchiveState.Enabled = true;
             this.TenantListCtrl.ControlUnArchiveState.Visible = true;
             this.TenantListCtrl.Dock = System.Windows.Forms.DockStyle.Fill;

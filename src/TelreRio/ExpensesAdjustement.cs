@@ -198,7 +198,6 @@ namespace TelreRio
 			{
 				ExpensesListCtrl.LeaseId = SelectLeaseCtrl.Id;
 				ExpensesListCtrl.AdjustementId = Id_Adjustement;
-				ExpensesListCtrl.ToAdjust = Id_Adjustement == -1;
 				ExpensesListCtrl.Date1 = Expense.Adjustement.GetFirstExpenseDateToAdjust(SelectLeaseCtrl.Id);
 				ExpensesListCtrl.Date2 = DateTime_Adjustement.Date;
 				ExpensesListCtrl.RefreshList(-1);

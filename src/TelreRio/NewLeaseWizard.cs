@@ -289,7 +289,7 @@ namespace TelreRio
 			this.Btn_Create.Checked = true;
 			this.Btn_Create.CheckedToolTip = "";
 			this.Btn_Create.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
-			this.Btn_Create.CornerAngle = 8;
+			this.Btn_Create.CornerAngle = ((uint)(8u));
 			this.Btn_Create.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.Btn_Create.DefaultRendering = GlassCtrl.TDefaultRendering.DrawAll;
 			this.Btn_Create.DisableImage = null;
@@ -751,7 +751,7 @@ namespace TelreRio
 			// 
 			this.Ed_RentAmount.AcceptNegativeValue = true;
 			this.Ed_RentAmount.AcceptsReturn = true;
-			this.Ed_RentAmount.DigitsCount = 2;
+			this.Ed_RentAmount.DigitsCount = ((uint)(2u));
 			this.Ed_RentAmount.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular);
 			this.Ed_RentAmount.ForceNegativeValue = false;
 			this.Ed_RentAmount.Increment = new decimal(new int[] {
@@ -869,7 +869,7 @@ namespace TelreRio
 			// 
 			this.Ed_ExpensesAmount.AcceptNegativeValue = true;
 			this.Ed_ExpensesAmount.AcceptsReturn = true;
-			this.Ed_ExpensesAmount.DigitsCount = 2;
+			this.Ed_ExpensesAmount.DigitsCount = ((uint)(2u));
 			this.Ed_ExpensesAmount.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular);
 			this.Ed_ExpensesAmount.ForceNegativeValue = false;
 			this.Ed_ExpensesAmount.Increment = new decimal(new int[] {

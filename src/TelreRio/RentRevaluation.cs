@@ -167,7 +167,6 @@ namespace TelreRio
                 IndexQuarter.IndexType = IndexType;
                 IndexQuarter.Date = DateTime.Now;
                 IndexQuarter.FirstDate = Rent.Revaluation.GetLastDate(LeaseId, System.DateTime.MinValue).AddMonths(0);
-                IndexQuarter.RefreshComboBox();
 
                 ControlsState();
             }

@@ -152,7 +152,6 @@ namespace TelreRio
 		{
             // Never reset, so one call is enough for Close to report OK.
             RentCalled = true;
-            GroupBox_RentToCallList.Text = string.Format("Liste des loyers à appeler ({0})", RentToCallListCtrl.RowCount);
 		}
 
 		protected override void Dispose( bool disposing )

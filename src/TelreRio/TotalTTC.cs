@@ -53,7 +53,7 @@ namespace TelreRio
                         /// </summary>
                         public static new string ToString(bool _Alias, string _AliasName, TelreRio.Rent.Detail.Category.Type.Item _Category)
                         {
-                            // The All category produces an empty filter, so every lease detail
+                            // The None category produces an empty filter, so every lease detail
                             // counts. Any other category becomes an equality test on its integer
                             // value.
                             string expression = ((_Category != TelreRio.Rent.Detail.Category.Type.Item.None) ? "[RENTDETAIL].[Category]=" + Convert.ToInt32(_Category).ToString() : "");

@@ -1100,8 +1100,7 @@ namespace TelreRio
         //---------------------------------------------------------
         {
             // Starts the calculator by name, relying on the system path to find it.
-            try { System.Diagnostics.Process.Start("calc"); }
-            catch (Exception ex) { MessageBox.Show("La calculatrice n'a pas pu être lancée.\r\n\r\n" + ex.Message, "Calculatrice", MessageBoxButtons.OK, MessageBoxIcon.Exclamation); }
+            System.Diagnostics.Process.Start("calc");
         }
 
         //=========================================

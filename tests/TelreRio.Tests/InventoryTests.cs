@@ -1,9 +1,11 @@
 // Tests of the inventories' part: the list of the inventories (InventoryListCtrl) by year, type,
 // lease and lock; a lease's entry inventory entered in its window (EnterInventory, InventoryCtrl)
 // from the property's rooms, meters and keys; an exit inventory starting from the entry's
-// readings; a locked inventory shown read-only and not deletable; a new inventory without a lease
-// cannot be confirmed and leaves no row. New database in a temporary data folder.
+// readings; its printed sheet with one named line per item, key and meter; a locked inventory
+// shown read-only and not deletable; a new inventory without a lease cannot be confirmed and
+// leaves no row. New database in a temporary data folder.
 using System;
+using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
 using DataBaseLib;
@@ -183,6 +185,23 @@ namespace TelreRio.Tests
             Assert.True(Convert.ToBoolean(DB.Direct.GetField("INVENTORYDETAIL", "DG", Sink)));
             int Meter = DB.Command.GetId("INVENTORYMETER", "Id_Inventory=" + Exit + " AND Id_Ref=" + MeterId);
             Assert.Equal(140m, Convert.ToDecimal(DB.Direct.GetField("INVENTORYMETER", "MeterValue", Meter)));
+        }
+
+        [Fact]
+        public void TheInventorySheetHasOneNamedLineForEachItemKeyAndMeter()
+        {
+            int Id = EnterAndConfirm(AddLease(), Inventory.Type.Item.Entry, -1, null);
+            using (FastReport.Report Sheet = new FastReport.Report())
+            {
+                Reports.Inventory.Fich(Sheet, Id);
+                DataRowCollection Items = Sheet.GetDataSource("dsINVENTORYDETAIL").Table.Rows;
+                Assert.Equal(3, Items.Count);
+                Assert.Equal("Cuisine", Items[0]["LocationTitle"]);
+                Assert.Equal("Evier", Items[0]["ItemTitle"]);
+                Assert.Equal("Chambre", Items[2]["LocationTitle"]);
+                Assert.Equal("Porte", Assert.Single(Sheet.GetDataSource("dsINVENTORYKEY").Table.Select())["Title"]);
+                Assert.Equal("Eau froide", Assert.Single(Sheet.GetDataSource("dsINVENTORYMETER").Table.Select())["Title"]);
+            }
         }
 
         [Fact]

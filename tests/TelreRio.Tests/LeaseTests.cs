@@ -225,5 +225,19 @@ namespace TelreRio.Tests
             Assert.Contains("fait à Lyon en 3 exemplaires", Text);
             Assert.DoesNotContain("<Locataires_Denomination>", Text);
         }
+
+        [Fact]
+        public void TheIndexListGivesTheChangeOverAYearOfEachKnownQuarter()
+        {
+            AddRecord("RENTINDEX", "IndexType", Index.Type.Item.IRL, "IndexYear", 2023, "IndexQuarter", 1, "IndexValue", 138.61m);
+            AddRecord("RENTINDEX", "IndexType", Index.Type.Item.IRL, "IndexYear", 2024, "IndexQuarter", 1, "IndexValue", 143.46m);
+
+            using (IndexListCtrl List = new IndexListCtrl())
+            {
+                DataTable Rows = List.GetData();
+                Assert.Equal(3.50m, Convert.ToDecimal(Rows.Rows[0]["Rate"]));
+                Assert.Equal(DBNull.Value, Rows.Rows[1]["Rate"]);
+            }
+        }
     }
 }

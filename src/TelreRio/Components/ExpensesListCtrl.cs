@@ -54,7 +54,9 @@ namespace TelreRio.Components
             if (ExpenseTypeId != -1) Where.Add("[EXPENSES].[Id_ExpenseType]=" + ExpenseTypeId.ToString());
             if (Reference != null && Reference != "") Where.Add("[EXPENSES].[ExpenseRef] LIKE '%" + Reference.Replace("'", "''") + "%'");
 
-            if (AdjustementId != -1)
+            // A list whose checks pick the expenses of an adjustment lists those of AdjustementId,
+            // -1 (a new adjustment) being the expenses not adjusted yet.
+            if (AdjustementId != -1 || CheckBoxMenuOnly)
                 Where.Add("[EXPENSES].[Id_ExpenseAdjustement]=" + AdjustementId.ToString());
             else
             {

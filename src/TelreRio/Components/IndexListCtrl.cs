@@ -39,8 +39,11 @@ namespace TelreRio.Components
         protected override string SelectFrom()
         {
             return "SELECT [RENTINDEX].[Id], [RENTINDEX].[IndexYear], [RENTINDEX].[IndexQuarter], "
-                + "[RENTINDEX].[IndexQuarter] || CASE WHEN [RENTINDEX].[IndexQuarter]=1 THEN 'er' ELSE 'ème' END || ' trimestre ' || [RENTINDEX].[IndexYear] as QuarterDesc, "
-                + "[RENTINDEX].[IndexValue], [RENTINDEX].[Comment] FROM [RENTINDEX]";
+                + "[RENTINDEX].[IndexQuarter] || CASE WHEN [RENTINDEX].[IndexQuarter]=1 THEN 'er' ELSE 'ème' END || ' trimestre' as Period, "
+                + "[RENTINDEX].[IndexValue], [RENTINDEX].[Comment], "
+                // Change over a year: against the value of the same quarter the year before (none when it is not known).
+                + "ROUND(([RENTINDEX].[IndexValue] * 1.0 / (SELECT [P].[IndexValue] FROM [RENTINDEX] [P] WHERE [P].[IndexType]=[RENTINDEX].[IndexType] "
+                + "AND [P].[IndexQuarter]=[RENTINDEX].[IndexQuarter] AND [P].[IndexYear]=[RENTINDEX].[IndexYear]-1) - 1) * 100, 2) as Rate FROM [RENTINDEX]";
         }
 
         protected override List<string> Conditions()
@@ -54,10 +57,11 @@ namespace TelreRio.Components
 
         protected override void SetupColumns()
         {
-            Column("QuarterDesc", "Trimestre", "", 160);
+            Column("Period", "Trimestre", "", 160);
             Column("IndexYear", "Année", "", 60);
             Column("IndexQuarter", "Trimestre", "", 60);
             Column("IndexValue", "Valeur", "N2", 80);
+            Column("Rate", "Variation %", "N2", 80);
             Column("Comment", "Commentaire", "", 250);
         }
 

@@ -16,6 +16,7 @@ namespace TelreRio.Components
         private int _Quarter = 1;
         private int _Year = DateTime.Now.Year;
         private bool Filling;
+        private DateTime _Date = DateTime.Now, _FirstDate = DateTime.Now.AddYears(-1);
 
         //------------------------------------------------------------------------------------
         public IndexQuarter()
@@ -30,8 +31,9 @@ namespace TelreRio.Components
             };
         }
 
-        public DateTime Date { get; set; } = DateTime.Now;
-        public DateTime FirstDate { get; set; } = DateTime.Now.AddYears(-1);
+        /// <summary>The last and first dates of the quarters offered; once shown, the list follows them.</summary>
+        public DateTime Date { get { return _Date; } set { _Date = value; if (IsHandleCreated) RefreshComboBox(); } }
+        public DateTime FirstDate { get { return _FirstDate; } set { _FirstDate = value; if (IsHandleCreated) RefreshComboBox(); } }
         public Index.Type.Item IndexType { get; set; } = Index.Type.Item.IRL;
         public bool IndexValidOnly { get; set; }
         public bool ShowIndex { get; set; }

@@ -334,14 +334,14 @@ namespace TelreRio.Components
                   // This uses the Rank column's font set in CreateDataSet, not the Description
                   // font.
                   GfxLib.Draw.TextRectWithShadow(e.Graphics, Grid_List.Rows[e.RowIndex].Cells["Rank"].Value.ToString() + ".",
-                    GfxLib.Screen.Scale.Factor.ToFont(Grid_List.Columns["Rank"].DefaultCellStyle.Font ?? e.CellStyle.Font), System.Drawing.Color.Black,
+                    GfxLib.Screen.Scale.Factor.ToFont(Grid_List.Columns["Rank"].DefaultCellStyle.Font), System.Drawing.Color.Black,
                     System.Drawing.Color.FromArgb(30, 0, 0, 0), 0,
                     new System.Drawing.Rectangle(e.CellBounds.Left, e.CellBounds.Top, e.CellBounds.Width, e.CellBounds.Height),
                     System.Drawing.ContentAlignment.TopLeft, System.Drawing.Text.TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
 
                   // The text starts 20 scaled pixels in and is 50 narrower. This leaves room on
                   // the left for the rank and on the right for the attachment icon.
-                  GfxLib.Draw.TextRectWithShadow(e.Graphics, e.Value.ToString(), GfxLib.Screen.Scale.Factor.ToFont(Grid_List.Columns["Description"].DefaultCellStyle.Font ?? e.CellStyle.Font), System.Drawing.Color.Black,
+                  GfxLib.Draw.TextRectWithShadow(e.Graphics, e.Value.ToString(), GfxLib.Screen.Scale.Factor.ToFont(Grid_List.Columns["Description"].DefaultCellStyle.Font), System.Drawing.Color.Black,
                     System.Drawing.Color.FromArgb(30, 0, 0, 0), 0,
                     new System.Drawing.Rectangle(e.CellBounds.Left + GfxLib.Screen.Scale.Factor.ToInt(20), e.CellBounds.Top, e.CellBounds.Width - GfxLib.Screen.Scale.Factor.ToInt(50), e.CellBounds.Height),
                     System.Drawing.ContentAlignment.TopLeft, System.Drawing.Text.TextRenderingHint.ClearTypeGridFit, StringTrimming.EllipsisCharacter);
@@ -472,7 +472,7 @@ namespace TelreRio.Components
               // Painting also takes 50 from the cell width, so the wrap matches while the
               // Description column spans the control.
               int NewSize = GfxLib.Misc.GetTextHeight(Grid_List.Rows[RowNr].Cells["Description"].Value.ToString(),
-                                                      Grid_List.Columns["Description"].DefaultCellStyle.Font ?? Grid_List.DefaultCellStyle.Font, Width - GfxLib.Screen.Scale.Factor.ToInt(50));
+                                                      Grid_List.Columns["Description"].DefaultCellStyle.Font, Width - GfxLib.Screen.Scale.Factor.ToInt(50));
               // The row height never drops below 40 scaled pixels. At a factor of 1, a text height
               // of 30 gives 40, and a text height of 72 gives 72.
               if (NewSize > GfxLib.Screen.Scale.Factor.ToInt(40)) Grid_List.Rows[RowNr].Height = NewSize; else Grid_List.Rows[RowNr].Height = GfxLib.Screen.Scale.Factor.ToInt(40);

@@ -387,8 +387,6 @@ namespace TelreRio.Components
 			{
 				SelectionChanged(this, e);
 			}
-			// Text follows the selection: watchers of TextChanged (mandatory field marks) see it.
-			OnTextChanged(e);
 		}
 		#endregion
 

@@ -83,7 +83,8 @@ namespace TelreRio.Components
             {
                 int Next = NeighbourId(_Id);
                 Property.Description.Meter.Type.Delete(_Id);
-                RefreshList(Next);
+                // When the deletion was refused (type in use) the type is still there and stays selected.
+                RefreshList(DataBaseLib.DB.Command.IdExist("PROPERTYDESCMETERTYPE", _Id) ? _Id : Next);
             }
         }
 

@@ -137,6 +137,12 @@ namespace TelreRio.Components
 
         protected override string DefaultOrderBy() { return "[RENT].[CallDate] DESC, [RENT].[Id] DESC"; }
 
+        protected override string YearsSql()
+        {
+            string Field = YearPeriod ? "[YearPeriod]" : "strftime('%Y',[CallDate])";
+            return "SELECT MIN(" + Field + "), MAX(" + Field + ") FROM [RENT] WHERE [Id_File]=@File";
+        }
+
         protected override void SetupColumns()
         {
             if (Table != null && Table.Columns.Contains("TenantPropertyOwner") == false)

@@ -50,17 +50,22 @@ namespace TelreRio.Components
 
         protected override string DefaultOrderBy() { return "[RENTREVALUATION].[RevaluationDate] DESC"; }
 
+        protected override string YearsSql() { return "SELECT MIN(strftime('%Y',[RevaluationDate])), MAX(strftime('%Y',[RevaluationDate])) FROM [RENTREVALUATION] WHERE [Id_File]=@File"; }
+
         protected override void SetupColumns()
         {
             Column("RevaluationDate", "Date", "d", 80);
             Column("LeaseRef", "Bail", "", 70);
             Column("PropertyDesc", "Bien", "", 180);
+            Column("OwnerDesc", "Propriétaire", "", 150);
             Column("OldRentAmount", "Ancien loyer", "C2", 90);
             Column("NewRentAmount", "Nouveau loyer", "C2", 90);
             Column("OldRentIndex", "Ancien indice", "N2", 80);
             Column("NewRentIndex", "Nouvel indice", "N2", 80);
             Column("EvolutionRate", "Évolution %", "N2", 70);
             Column("Comment", "Indice de référence", "", 200);
+            // With no columns chosen (the journal window), those of the journal.
+            if (VisibleColumns == null || VisibleColumns.Length == 0) DataBaseLib.DataGrid.VisibleColumns(Grid_List, new string[] { "RevaluationDate", "LeaseRef", "PropertyDesc", "OwnerDesc", "OldRentAmount", "NewRentAmount", "OldRentIndex", "NewRentIndex", "EvolutionRate", "Comment" });
         }
 
         protected override void OnRefreshed()

@@ -60,11 +60,13 @@ namespace TelreRio.Components
             Result.Columns.Add("Id", typeof(int));
             Result.Columns.Add("Check", typeof(bool));
             Result.Columns.Add("Title", typeof(string));
-            Result.Columns.Add("OldAmount", typeof(decimal));
-            Result.Columns.Add("OldIndex", typeof(decimal));
+            Result.Columns.Add("LastDateStr", typeof(string));
+            Result.Columns.Add("NextDateStr", typeof(string));
+            Result.Columns.Add("RentTotalTTC", typeof(decimal));
+            Result.Columns.Add("BaseIndexStr", typeof(decimal));
             Result.Columns.Add("NewIndex", typeof(decimal));
-            Result.Columns.Add("NewAmount", typeof(decimal));
-            Result.Columns.Add("EvolutionRate", typeof(decimal));
+            Result.Columns.Add("RevaluationRentStr", typeof(decimal));
+            Result.Columns.Add("EvolutionRateStr", typeof(decimal));
             if (LeaseId == -1) return Result;
             decimal Base = BaseIndex();
             DataBaseLib.DB.QueryDataSet Query = new DataBaseLib.DB.QueryDataSet();
@@ -76,7 +78,8 @@ namespace TelreRio.Components
             {
                 decimal Amount = Convert.ToDecimal(Row["Amount"]);
                 decimal New = NewAmount(Amount, Base, RevaluationIndex);
-                Result.Rows.Add(Convert.ToInt32(Row["Id"]), Base > 0 && RevaluationIndex > 0, Row["Title"].ToString(), Amount, Base, RevaluationIndex, New,
+                Result.Rows.Add(Convert.ToInt32(Row["Id"]), Base > 0 && RevaluationIndex > 0, Row["Title"].ToString(),
+                    Rent.Revaluation.GetLastStringDate(LeaseId, DateTime.MinValue), Rent.Revaluation.GetNextStringDate(LeaseId, DateTime.MinValue), Amount, Base, RevaluationIndex, New,
                     Amount != 0 ? Math.Round((New - Amount) / Amount * 100, 2) : 0m);
             }
             Query.Dispose();
@@ -88,11 +91,13 @@ namespace TelreRio.Components
             foreach (DataGridViewColumn Col in Grid_List.Columns) Col.ReadOnly = Col.Name != "Check";
             Column("Check", "", "", 30);
             Column("Title", "Loyer", "", 220);
-            Column("OldAmount", "Ancien loyer", "C2", 90);
-            Column("OldIndex", "Ancien indice", "N2", 80);
-            Column("NewIndex", "Nouvel indice", "N2", 80);
-            Column("NewAmount", "Nouveau loyer", "C2", 90);
-            Column("EvolutionRate", "Évolution %", "N2", 70);
+            Column("LastDateStr", "Dernière révision", "", 80);
+            Column("NextDateStr", "Prochaine révision", "", 80);
+            Column("RentTotalTTC", "Ancien loyer", "C2", 80);
+            Column("BaseIndexStr", "Ancien indice", "N2", 70);
+            Column("NewIndex", "Nouvel indice", "N2", 70);
+            Column("RevaluationRentStr", "Nouveau loyer", "C2", 80);
+            Column("EvolutionRateStr", "Évolution %", "N2", 70);
         }
 
         private void SetChecks(bool _Value)
@@ -116,10 +121,10 @@ namespace TelreRio.Components
             foreach (DataRow Row in Table.Rows)
             {
                 if (!Convert.ToBoolean(Row["Check"])) continue;
-                DataBaseLib.DB.Direct.SetField("RENTDETAIL", "Amount", Convert.ToInt32(Row["Id"]), Convert.ToDecimal(Row["NewAmount"]));
-                OldTotal += Convert.ToDecimal(Row["OldAmount"]);
-                NewTotal += Convert.ToDecimal(Row["NewAmount"]);
-                OldIndex = Convert.ToDecimal(Row["OldIndex"]);
+                DataBaseLib.DB.Direct.SetField("RENTDETAIL", "Amount", Convert.ToInt32(Row["Id"]), Convert.ToDecimal(Row["RevaluationRentStr"]));
+                OldTotal += Convert.ToDecimal(Row["RentTotalTTC"]);
+                NewTotal += Convert.ToDecimal(Row["RevaluationRentStr"]);
+                OldIndex = Convert.ToDecimal(Row["BaseIndexStr"]);
                 Count++;
             }
             if (Count == 0) return 0;

@@ -1,12 +1,13 @@
 // RentsListCtrlBase: the grid shared by the lists of rent calls, rents to call, rent details,
 // payments, accounts, reminders, indexes and revaluations. It runs the list's SELECT on the open
 // file (AppLib.AppData.Id_File) with the keyword search, the saved filter, the sort and the year
-// of the caller, shows the rows in a DataGridView, and wires the buttons and menu items the
-// window hands over (ControlAdd, ControlEdit, ...) to the list's actions.
+// of the caller (or of its year tabs), shows the rows in a DataGridView, and wires the buttons
+// and menu items the window hands over (ControlAdd, ControlEdit, ...) to the list's actions.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Data.SQLite;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
@@ -50,6 +51,7 @@ namespace TelreRio.Components
 
         protected CustomGrid.ModDataGridView Grid_List;
         protected ContextMenuStrip Menu_List;
+        private FlowLayoutPanel Pan_Years;
         protected DataTable Table;
         private List<ListAction> Actions = new List<ListAction>();
         private bool Created;
@@ -79,7 +81,13 @@ namespace TelreRio.Components
             Menu_List = new ContextMenuStrip();
             Menu_List.Opening += (s, e) => { UpdateActions(); e.Cancel = !ShowContextMenuStrip || Menu_List.Items.Count == 0; };
             Grid_List.ContextMenuStrip = Menu_List;
+            Pan_Years = new FlowLayoutPanel();
+            Pan_Years.Dock = DockStyle.Top;
+            Pan_Years.Height = 26;
+            Pan_Years.Visible = false;
+            Pan_Years.WrapContents = false;
             Controls.Add(Grid_List);
+            Controls.Add(Pan_Years);
         }
 
         #region Properties
@@ -218,7 +226,47 @@ namespace TelreRio.Components
             FormatColumns();
             if (_SelectId != -1) DataBaseLib.DataGrid.MoveToIndex(Grid_List, _SelectId);
             UpdateActions();
+            FillYears();
             OnRefreshed();
+        }
+
+        //------------------------------------------------------------------------------------
+        /// <summary>SELECT of the first and last years of the list's rows in the open file (@File), "" for those of its leases.</summary>
+        protected virtual string YearsSql() { return ""; }
+
+        /// <summary>With YearsTabsVisible and a year chosen: one button a year, from the first to the last
+        /// year of the list's rows (this year and the chosen one within); a click lists that year.</summary>
+        private void FillYears()
+        {
+            Pan_Years.Visible = YearsTabsVisible && Year > 0;
+            if (!Pan_Years.Visible) return;
+            int FirstYear = Math.Min(DateTime.Now.Year, Year), LastYear = Math.Max(DateTime.Now.Year, Year);
+            string Sql = YearsSql() != "" ? YearsSql() : "SELECT MIN(strftime('%Y', [Contract_Date])), NULL FROM [LEASE] WHERE [Id_File]=@File";
+            using (SQLiteCommand Cmd = new SQLiteCommand(Sql, DataBaseLib.DB.Connection.DBConnection))
+            {
+                Cmd.Parameters.Add(new SQLiteParameter("@File", AppLib.AppData.Id_File));
+                using (SQLiteDataReader Reader = Cmd.ExecuteReader())
+                    if (Reader.Read())
+                    {
+                        if (!Reader.IsDBNull(0)) FirstYear = Math.Min(FirstYear, Convert.ToInt32(Reader.GetValue(0)));
+                        if (!Reader.IsDBNull(1)) LastYear = Math.Max(LastYear, Convert.ToInt32(Reader.GetValue(1)));
+                    }
+            }
+            if (Pan_Years.Controls.Count != LastYear - FirstYear + 1 || (int)Pan_Years.Controls[0].Tag != FirstYear)
+            {
+                Pan_Years.Controls.Clear();
+                for (int Y = FirstYear; Y <= LastYear; Y++)
+                {
+                    RadioButton Btn = new RadioButton();
+                    Btn.Appearance = Appearance.Button;
+                    Btn.AutoSize = true;
+                    Btn.Text = Y.ToString();
+                    Btn.Tag = Y;
+                    Btn.CheckedChanged += (s, e) => { RadioButton R = (RadioButton)s; if (R.Checked && (int)R.Tag != Year) { Year = (int)R.Tag; RefreshList(-1); } };
+                    Pan_Years.Controls.Add(Btn);
+                }
+            }
+            foreach (RadioButton Btn in Pan_Years.Controls) Btn.Checked = (int)Btn.Tag == Year;
         }
 
         //------------------------------------------------------------------------------------

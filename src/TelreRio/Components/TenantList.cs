@@ -266,7 +266,6 @@ namespace TelreRio.Components
             ControlReportAccountState.Enabled = Selected;
 
             Link(ControlArchive, ControlArchiveState);
-            Link(ControlUnArchive, ControlUnArchiveState);
 
             Link(ControlPrintRentCall, ControlReportRentCallState);
             Link(ControlPrintRentToCall, ControlReportRentToCallState);
@@ -338,8 +337,9 @@ namespace TelreRio.Components
         // Linked controls: their Click runs the action, and they follow the states above.
         private Control _ControlArchive = null;
         public Control ControlArchive { get { return _ControlArchive; } set { _ControlArchive = value; if (value != null) value.Click += new EventHandler(Menu_Archive_Click); } }
-        private Control _ControlUnArchive = null;
-        public Control ControlUnArchive { get { return _ControlUnArchive; } set { _ControlUnArchive = value; if (value != null) value.Click += new EventHandler(Menu_UnArchive_Click); } }
+        // The tenant list window hands its delete button here: it keeps deleting, and unarchiving
+        // stays in the list's menu.
+        public Control ControlUnArchive { get; set; }
 
         private ToolStripMenuItem _ControlPrintRentCall = null;
         public ToolStripMenuItem ControlPrintRentCall { get { return _ControlPrintRentCall; } set { _ControlPrintRentCall = value; if (value != null) value.Click += new EventHandler(Menu_Report_RentCall_Click); } }
