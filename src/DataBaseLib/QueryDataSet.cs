@@ -13,6 +13,17 @@ namespace DataBaseLib
 {
     public partial class DB
     {
+        /// <summary>
+        /// "_Column IN (...)" of the _IdField values of _Rows: the rows a list shows, for the given
+        /// reports that take their condition as text.
+        /// </summary>
+        public static string IdsCondition(string _Column, DataTable _Rows, string _IdField = "Id")
+        {
+            List<string> Ids = new List<string>();
+            foreach (DataRow Row in _Rows.Rows) Ids.Add(ToInt(Row[_IdField], -1).ToString());
+            return _Column + " IN (" + string.Join(",", Ids) + ")";
+        }
+
         public class QueryDataSet : IDisposable
         {
             //------------------------------------------------------------------------------------
@@ -29,6 +40,8 @@ namespace DataBaseLib
 
             public TSql Sql = new TSql();
             public DataSet DataSet = new DataSet();
+            /// <summary>Values of the @names the SQL holds, bound each time it runs (see Param).</summary>
+            public Dictionary<string, object> Parameters = new Dictionary<string, object>();
 
             private int FPos = 0;
             private bool FActive = false;
@@ -43,6 +56,13 @@ namespace DataBaseLib
             public QueryDataSet(string _Sql)
             {
                 Sql.Lines.Add(_Sql);
+            }
+
+            /// <summary>Keeps _Value for the name _Name and gives back _Name, to write in the SQL in its place.</summary>
+            public string Param(string _Name, object _Value)
+            {
+                Parameters[_Name] = _Value;
+                return _Name;
             }
 
             private DataTable Table
@@ -70,7 +90,10 @@ namespace DataBaseLib
                 Table.Rows.Clear();
                 using (SQLiteCommand Cmd = new SQLiteCommand(Sql.Text, Connection.DBConnection))
                 using (SQLiteDataAdapter Adapter = new SQLiteDataAdapter(Cmd))
+                {
+                    foreach (KeyValuePair<string, object> Parameter in Parameters) Cmd.Parameters.AddWithValue(Parameter.Key, Parameter.Value);
                     Adapter.Fill(Table);
+                }
                 Table.AcceptChanges();
                 FPos = 0;
                 FEof = Table.Rows.Count == 0;

@@ -518,6 +518,7 @@ namespace TelreRio.Components
             List<int> Years = new List<int>();
             using (DB.QueryDataSet Query = new DB.QueryDataSet())
             {
+                Query.Parameters = Query_List.Parameters;
                 // The list's own query (its column aliases serve the conditions), with the date added.
                 string Select = SelectSql();
                 Select = Select.Insert(TopFromIndex(Select), ", " + Date + " AS [YearTabDate]");

@@ -155,11 +155,11 @@ namespace TelreRio.Components
         /// </summary>
         public string GetWhereQuery()
         {
-            string l_WhereQuery = "WHERE [" + TableName + "].[Id_File]=" + AppLib.AppData.Id_File.ToString() + StateFilter();
+            string l_WhereQuery = "WHERE [" + TableName + "].[Id_File]=" + Query_List.Param("@Id_File", AppLib.AppData.Id_File) + StateFilter();
 
             // Filtre alphabétique
             if (!string.IsNullOrEmpty(AlphaCharFilter))
-                l_WhereQuery += " AND " + AlphaExpression + " LIKE '" + AlphaCharFilter.Replace("'", "''") + "%'";
+                l_WhereQuery += " AND " + AlphaExpression + " LIKE " + Query_List.Param("@Alpha", AlphaCharFilter + "%");
 
             // Mots clés
             string l_KeywordLine = KeywordFilter(this.XmlDataBaseFieldsModel, KeyWordFieldsList ?? CommonLib.DataList.GetDefaultColumnsXml(DefaultKeywordFields), SearchKeyWord);

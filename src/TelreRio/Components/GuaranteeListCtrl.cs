@@ -120,15 +120,15 @@ namespace TelreRio.Components
         protected override List<string> Conditions()
         {
             List<string> Where = new List<string>();
-            Where.Add("[GUARANTEE].[Id_File]=" + AppLib.AppData.Id_File.ToString());
-            if (Linked) Where.Add("[L_GUARANTEE].[Id_Ref]=" + RefId.ToString());
+            Where.Add("[GUARANTEE].[Id_File]=" + Query_List.Param("@Id_File", AppLib.AppData.Id_File));
+            if (Linked) Where.Add("[L_GUARANTEE].[Id_Ref]=" + Query_List.Param("@RefId", RefId));
             switch (_ShowStates)
             {
                 case RecordStates.Active: Where.Add("COALESCE([GUARANTEE].[Archived],0)=0"); break;
                 case RecordStates.Archived: Where.Add("[GUARANTEE].[Archived]=1"); break;
             }
             if (!string.IsNullOrEmpty(AlphaCharFilter))
-                Where.Add(Sql.Expression.Guarantee.Desc.ToString(false) + " LIKE '" + AlphaCharFilter.Replace("'", "''") + "%'");
+                Where.Add(Sql.Expression.Guarantee.Desc.ToString(false) + " LIKE " + Query_List.Param("@Alpha", AlphaCharFilter + "%"));
             return Where;
         }
 
@@ -245,7 +245,7 @@ namespace TelreRio.Components
 
         protected override void DoPrintList()
         {
-            Reports.Guarantee.List(GetWhere(), DefaultOrderBy());
+            Reports.Guarantee.List(DataBaseLib.DB.IdsCondition("[GUARANTEE].[Id]", Query_List.DataSet.Tables[0], "Id_Guarantee"), DefaultOrderBy());
         }
 
         protected override void DoPrintFich(int _Id)

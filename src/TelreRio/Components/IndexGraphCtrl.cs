@@ -49,7 +49,7 @@ namespace TelreRio.Components
             if (DesignMode || !DataBaseLib.DB.Connection.DBIsOpen()) return;
             Points.Clear();
             DataBaseLib.DB.QueryDataSet Query = new DataBaseLib.DB.QueryDataSet();
-            Query.Sql.Lines.Add("SELECT [IndexYear], [IndexQuarter], [IndexValue] FROM [RENTINDEX] WHERE [IndexType]=" + Convert.ToInt32(IndexType).ToString() + " ORDER BY [IndexYear], [IndexQuarter]");
+            Query.Sql.Lines.Add("SELECT [IndexYear], [IndexQuarter], [IndexValue] FROM [RENTINDEX] WHERE [IndexType]=" + Query.Param("@IndexType", Convert.ToInt32(IndexType)) + " ORDER BY [IndexYear], [IndexQuarter]");
             Query.Open();
             foreach (DataRow Row in Query.DataSet.Tables[0].Rows)
                 Points.Add(new KeyValuePair<string, double>("T" + Row["IndexQuarter"] + " " + Row["IndexYear"], Convert.ToDouble(Row["IndexValue"])));

@@ -93,12 +93,12 @@ namespace TelreRio.Components
         protected override List<string> Conditions()
         {
             List<string> Where = new List<string>();
-            Where.Add("[INVENTORY].[Id_File]=" + AppLib.AppData.Id_File.ToString());
-            if (RefId != -1) Where.Add("[INVENTORY].[Id_Ref]=" + RefId.ToString());
-            if (PropertyId != -1) Where.Add("[" + RefTable + "].[Id_Property]=" + PropertyId.ToString());
-            if (OwnerId != -1) Where.Add("[PROPERTY].[Id_Owner]=" + OwnerId.ToString());
-            if (TenantId != -1) Where.Add("[INVENTORY].[Id_Ref] IN (SELECT " + (Manager ? "[Id_Lease] FROM [LEASETENANTSLIST]" : "[Id_Contract] FROM [CONTRACTTENANTSLIST]") + " WHERE [Id_Tenant]=" + TenantId.ToString() + ")");
-            if (Type != TelreRio.Inventory.Type.Item.None) Where.Add("[INVENTORY].[InventoryType]=" + Convert.ToInt32(Type).ToString());
+            Where.Add("[INVENTORY].[Id_File]=" + Query_List.Param("@Id_File", AppLib.AppData.Id_File));
+            if (RefId != -1) Where.Add("[INVENTORY].[Id_Ref]=" + Query_List.Param("@RefId", RefId));
+            if (PropertyId != -1) Where.Add("[" + RefTable + "].[Id_Property]=" + Query_List.Param("@PropertyId", PropertyId));
+            if (OwnerId != -1) Where.Add("[PROPERTY].[Id_Owner]=" + Query_List.Param("@OwnerId", OwnerId));
+            if (TenantId != -1) Where.Add("[INVENTORY].[Id_Ref] IN (SELECT " + (Manager ? "[Id_Lease] FROM [LEASETENANTSLIST]" : "[Id_Contract] FROM [CONTRACTTENANTSLIST]") + " WHERE [Id_Tenant]=" + Query_List.Param("@TenantId", TenantId) + ")");
+            if (Type != TelreRio.Inventory.Type.Item.None) Where.Add("[INVENTORY].[InventoryType]=" + Query_List.Param("@Type", Convert.ToInt32(Type)));
             switch (LockState)
             {
                 case CommonType.Logical.Item.Yes: Where.Add("[INVENTORY].[InventoryLocked]=1"); break;
@@ -221,7 +221,7 @@ namespace TelreRio.Components
 
         protected override void DoPrintList()
         {
-            Reports.Inventory.List(GetWhere(), DefaultOrderBy());
+            Reports.Inventory.List(DataBaseLib.DB.IdsCondition("[INVENTORY].[Id]", Query_List.DataSet.Tables[0]), DefaultOrderBy());
         }
 
         protected override void Refreshed()

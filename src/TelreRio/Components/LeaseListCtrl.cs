@@ -8,7 +8,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using System.Data.SQLite;
 using System.Drawing;
 using System.Windows.Forms;
 using AppLib;
@@ -247,16 +246,16 @@ namespace TelreRio.Components
         /// The WHERE condition of the list: the open file, the state, the owner / tenant /
         /// property / guarantee, the year and the caller's SqlExpression.
         /// </summary>
-        public string GetWhereExpression()
+        public string GetWhereExpression(DataBaseLib.DB.QueryDataSet _Query)
         {
             List<string> Where = new List<string>();
-            Where.Add("[LEASE].[Id_File]=" + AppData.Id_File.ToString());
+            Where.Add("[LEASE].[Id_File]=" + _Query.Param("@Id_File", AppData.Id_File));
             if (State == LeaseListState.Current) Where.Add("[LEASE].[Closed]=0");
             else if (State == LeaseListState.Closed) Where.Add("[LEASE].[Closed]=1");
-            if (TenantId != -1) Where.Add("[LEASE].[Id] IN (SELECT [Id_Lease] FROM [LEASETENANTSLIST] WHERE [Id_Tenant]=" + TenantId.ToString() + ")");
-            if (PropertyId != -1) Where.Add("[LEASE].[Id_Property]=" + PropertyId.ToString());
-            if (OwnerId != -1) Where.Add("[PROPERTY].[Id_Owner]=" + OwnerId.ToString());
-            if (GuaranteeId != -1) Where.Add("[LEASE].[Id] IN (SELECT [Id_Ref] FROM [L_GUARANTEE] WHERE [Id_Guarantee]=" + GuaranteeId.ToString() + ")");
+            if (TenantId != -1) Where.Add("[LEASE].[Id] IN (SELECT [Id_Lease] FROM [LEASETENANTSLIST] WHERE [Id_Tenant]=" + _Query.Param("@TenantId", TenantId) + ")");
+            if (PropertyId != -1) Where.Add("[LEASE].[Id_Property]=" + _Query.Param("@PropertyId", PropertyId));
+            if (OwnerId != -1) Where.Add("[PROPERTY].[Id_Owner]=" + _Query.Param("@OwnerId", OwnerId));
+            if (GuaranteeId != -1) Where.Add("[LEASE].[Id] IN (SELECT [Id_Ref] FROM [L_GUARANTEE] WHERE [Id_Guarantee]=" + _Query.Param("@GuaranteeId", GuaranteeId) + ")");
             if (YearPeriod && _Year > 0)
             {
                 // A lease belongs to a year when it started before its end and, if closed, left after its start.
@@ -271,13 +270,12 @@ namespace TelreRio.Components
         /// <summary>The listed rows: one a lease, with the descriptions the columns show.</summary>
         public DataTable LoadTable()
         {
-            string Sql = TelreRio.Sql.Expression.Lease.Command.Select.ToString() + " " +
+            DataBaseLib.DB.QueryDataSet Query = new DataBaseLib.DB.QueryDataSet();
+            Query.Sql.Lines.Add(TelreRio.Sql.Expression.Lease.Command.Select.ToString() + " " +
                 TelreRio.Sql.Expression.Lease.Command.From.ToString() +
-                " WHERE " + GetWhereExpression() + " ORDER BY [LEASE].[Code]";
-            DataTable Result = new DataTable();
-            using (SQLiteCommand Cmd = new SQLiteCommand(Sql, DataBaseLib.DB.Connection.DBConnection))
-            using (SQLiteDataAdapter Adapter = new SQLiteDataAdapter(Cmd))
-                Adapter.Fill(Result);
+                " WHERE " + GetWhereExpression(Query) + " ORDER BY [LEASE].[Code]");
+            Query.Open();
+            DataTable Result = Query.DataSet.Tables[0];
 
             // Joined descriptions shown by the lists of the tenant, property, owner and lease windows.
             Result.Columns.Add("Tag", typeof(string));
@@ -476,7 +474,7 @@ namespace TelreRio.Components
 
         #region Reports
         //----------------------------------------------------------------------------------------
-        private void ReportList() { Reports.Lease.List(GetWhereExpression(), ""); }
+        private void ReportList() { Reports.Lease.List(DataBaseLib.DB.IdsCondition("[LEASE].[Id]", Table), ""); }
         private void ReportFich() { int Id = GetId(); if (Id != -1) Reports.Lease.Fich(Id); }
         private void ReportContract() { int Id = GetId(); if (Id != -1) Reports.Lease.Contract(Id); }
         private void ReportRentCall() { int Id = GetId(); if (Id != -1) Reports.Rent.List("[LEASE].[Id]=" + Id.ToString()); }

@@ -218,15 +218,15 @@ namespace TelreRio.Components
         protected override string WhereLine()
         {
             List<string> Where = new List<string>();
-            Where.Add("[PROPERTY].[Id_File]=" + AppLib.AppData.Id_File.ToString());
+            Where.Add("[PROPERTY].[Id_File]=" + Query_List.Param("@Id_File", AppLib.AppData.Id_File));
             if (ShowStates == RecordStates.Active) Where.Add("COALESCE([PROPERTY].[Archived],0)=0");
             if (ShowStates == RecordStates.Archived) Where.Add("[PROPERTY].[Archived]=1");
-            if (OwnerId != -1) Where.Add("[PROPERTY].[Id_Owner]=" + OwnerId.ToString());
-            if (PropertyType != Property.Type.Item.None) Where.Add("[PROPERTY].[PropertyType]=" + ((int)PropertyType).ToString());
-            if (PropertyRoomCount > 0) Where.Add("[PROPERTY].[RoomCount]=" + PropertyRoomCount.ToString());
-            if (!string.IsNullOrEmpty(PropertyCity)) Where.Add("[PROPERTY].[City]='" + PropertyCity.Replace("'", "''") + "'");
+            if (OwnerId != -1) Where.Add("[PROPERTY].[Id_Owner]=" + Query_List.Param("@OwnerId", OwnerId));
+            if (PropertyType != Property.Type.Item.None) Where.Add("[PROPERTY].[PropertyType]=" + Query_List.Param("@PropertyType", (int)PropertyType));
+            if (PropertyRoomCount > 0) Where.Add("[PROPERTY].[RoomCount]=" + Query_List.Param("@RoomCount", PropertyRoomCount));
+            if (!string.IsNullOrEmpty(PropertyCity)) Where.Add("[PROPERTY].[City]=" + Query_List.Param("@City", PropertyCity));
             if (!string.IsNullOrEmpty(AlphaCharFilter))
-                Where.Add("[PROPERTY].[" + AlphaCharFilterField + "] LIKE '" + AlphaCharFilter.Replace("'", "''") + "%'");
+                Where.Add("[PROPERTY].[" + AlphaCharFilterField + "] LIKE " + Query_List.Param("@Alpha", AlphaCharFilter + "%"));
             if (!string.IsNullOrEmpty(SqlExpression)) Where.Add("(" + SqlExpression + ")");
             foreach (string Filter in new string[] { FilteredListCtrl.QueryFilter(XmlDataBaseFieldsModel, QueryList), FilteredListCtrl.KeywordFilter(XmlDataBaseFieldsModel, KeyWordFieldsList, SearchKeyWord) })
                 if (Filter != "") Where.Add(Filter);
@@ -359,7 +359,7 @@ namespace TelreRio.Components
 
         private void Report_List_Click(object sender, EventArgs e)
         {
-            Reports.Property.List(GetSqlWhereLine().Substring("WHERE ".Length), "");
+            Reports.Property.List(DataBaseLib.DB.IdsCondition("[PROPERTY].[Id]", Query_List.DataSet.Tables[0]), "");
         }
         private void Report_Fich_Click(object sender, EventArgs e) { if (GetId() != -1) Reports.Property.Fich(GetId()); }
         private void Report_Description_Click(object sender, EventArgs e) { if (GetId() != -1) Reports.Property.Description.Fich(GetId()); }

@@ -56,7 +56,6 @@ namespace TelreRio.Components
             Where.Add(FileCondition("RENTDETAIL"));
             Where.Add("[RENTDETAIL].[Id_Ref]=" + RefId.ToString());
             Where.Add("[RENTDETAIL].[DetailType]=" + Convert.ToInt32(DetailType).ToString());
-            if (!string.IsNullOrEmpty(AlphaCharFilter)) Where.Add("[RENTDETAIL].[Title] LIKE '" + AlphaCharFilter.Replace("'", "''") + "%'");
             return Where;
         }
 

@@ -136,7 +136,7 @@ namespace TelreRio.Components
         public string GetWhereExpression()
         {
             List<string> Where = new List<string>();
-            Where.Add("[LEASE].[Id_File]=" + AppData.Id_File.ToString());
+            Where.Add("[LEASE].[Id_File]=@Id_File");
             if (!AddClosedLease) Where.Add("[LEASE].[Closed]=0");
             if (ActiveOnly && Date.Ticks != 0)
             {
@@ -154,7 +154,7 @@ namespace TelreRio.Components
                 TelreRio.Sql.Expression.Lease.Tenant.Desc.ToString(true, "", "; ", true) +
                 " FROM LEASE LEFT JOIN PROPERTY ON [LEASE].[Id_Property] = [PROPERTY].[Id] WHERE " + GetWhereExpression() +
                 " ORDER BY [LEASE].[Code]";
-            using (SQLiteCommand Cmd = new SQLiteCommand(Sql, DataBaseLib.DB.Connection.DBConnection))
+            using (SQLiteCommand Cmd = new SQLiteCommand(Sql, DataBaseLib.DB.Connection.DBConnection) { Parameters = { new SQLiteParameter("@Id_File", AppData.Id_File) } })
             using (SQLiteDataReader Reader = Cmd.ExecuteReader())
             {
                 while (Reader.Read())
