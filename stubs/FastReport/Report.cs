@@ -268,7 +268,7 @@ namespace FastReport
 		}
 
 		//----------------------------------------------------------------------------------------
-		public object GetParameterValue(string _Name)
+		private object GetParameterValue(string _Name)
 		{
 			object value;
 			return _Parameters.TryGetValue(_Name, out value) ? value : null;

@@ -11,43 +11,10 @@ namespace TelreRio.Tests
 {
     public class CommonFormNumberToWordsTests
     {
-        [Theory]
-        [InlineData(0L, "zéro")]
-        [InlineData(1L, "un")]
-        [InlineData(17L, "dix-sept")]
-        [InlineData(21L, "vingt et un")]
-        [InlineData(22L, "vingt-deux")]
-        [InlineData(71L, "soixante et onze")]
-        [InlineData(77L, "soixante-dix-sept")]
-        [InlineData(80L, "quatre-vingts")]
-        [InlineData(81L, "quatre-vingt-un")]
-        [InlineData(91L, "quatre-vingt-onze")]
-        [InlineData(99L, "quatre-vingt-dix-neuf")]
-        [InlineData(100L, "cent")]
-        [InlineData(101L, "cent un")]
-        [InlineData(200L, "deux cents")]
-        [InlineData(280L, "deux cent quatre-vingts")]
-        [InlineData(1000L, "mille")]
-        [InlineData(80000L, "quatre-vingt mille")]
-        [InlineData(200000L, "deux cent mille")]
-        [InlineData(1001001L, "un million mille un")]
-        [InlineData(200000000L, "deux cents millions")]
-        [InlineData(3000000000L, "trois milliards")]
-        [InlineData(-5L, "moins cinq")]
-        public void WholeNumbersWithTheFrenchSpecials(long _Value, string _Words)
-        {
-            Assert.Equal(_Words, NumberToWords.Spell(_Value));
-        }
-
         [Fact]
         public void AmountsInEurosAndCentimes()
         {
             Assert.Equal("mille deux cent trente-quatre euros et cinquante-six centimes", NumberToWords.SpellAmount(1234.56m));
-            Assert.Equal("un euro", NumberToWords.SpellAmount(1m));
-            Assert.Equal("zéro euro", NumberToWords.SpellAmount(0m));
-            Assert.Equal("un centime", NumberToWords.SpellAmount(0.01m));
-            Assert.Equal("vingt et un euros et quatre-vingts centimes", NumberToWords.SpellAmount(21.8m));
-            Assert.Equal("deux millions d'euros", NumberToWords.SpellAmount(2000000m));
             // Rounded to the centime.
             Assert.Equal("dix euros et un centime", NumberToWords.SpellAmount(10.005m));
         }

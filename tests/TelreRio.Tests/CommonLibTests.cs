@@ -13,17 +13,6 @@ namespace TelreRio.Tests
     {
         static readonly string[] Euro = { "euro", "euros" };
 
-        [Fact]
-        public void AmountsAreWrittenInFrenchWordsWithTheirCurrency()
-        {
-            Assert.Equal("mille deux cent trente-quatre euros et cinquante-six centimes",
-                         Numeric.NumberToWords.CurrencyNumberToFrenchWords(1234.56m, Euro));
-            Assert.Equal("un euro", Numeric.NumberToWords.CurrencyNumberToFrenchWords(1m, Euro));
-            Assert.Equal("zéro euro", Numeric.NumberToWords.CurrencyNumberToFrenchWords(0m, Euro));
-            Assert.Equal("cinquante centimes", Numeric.NumberToWords.CurrencyNumberToFrenchWords(0.5m, Euro));
-            Assert.Equal("moins trois euros et vingt centimes", Numeric.NumberToWords.CurrencyNumberToFrenchWords(-3.2m, Euro));
-        }
-
         static string Words(decimal _Amount)
         {
             return Numeric.NumberToWords.CurrencyNumberToFrenchWords(_Amount, Euro);

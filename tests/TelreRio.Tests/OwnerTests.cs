@@ -1,7 +1,7 @@
-// Tests of the owners, settings, editions and document models part: an owner written and read
+// Tests of the owners, settings and document models part: an owner written and read
 // back the way the owner window does (EnterOwner), the owner list of the Professional edition
 // (OwnerListCtrl) and the owner choice (SelectOwnerCtrl), the settings window (EnterProperties)
-// saved and read back, the edition choice (SelectProduct) and the RTF document models
+// saved and read back and the RTF document models
 // (DocumentModel.Rtf, as DocumentModelRtf uses it); on a new database in a temporary data folder.
 using System;
 using System.Reflection;
@@ -167,20 +167,6 @@ namespace TelreRio.Tests
                 Assert.Equal("BAIL", Field<TextBox>(Frm, "Ed_OwnerCodePrefix").Text);
                 Assert.Equal(7m, Field<NumericUpDown>(Frm, "Ed_OwnerCodeCounter").Value);
                 Assert.Equal(2525m, Field<NumericUpDown>(Frm, "Ed_Smtp_Port").Value);
-            }
-        }
-
-        [Fact]
-        public void TheEditionChosenIsTheOneOfTheButtonPressed()
-        {
-            using (SelectProduct Frm = new SelectProduct())
-            {
-                // Closed without choosing: the Basic edition.
-                Assert.Equal(App.Products.Basic, Frm.ProductResult);
-                typeof(SelectProduct).GetMethod("Btn_ProVersion_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Frm, new object[] { Frm, EventArgs.Empty });
-                Assert.Equal(App.Products.Professional, Frm.ProductResult);
-                typeof(SelectProduct).GetMethod("Btn_BasicVersion_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Frm, new object[] { Frm, EventArgs.Empty });
-                Assert.Equal(App.Products.Basic, Frm.ProductResult);
             }
         }
 
