@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Data.SQLite;
 using AppLib;
 using CommonLib;
 using static DataBaseLib.DB;
@@ -159,12 +160,15 @@ namespace TelreRio {
 			Query_Payment.SetField("Mod_Date", DateTime.Now);
 		}
 
-		// Presets a new payment for AddPayment: its lease, the rent call (or other record) it
-		// settles, its kind, and for a rent call its title and the amount still due.
+		// Presets a new payment for AddPayment: its lease, its kind, the record it settles (the
+		// rent call, deposit, adjustment or expense _RefId, as the kind says) with its title and the
+		// amount still due on it. A deposit or adjustment payment given no record settles the one of
+		// the lease chosen.
 		protected void PresetAdd(int _LeaseId, int _RefId, Operation.Type.Item _OperationType, Dialog.AddPayment.Type _RefType) {
 			if (!Add) return;
-			if (_RefType == Dialog.AddPayment.Type.RentCall && _RefId != -1 && _LeaseId == -1) _LeaseId = Rent.GetLeaseId(_RefId);
-			Query_Payment.SetField("Id_Ref", _RefType == Dialog.AddPayment.Type.None ? -1 : _RefId);
+			bool OnLease = _OperationType == Operation.Type.Item.Guarantee || _OperationType == Operation.Type.Item.ExpensesAdjustement;
+			if (_RefType == Dialog.AddPayment.Type.None && !OnLease) _RefId = -1;
+			if (!OnLease && _OperationType != Operation.Type.Item.Expenses && _RefId != -1 && _LeaseId == -1) _LeaseId = Rent.GetLeaseId(_RefId);
 			if (_LeaseId != -1) { Query_Payment.SetField("Id_Lease", _LeaseId); SelectLeaseCtrl.Id = _LeaseId; }
 			if (_OperationType != Operation.Type.Item.None) {
 				PaymentOperationTypeCtrl.AddSubsidy = true;
@@ -174,11 +178,71 @@ namespace TelreRio {
 				PaymentOperationTypeCtrl.RefreshComboBox();
 				PaymentOperationTypeCtrl.Value = _OperationType;
 			}
-			if (_RefType == Dialog.AddPayment.Type.RentCall && _RefId != -1) {
-				Ed_Title.Text = "Règlement - " + Rent.Call.GetFormatedRef(_RefId);
-				Ed_Amount.Value = Rent.Calc.ToPayTTC(_RefId);
+			if (_RefId == -1) {
+				SelectLeaseCtrl.SelectionChanged += (s, e) => PresetLeaseRecord();
+				PaymentOperationTypeCtrl.Change += (s, e) => PresetLeaseRecord();
+				PresetLeaseRecord();
 			}
+			else PresetRef(_RefId, _OperationType);
 			ControlsState();
+		}
+
+		// A payment given no record: a deposit or adjustment payment settles the deposit or the
+		// adjustment of the chosen lease (the first one not paid in full, else the first one); any
+		// other kind none.
+		private void PresetLeaseRecord() {
+			Operation.Type.Item Type = PaymentOperationTypeCtrl.Value;
+			int RefId = -1;
+			if (SelectLeaseCtrl.Id != -1 && (Type == Operation.Type.Item.Guarantee || Type == Operation.Type.Item.ExpensesAdjustement)) {
+				bool Guarantee = Type == Operation.Type.Item.Guarantee;
+				string Select = "SELECT [Id] FROM " + (Guarantee ? "[DEPOSIT]" : "[EXPENSESADJUSTEMENT]") + " WHERE [Id_Lease]=@Id_Lease ORDER BY (" +
+				             (Guarantee ? TelreRio.Sql.Expression.Deposit.Balance.ToString(false) : TelreRio.Sql.Expression.Expenses.Adjustement.Balance.ToString(false)) + ")=0, [Id] LIMIT 1";
+				using (SQLiteCommand Cmd = new SQLiteCommand(Select, Connection.DBConnection)) {
+					Cmd.Parameters.AddWithValue("@Id_Lease", SelectLeaseCtrl.Id);
+					object Value = Cmd.ExecuteScalar();
+					if (Value != null && Value != DBNull.Value) RefId = Convert.ToInt32(Value);
+				}
+			}
+			PresetRef(RefId, Type);
+			ControlsState();
+		}
+
+		// The record _RefId the payment settles, its title and what remains to pay on it: the rent
+		// part, charges part or subsidy of a rent call, or all of it for no particular kind; a
+		// deposit; an adjustment; an expense.
+		private void PresetRef(int _RefId, Operation.Type.Item _OperationType) {
+			Query_Payment.SetField("Id_Ref", _RefId);
+			if (_RefId == -1) return;
+			switch (_OperationType) {
+				case Operation.Type.Item.Rent:
+					Ed_Title.Text = Rent.Call.Payment.Title.ToString(_RefId);
+					Ed_Amount.Value = Rent.Call.Calc.ToPay.RentPart.TotalTTC(_RefId);
+					break;
+				case Operation.Type.Item.ExpensesProvisions:
+					Ed_Title.Text = Rent.Call.Payment.ExpensesProvisions.Title.ToString(_RefId);
+					Ed_Amount.Value = Rent.Call.Calc.ToPay.ExpensesPart.TotalTTC(_RefId);
+					break;
+				case Operation.Type.Item.Subsidy:
+					Ed_Title.Text = Rent.Call.Payment.Subsidy.Title.ToString(_RefId);
+					Ed_Amount.Value = Rent.Call.Calc.ToPay.RentPart.Subsidy.TotalTTC(_RefId);
+					break;
+				case Operation.Type.Item.Guarantee:
+					Ed_Title.Text = "Règlement - " + Deposit.GetTitle(_RefId);
+					Ed_Amount.Value = Deposit.Calc.ToPay.TotalTTC(_RefId);
+					break;
+				case Operation.Type.Item.ExpensesAdjustement:
+					Ed_Title.Text = "Règlement - " + Expense.Adjustement.GetTitle(_RefId);
+					Ed_Amount.Value = Expense.Adjustement.GetBalanceAmount(_RefId);
+					break;
+				case Operation.Type.Item.Expenses:
+					Ed_Title.Text = "Règlement - " + Expense.GetTitle(_RefId);
+					Ed_Amount.Value = Expense.GetBalanceAmount(_RefId);
+					break;
+				default:
+					Ed_Title.Text = "Règlement - " + Rent.Call.GetFormatedRef(_RefId);
+					Ed_Amount.Value = Rent.Calc.ToPayTTC(_RefId);
+					break;
+			}
 		}
 
 		private void DateTime_PaymentDate_ValueChanged(object sender, EventArgs e) {

@@ -104,7 +104,8 @@ namespace TelreRio
             {
                 Lab_Result.Text = Ed_Code.Text.Trim() == "" ? "Aucun numéro saisi." : "Aucun avis d'échéance ne porte le numéro " + Ed_Code.Text.Trim() + ".";
             }
-            else if (Dialog.AddPayment.Show(LeaseId, RefId, Type))
+            // A rent notice's coupon pays the whole call, not one part of it.
+            else if (Dialog.AddPayment.Show(LeaseId, RefId, Type == Operation.Type.Item.Rent ? Operation.Type.Item.None : Type))
             {
                 Completed = true;
                 Lab_Result.Text = "Encaissement enregistré (avis n°" + Ed_Code.Text.Trim() + ").";

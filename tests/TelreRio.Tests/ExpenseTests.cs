@@ -54,6 +54,16 @@ namespace TelreRio.Tests
             return _List;
         }
 
+        // Chooses the lease _LeaseId in the payment window's list of leases, as the user does.
+        private static void ChooseLease(AddPayment _Dlg, int _LeaseId)
+        {
+            foreach (Control Panel in PaymentControl(_Dlg, "SelectLeaseCtrl").Controls)
+                foreach (Control List in Panel.Controls)
+                    if (List is ComboBox)
+                        foreach (SelectLeaseCtrl.DataObject Item in ((ComboBox)List).Items)
+                            if (Item.Id == _LeaseId) ((ComboBox)List).SelectedItem = Item;
+        }
+
         //------------------------------------------------------------------------------------
         [Fact]
         public void TheDepositListShowsTheDepositsOfTheYearAndTheirRefund()
@@ -94,6 +104,57 @@ namespace TelreRio.Tests
             Assert.Equal(-1, EnterDeposit.Save(-1, -1, "Dépôt", DateTime.Now, 500m, ""));
             Assert.Equal(-1, EnterDeposit.Save(-1, AddLease(), "Dépôt", DateTime.Now, 0m, ""));
             Assert.Equal(0, DB.Command.RecordCount("DEPOSIT"));
+        }
+
+        [Fact]
+        public void ADepositPaidFromTheMenuCountsForTheDepositOfTheLeaseChosen()
+        {
+            AddLease();
+            int LeaseId = AddLease();
+            int DepositId = EnterDeposit.Save(-1, LeaseId, "Dépôt de garantie", new DateTime(2024, 3, 1), 900m, "");
+
+            // Loyers > Encaisser un dépôt de garantie: no lease, no record; the user picks the lease.
+            using (AddPayment Dlg = OpenPayment(-1, -1, Operation.Type.Item.Guarantee))
+            {
+                ChooseLease(Dlg, LeaseId);
+                Assert.Equal(900m, ((MiscCtrl.NumericTextBox)PaymentControl(Dlg, "Ed_Amount")).Value);
+                ConfirmPayment(Dlg, 500m);
+            }
+            Assert.Equal(500m, TelreRio.Deposit.Calc.Payment.TotalTTC(DepositId));
+        }
+
+        [Fact]
+        public void TheTenantsAccountEndsOnItsBalanceWithDepositAndAdjustementPaid()
+        {
+            int TenantId = AddTenant("Dupont");
+            int LeaseId = AddLease(TenantId, new DateTime(2024, 1, 1));
+            CallRent(LeaseId, new DateTime(2024, 1, 1), 1m);
+            EnterDeposit.Save(-1, LeaseId, "Dépôt de garantie", new DateTime(2024, 1, 1), 600m, "");
+            DateTime Date = new DateTime(2024, 12, 31);
+            Expense.Adjustement.Add(LeaseId, Date, Date, Date.AddDays(10), new DateTime(2024, 1, 1), 35.50m, "");
+
+            // Paid from the menus, on the lease chosen.
+            using (AddPayment Dlg = OpenPayment(-1, -1, Operation.Type.Item.Guarantee))
+            {
+                ChooseLease(Dlg, LeaseId);
+                ConfirmPayment(Dlg, 600m);
+            }
+            using (AddPayment Dlg = OpenPayment(-1, -1, Operation.Type.Item.ExpensesAdjustement))
+            {
+                ChooseLease(Dlg, LeaseId);
+                ConfirmPayment(Dlg, 35.50m);
+            }
+
+            // The Compte tab of the tenant window: its last running balance.
+            using (Form Form = new Form())
+            {
+                AccountListCtrl List = Host(Form, new AccountListCtrl());
+                List.TenantId = TenantId;
+                System.Data.DataSet Statement = new System.Data.DataSet();
+                Statement.ReadXml(new System.IO.StringReader(Account.XmlData.ToString(List.GetWhere(), "Account", Account.Type.All)), System.Data.XmlReadMode.ReadSchema);
+                System.Data.DataTable Rows = Statement.Tables[0];
+                Assert.Equal(Tenant.Calc.Balance.TotalTTC(TenantId), Convert.ToDecimal(Rows.Rows[Rows.Rows.Count - 1]["OperationBalance"]));
+            }
         }
 
         [Fact]

@@ -102,6 +102,35 @@ namespace TelreRio.Tests
         }
 
         [Fact]
+        public void ThePaymentWindowProposesWhatRemainsOnThePartOrTheDepositPaid()
+        {
+            int LeaseId = AddLease(new DateTime(2024, 1, 1));
+            CallMonth(1, 2024);
+            int RentId = DB.Command.GetId("RENT", "MonthPeriod=1");
+            Payment.Add(LeaseId, RentId, new DateTime(2024, 1, 5), Operation.Type.Item.Rent, "", "Chèque", 100m, "Acompte");
+            // A deposit with the same Id as the rent call.
+            int DepositId = EnterDeposit.Save(-1, LeaseId, "Dépôt de garantie", new DateTime(2024, 1, 1), 600m, "");
+            Assert.Equal(RentId, DepositId);
+
+            // "Encaisser la part loyer" and "la part charges" of the 600 + 50 call.
+            using (AddPayment Dlg = OpenPayment(LeaseId, RentId, Operation.Type.Item.Rent))
+                Assert.Equal(500m, ((MiscCtrl.NumericTextBox)PaymentControl(Dlg, "Ed_Amount")).Value);
+            using (AddPayment Dlg = OpenPayment(LeaseId, RentId, Operation.Type.Item.ExpensesProvisions))
+            {
+                Assert.Equal(50m, ((MiscCtrl.NumericTextBox)PaymentControl(Dlg, "Ed_Amount")).Value);
+                Assert.StartsWith("Paiement des provisions sur charges", PaymentControl(Dlg, "Ed_Title").Text);
+            }
+            // Cashing the deposit from the deposit list.
+            using (AddPayment Dlg = OpenPayment(LeaseId, DepositId, Operation.Type.Item.Guarantee))
+            {
+                Assert.Equal("Règlement - Dépôt de garantie", PaymentControl(Dlg, "Ed_Title").Text);
+                ConfirmPayment(Dlg, 0m);
+            }
+            Assert.Equal(600m, TelreRio.Deposit.Calc.Payment.TotalTTC(DepositId));
+            Assert.Equal(100m, Rent.Call.Calc.Payment.TotalTTC(RentId));
+        }
+
+        [Fact]
         public void TheReminderListShowsTheRemindersOfOneRentCall()
         {
             AddLease(new DateTime(2024, 1, 1));

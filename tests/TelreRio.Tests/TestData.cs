@@ -95,5 +95,28 @@ namespace TelreRio.Tests
             Rent.Detail.Copy(_LeaseId, Rent.Detail.Type.Item.Lease, RentId, _Ratio, Rent.Detail.Type.Item.RentBase);
             return RentId;
         }
+
+        // The payment window as Dialog.AddPayment opens it on the lease, the record and the kind
+        // given (-1, -1 and a kind: as the main window's menus do), shown.
+        protected static AddPayment OpenPayment(int _LeaseId, int _RefId, Operation.Type.Item _Type)
+        {
+            AddPayment Dlg = new AddPayment { Id_Payment = -1, Id_Lease = _LeaseId, Id_Ref = _RefId, PaymentOperationType = _Type };
+            Dlg.Show();
+            return Dlg;
+        }
+
+        protected static System.Windows.Forms.Control PaymentControl(AddPayment _Dlg, string _Name)
+        {
+            return _Dlg.Controls.Find(_Name, true)[0];
+        }
+
+        // Ok, as the user confirms what the window shows (_Amount when not 0); the payment's Id.
+        protected static int ConfirmPayment(AddPayment _Dlg, decimal _Amount)
+        {
+            if (_Amount != 0) ((MiscCtrl.NumericTextBox)PaymentControl(_Dlg, "Ed_Amount")).Value = _Amount;
+            typeof(EnterPayment).GetMethod("Btn_Ok_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(_Dlg, new object[] { _Dlg, EventArgs.Empty });
+            _Dlg.Close();
+            return _Dlg.Id_Payment;
+        }
     }
 }
