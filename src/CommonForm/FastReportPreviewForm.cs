@@ -62,8 +62,6 @@ namespace CommonForm
 			{
 				if (Wait != null) Wait.Dispose();
 			}
-			// Sous Mono, la fenêtre d'attente (modale sur son propre fil, arrêté par Dispose) laisse l'aperçu désactivé.
-			Enabled = true;
 
 			int Top = 10;
 			foreach (FastReport.PreparedPage Page in Report.PreparedPages)

@@ -39,7 +39,8 @@ namespace CommonForm
 			/// Each instance owns one thread that runs the wait window's own modal loop, so the
 			/// window stays responsive while the caller's thread is busy.
 			/// </summary>
-			Thread t = new Thread(new ThreadStart(ThreadProcess));
+			Thread t = new Thread(new ParameterizedThreadStart(ThreadProcess));
+			CommonForm.Wait Box = null;
 
 			public Wait()
 			{
@@ -81,21 +82,22 @@ namespace CommonForm
 			{  
 				// A Thread can only be started once, so Show must not be called twice on one
 				// instance.
-				t.Start();  
+				t.Start(this);  
 			}
 
 			public void Hide() 
 			{  
-				t.Abort();
+				// Closes the box on its own thread, once its window is made, and waits for that thread to end.
+				while (t.IsAlive && !t.Join(20)) try { Box.BeginInvoke(new MethodInvoker(Box.Close)); } catch (Exception) { }
 			}
 			
-			static public void ThreadProcess() 
+			static public void ThreadProcess(object Owner) 
 			{
 				try
 				{
 					// Errors are swallowed, so a failure, including a null parent, just leaves no
 					// wait window.
-					CommonForm.Wait Dialog = new CommonForm.Wait();
+					CommonForm.Wait Dialog = ((Wait)Owner).Box = new CommonForm.Wait();
 					Dialog.Message = MessageInfo;
 					Dialog.Left = ParentForm.Left + (ParentForm.Width - Dialog.Width) / 2;
 					Dialog.Top = ParentForm.Top + (ParentForm.Height - Dialog.Height) / 2;
@@ -118,7 +120,7 @@ namespace CommonForm
 
 
 			/// <summary>
-			/// The window closes by aborting its thread, only once thanks to m_Disposed; the
+			/// The window closes through Hide, only once thanks to m_Disposed; the
 			/// finalizer also hides it if the caller did not dispose.
 			/// </summary>
 			protected void Dispose(bool disposing)

@@ -235,7 +235,9 @@ namespace ReportLib
 								TableDataSource source = (TableDataSource)obj;
 								report.RegisterData(Query(source.SelectCommand, source.Name), source.Name);
 							}
-							report.Show();
+							report.Prepare();
+							AddWatermark(report, TrialWatermark());
+							report.ShowPrepared();
 						}
 					};
 					form.Controls.Add(tree);

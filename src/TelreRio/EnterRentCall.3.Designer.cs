@@ -260,6 +260,21 @@ namespace TelreRio
             this.RentAdditionalDetailListCtrl.ControlMoveDown = this.Btn_RentAdditionalDetail_LineDown;
             this.RentAdditionalDetailListCtrl.Change += new TelreRio.Components.RentDetailListCtrl.ChangeHandler(this.Data_Changed);
             this.RentAdditionalDetailListCtrl.RefreshGrid += new System.EventHandler(this.RentAdditionalDetailListCtrl_RefreshGrid);
+            // Its buttons, placed as those of the base lines: add, edit and delete on the left, the moves on the right.
+            foreach (MiscCtrl.ImageBtn Btn in new MiscCtrl.ImageBtn[] { this.Btn_RentAdditionalDetail_Add, this.Btn_RentAdditionalDetail_Edit, this.Btn_RentAdditionalDetail_Delete, this.Btn_RentAdditionalDetail_LineDown, this.Btn_RentAdditionalDetail_LineUp })
+            {
+                Btn.Dock = System.Windows.Forms.DockStyle.Left;
+                Btn.Size = new System.Drawing.Size(25, 21);
+                Btn.TabStop = false;
+            }
+            this.Btn_RentAdditionalDetail_LineDown.Dock = System.Windows.Forms.DockStyle.Right;
+            this.Btn_RentAdditionalDetail_LineUp.Dock = System.Windows.Forms.DockStyle.Right;
+            this.Btn_RentAdditionalDetail_LineUp.Size = new System.Drawing.Size(20, 21);
+            this.Btn_RentAdditionalDetail_Add.Location = new System.Drawing.Point(10, 0);
+            this.Btn_RentAdditionalDetail_Edit.Location = new System.Drawing.Point(35, 0);
+            this.Btn_RentAdditionalDetail_Delete.Location = new System.Drawing.Point(60, 0);
+            this.Btn_RentAdditionalDetail_LineUp.Location = new System.Drawing.Point(605, 0);
+            this.Btn_RentAdditionalDetail_LineDown.Location = new System.Drawing.Point(625, 0);
             this.Menu_Report_NoticeToPay.Text = "Avis d'échéance";
             this.Menu_Report_NoticeToPay.Click += new System.EventHandler(this.Menu_Report_NoticeToPay_Click);
             this.Menu_Report_RentReceipt.Text = "Quittance de loyer";
