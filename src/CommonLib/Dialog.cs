@@ -44,12 +44,14 @@ namespace CommonLib
         //---------------------------------------------------------
         /// <summary>
         /// Tells the user in which folder the data are kept, the first time and whenever that
-        /// folder has changed since the last start (the folder shown is kept in the registry).
+        /// folder has changed since the last start (the folder shown is kept in the registry),
+        /// unless the properties' HideDataBaseLocationInfoMsg is set.
         /// </summary>
         public static void DataBaseLocationInfoMsg()
         //---------------------------------------------------------
         {
             string Key = AppLib.AppData.SoftwareRegKey + "\\Config\\Properties";
+            if (RegistryLib.Value.Read(Key, "HideDataBaseLocationInfoMsg", false)) return;
             string Directory = AppLib.AppData.DataDirectory;
 
             if (RegistryLib.Value.Read(Key, "DataBaseLocationInfo", "") != Directory)
@@ -64,12 +66,14 @@ namespace CommonLib
         //---------------------------------------------------------
         /// <summary>
         /// On closing, reminds the user to back up the data, at most once every 30 days (the
-        /// date of the last reminder is kept in the registry).
+        /// date of the last reminder is kept in the registry), unless the
+        /// properties' HideDataBaseBackupInfoMsg is set.
         /// </summary>
         public static void DataBaseBackupInfoMsg()
         //---------------------------------------------------------
         {
             string Key = AppLib.AppData.SoftwareRegKey + "\\Config\\Properties";
+            if (RegistryLib.Value.Read(Key, "HideDataBaseBackupInfoMsg", false)) return;
             DateTime Last;
             if (DateTime.TryParseExact(RegistryLib.Value.Read(Key, "DataBaseBackupInfoDate", ""), "yyyy-MM-dd", null, System.Globalization.DateTimeStyles.None, out Last)
                 && (DateTime.Today - Last).TotalDays < 30) return;

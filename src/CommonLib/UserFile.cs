@@ -46,10 +46,18 @@ namespace CommonLib
 
         //---------------------------------------------------------
         /// <summary>
-        /// The file to open at start-up: the first one not deleted marked AutoOpen, -1 when
-        /// none is.
+        /// The file to open at start-up: the first one not deleted marked AutoOpen, once its
+        /// password is given as Open asks it; -1 when none is or the password is not given.
         /// </summary>
         public static int GetAutoOpenFile()
+        //---------------------------------------------------------
+        {
+            int Id = AutoOpenId();
+            return Open(Id) ? Id : -1;
+        }
+
+        //---------------------------------------------------------
+        static int AutoOpenId()
         //---------------------------------------------------------
         {
             object Value = Scalar("SELECT [Id] FROM [USERFILE] WHERE " + NotDeleted + " AND [AutoOpen]=1 ORDER BY [Id] LIMIT 1");
@@ -120,7 +128,7 @@ namespace CommonLib
         //---------------------------------------------------------
         {
             _Menu.DropDownItems.Clear();
-            int AutoOpenId = GetAutoOpenFile();
+            int AutoOpen = AutoOpenId();
 
             using (SQLiteCommand Command = new SQLiteCommand("SELECT [Id], [Title] FROM [USERFILE] WHERE " + NotDeleted + " ORDER BY [Title] COLLATE NOCASE", DataBaseLib.DB.Connection.DBConnection))
             using (SQLiteDataReader Reader = Command.ExecuteReader())
@@ -129,7 +137,7 @@ namespace CommonLib
                 {
                     ToolStripMenuItem Item = new ToolStripMenuItem(Reader["Title"].ToString(), null, _Click);
                     Item.Tag = Convert.ToInt32(Reader["Id"]);
-                    Item.Checked = (int)Item.Tag == AutoOpenId;
+                    Item.Checked = (int)Item.Tag == AutoOpen;
                     _Menu.DropDownItems.Add(Item);
                 }
             }

@@ -1,8 +1,9 @@
 // MiscCtrl: the document store (GED) of the records. Each record (its kind, DataTag, and its Id)
-// keeps pictures and documents in folders of the data directory:
-// Images\Ged\<file>\<tag>\<id>\ and Files\Ged\<file>\<tag>\<id>\. Ged_Images and Ged_Files
-// list, add and delete them; GedTabsCtrl shows them in two tabs of thumbnails, and adds a document
-// scanned to PDF (CommonForm.ScanToPdf).
+// keeps pictures and documents in the data directory under the names the erase of the data
+// (TelreRio.Data.DeleteAll) clears: Images\Ged_<file>_<tag>_<id>_<name>.jpg and
+// Files\Ged_<file>_<tag>_<id>_<name>.f. Ged_Images and Ged_Files list, add and delete them;
+// GedTabsCtrl shows them in two tabs of thumbnails, and adds a document scanned to PDF
+// (CommonForm.ScanToPdf).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -13,40 +14,54 @@ using System.Windows.Forms;
 namespace MiscCtrl.GED
 {
     //============================================================================================
-    /// <summary>Folders of the GED of a record.</summary>
+    /// <summary>Files of the GED of a record.</summary>
     public static class GedStore
     {
-        public static string Folder(bool _Images, int _FileId, string _Tag, int _Id)
+        /// <summary>Start of the names of the record's pictures (_Images) or documents.</summary>
+        public static string Prefix(bool _Images, int _FileId, string _Tag, int _Id)
         {
             string Root = _Images ? DataBaseLib.Location.DataImagesPath() : DataBaseLib.Location.DataFilesPath();
-            return Path.Combine(Root, "Ged", _FileId.ToString(), _Tag ?? "", _Id.ToString());
+            return Path.Combine(Root, "Ged_" + _FileId.ToString() + "_" + (_Tag ?? "") + "_" + _Id.ToString() + "_");
         }
 
         public static List<string> List(bool _Images, int _FileId, string _Tag, int _Id)
         {
-            string D = Folder(_Images, _FileId, _Tag, _Id);
-            List<string> Result = new List<string>();
-            if (Directory.Exists(D)) Result.AddRange(Directory.GetFiles(D));
+            string P = Prefix(_Images, _FileId, _Tag, _Id);
+            List<string> Result = new List<string>(Directory.GetFiles(Path.GetDirectoryName(P), Path.GetFileName(P) + (_Images ? "*.jpg" : "*.f")));
             Result.Sort(StringComparer.OrdinalIgnoreCase);
             return Result;
         }
 
-        /// <summary>Copies a file into the record's folder (a number is added to a name already there); gives the copy's name.</summary>
+        /// <summary>The name the user gave the picture or document _FileName of the store.</summary>
+        public static string Title(string _FileName)
+        {
+            string Name = Path.GetFileName(_FileName).Split(new char[] { '_' }, 5)[4];
+            return _FileName.EndsWith(".f") ? Name.Substring(0, Name.Length - 2) : Name;
+        }
+
+        /// <summary>Copies a file into the record's store (a picture as JPEG; a number is added to a name already there); gives the copy's name.</summary>
         public static string Add(bool _Images, int _FileId, string _Tag, int _Id, string _Source)
         {
-            string D = Folder(_Images, _FileId, _Tag, _Id);
-            Directory.CreateDirectory(D);
-            string Name = Path.GetFileNameWithoutExtension(_Source), Ext = Path.GetExtension(_Source);
-            string Target = Path.Combine(D, Name + Ext);
-            for (int i = 2; File.Exists(Target); i++) Target = Path.Combine(D, Name + " (" + i.ToString() + ")" + Ext);
-            File.Copy(_Source, Target);
+            string P = Prefix(_Images, _FileId, _Tag, _Id);
+            string Name = Path.GetFileNameWithoutExtension(_Source), Ext = _Images ? ".jpg" : Path.GetExtension(_Source) + ".f";
+            string Target = P + Name + Ext;
+            for (int i = 2; File.Exists(Target); i++) Target = P + Name + " (" + i.ToString() + ")" + Ext;
+            if (_Images) using (Image I = Image.FromFile(_Source)) I.Save(Target, System.Drawing.Imaging.ImageFormat.Jpeg);
+            else File.Copy(_Source, Target);
             return Target;
         }
 
         public static void Delete(bool _Images, int _FileId, string _Tag, int _Id)
         {
-            string D = Folder(_Images, _FileId, _Tag, _Id);
-            if (Directory.Exists(D)) Directory.Delete(D, true);
+            foreach (string F in List(_Images, _FileId, _Tag, _Id)) File.Delete(F);
+        }
+
+        /// <summary>A document of the store copied under its own name to the system temp folder, to be opened.</summary>
+        public static string TempCopy(string _FileName)
+        {
+            string Target = Path.Combine(Path.GetTempPath(), DataBaseLib.Common.TempDocPrefix + Title(_FileName));
+            File.Copy(_FileName, Target, true);
+            return Target;
         }
     }
 }
@@ -160,16 +175,16 @@ namespace MiscCtrl
                     using (FileStream S = File.OpenRead(F))
                     using (Image I = Image.FromStream(S))
                         _Thumbs.Images.Add(Fit(I, _Thumbs.ImageSize));
-                    _ImgList.Items.Add(new ListViewItem(Path.GetFileName(F), _Thumbs.Images.Count - 1) { Tag = F });
+                    _ImgList.Items.Add(new ListViewItem(GED.GedStore.Title(F), _Thumbs.Images.Count - 1) { Tag = F });
                 }
-                catch (Exception) { _ImgList.Items.Add(new ListViewItem(Path.GetFileName(F)) { Tag = F }); }
+                catch (Exception) { _ImgList.Items.Add(new ListViewItem(GED.GedStore.Title(F)) { Tag = F }); }
             }
             foreach (string F in GED.GedStore.List(false, Id_File, DataTag.ToString(), Id_Ref))
             {
                 Icon Ic = null;
                 try { Ic = Icon.ExtractAssociatedIcon(F); } catch (Exception) { }
                 if (Ic != null) _Icons.Images.Add(Ic.ToBitmap());
-                _FileList.Items.Add(new ListViewItem(Path.GetFileName(F), Ic != null ? _Icons.Images.Count - 1 : -1) { Tag = F });
+                _FileList.Items.Add(new ListViewItem(GED.GedStore.Title(F), Ic != null ? _Icons.Images.Count - 1 : -1) { Tag = F });
             }
             ShowCounts();
         }
@@ -240,7 +255,7 @@ namespace MiscCtrl
         {
             ListViewItem I = Selected;
             if (I == null) return;
-            try { System.Diagnostics.Process.Start((string)I.Tag); }
+            try { System.Diagnostics.Process.Start(ImagesTab ? (string)I.Tag : GED.GedStore.TempCopy((string)I.Tag)); }
             catch (Exception Ex) { MessageBox.Show("Impossible d'ouvrir le fichier : " + Ex.Message, "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Error); }
         }
 

@@ -37,10 +37,11 @@ namespace MiscCtrl
         {
             Text = "Nouvelle version disponible";
             ForeColor = Color.Red;
+            Visible = false;
         }
 
         //----------------------------------------------------------------------------------------
-        /// <summary>Starts the check in a thread; AfterCheck is raised on the control's thread when it ends.</summary>
+        /// <summary>Starts the check in a thread; when it ends the control shows if a new version is found, and AfterCheck is raised on the control's thread.</summary>
         public void Check()
         {
             CheckThread = new Thread(() =>
@@ -51,13 +52,19 @@ namespace MiscCtrl
                 VersionChecked = true;
                 try
                 {
-                    if (IsHandleCreated && !IsDisposed) BeginInvoke((MethodInvoker)(() => AfterCheck?.Invoke(this, EventArgs.Empty)));
+                    if (IsHandleCreated && !IsDisposed) BeginInvoke((MethodInvoker)EndCheck);
                 }
                 catch (InvalidOperationException) { }
             });
             CheckThread.IsBackground = true;
             CheckThread.Start();
-            if (!IsHandleCreated) { CheckThread.Join(); AfterCheck?.Invoke(this, EventArgs.Empty); }
+            if (!IsHandleCreated) { CheckThread.Join(); EndCheck(); }
+        }
+
+        private void EndCheck()
+        {
+            Visible = IsNewVersion;
+            AfterCheck?.Invoke(this, EventArgs.Empty);
         }
 
         protected override void OnClick(EventArgs e)

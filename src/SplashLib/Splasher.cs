@@ -68,7 +68,9 @@ namespace SplashLib
 				Gauge.Maximum = Math.Max(_GaugeMin, _GaugeMax);
 				Gauge.Value = Math.Max(Gauge.Minimum, Math.Min(Gauge.Maximum, _GaugeValue));
 			}
+			// No message loop runs yet: the form and each of its controls are painted here.
 			Splash.Refresh();
+			foreach (Control Ctrl in Splash.Controls) Ctrl.Update();
 		}
 
 		private static ProgressBar FindGauge(Control _Parent)

@@ -69,7 +69,7 @@ namespace TelreRio
                                   "Amount", Convert.ToDecimal(Demo[i, 5]), "Quantity", 1, "DiscountPercent", 0, "DiscountAmount", 0, "VatRate", 0, "VatRound", 10000, "CanProportionally", true, "Pos", 2);
                     // Lease 1 is called for last month, lease 2 for this month (UpdateDemoData moves the dates).
                     DateTime Month = new DateTime(Now.Year, Now.Month, 1).AddMonths(i - 1);
-                    int RentId = AddDemoRecord("RENT", "Id_Lease", LeaseId, "Code", NextCode(Rent.ToString()), "CallDate", Month, "DueDate", Month.AddDays(8), "BeginDate", Month,
+                    int RentId = AddDemoRecord("RENT", "Id_Lease", LeaseId, "Code", NextCode("RentCall"), "CallDate", Month, "DueDate", Month.AddDays(8), "BeginDate", Month,
                                                "EndDate", Month.AddMonths(1).AddDays(-1), "MonthPeriod", Month.Month, "YearPeriod", Month.Year,
                                                "Period", DatesTimes.GetMonthStr(Month.Month, 0) + " " + Month.Year, "SubsidyAmount", 0m, "Comment", "", "Closed", false);
                     Rent.Detail.Copy(LeaseId, Rent.Detail.Type.Item.Lease, RentId, 1, Rent.Detail.Type.Item.RentBase);

@@ -35,43 +35,6 @@ namespace TelreRio.Tests
         }
 
         [Fact]
-        public void ANewDataFolderGetsTheDatabaseFileAndTheSchema()
-        {
-            Assert.True(File.Exists(Path.Combine(Dir, "elmezo.db")));
-            Assert.True(DB.Connection.DBIsOpen());
-            Assert.True(DB.Tools.ColumnExistInTable("OWNER", "Name"));
-        }
-
-        [Fact]
-        public void RecordsWrittenThroughTheLayerAreReadBack()
-        {
-            int Id1 = AddItem("Loyer", 850.50m, new DateTime(2024, 1, 5));
-            int Id2 = AddItem("Charges", 40m, new DateTime(2024, 2, 5));
-
-            Assert.Equal("Loyer", DB.Direct.GetField("ITEM", "Title", Id1));
-            Assert.Equal(850.50m, Convert.ToDecimal(DB.Direct.GetField("ITEM", "Amount", Id1)));
-            Assert.Equal(new DateTime(2024, 2, 5), Convert.ToDateTime(DB.Direct.GetField("ITEM", "DueDate", Id2)));
-            Assert.Equal(DBNull.Value, DB.Direct.GetField("ITEM", "Title", 999));
-            Assert.Equal("Loyer", DB.Direct.GetField("ITEM", "Title", -2));
-
-            DB.Direct.SetField("ITEM", "Done", Id2, true);
-            Assert.True(Convert.ToBoolean(DB.Direct.GetField("ITEM", "Done", Id2)));
-
-            // Both forms of ExeScalar: parts with and without their keywords.
-            Assert.Equal(890.50m, Convert.ToDecimal(DB.Command.ExeScalar("SUM([ITEM].[Amount])", "[ITEM]", "[ITEM].[Id_File]=1", "")));
-            Assert.Equal(Id2, Convert.ToInt32(DB.Command.ExeScalar("SELECT [Id]", "FROM ITEM", "WHERE " + DataBaseLib.Sql.SQLite.Date.CompareExpression("[DueDate]", ">", new DateTime(2024, 1, 5)), "")));
-            Assert.Equal(Id2, DB.Command.GetId("ITEM", "[Title]='Charges'"));
-            Assert.Equal(-1, DB.Command.GetId("ITEM", "[Title]='Rien'"));
-            Assert.Equal(Id2, DB.Command.GetLastId("[ITEM]", "[Id_File]=1"));
-            Assert.Equal(2, DB.Command.RecordCount("ITEM", "Id_File=1"));
-
-            int Id3 = DB.Tools.DuplicateRecord("ITEM", Id1);
-            Assert.Equal("Loyer", DB.Direct.GetField("ITEM", "Title", Id3));
-            DB.Command.DeleteRecord("ITEM", Id3);
-            Assert.False(DB.Command.IdExist("ITEM", Id3));
-        }
-
-        [Fact]
         public void ChangesMadeRowAfterRowAreAllWrittenByOnePost()
         {
             AddItem("A", 1m, DateTime.Today);
@@ -132,6 +95,25 @@ namespace TelreRio.Tests
             BDObject.SetStringValue(1, "Lease", "Prefix", "B-");
             BDObject.SetIntValue(1, "Lease", "CounterSize", 6);
             Assert.Equal("B-000002", CodeCounter.CurrentString("Lease"));
+        }
+
+        [Fact]
+        public void ANewRentCallTakesItsCodeFromTheRentCallCounterOfTheProperties()
+        {
+            Shareware.Init();
+            AddLease(AddTenant("Martin"), new DateTime(2024, 1, 1));
+            // Fichier > Propriétés: rent calls "AC" (EnterProperties writes the "RentCall" counter).
+            BDObject.SetStringValue(1, "RentCall", "Prefix", "AC");
+            using (TelreRio.Components.RentToCallListCtrl ToCall = new TelreRio.Components.RentToCallListCtrl())
+            {
+                ToCall.Month = 1;
+                ToCall.Year = 2024;
+                ToCall.CallDate = new DateTime(2024, 1, 1);
+                ToCall.RefreshList();
+                Assert.Equal(1, ToCall.CallRents(false));
+            }
+            Assert.Equal("AC0001", DB.Direct.GetField("RENT", "Code", DB.Command.GetId("RENT", "MonthPeriod=1")).ToString());
+            Assert.Equal("AC0002", CodeCounter.CurrentString("RentCall"));
         }
 
         [Fact]

@@ -1,9 +1,13 @@
 // Tests of the main window's part: the start on a new data folder (database and default file, as
 // fMain's load and InitializeFile do for the Basic edition), the receipts of the year chart and
-// the coupon lookup of the express cashing (ScanCode).
+// the coupon lookup of the express cashing (ScanCode), the messages the properties silence and the
+// password of the file opened at start.
 using System;
+using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using DataBaseLib;
 using TelreRio.Components;
 using Xunit;
@@ -136,6 +140,73 @@ namespace TelreRio.Tests
             Assert.False(ScanCode.Find("A9999", out Type, out RefId, out LeaseId));
             Assert.False(ScanCode.Find("", out Type, out RefId, out LeaseId));
             Assert.Equal(-1, RefId);
+        }
+
+        [Fact]
+        public void TheBackupReminderIsNotShownWhenThePropertiesHideIt()
+        {
+            string Key = AppLib.AppData.SoftwareRegKey + "\\Config\\Properties";
+            bool Hide = RegistryLib.Value.Read(Key, "HideDataBaseBackupInfoMsg", false);
+            string Last = RegistryLib.Value.Read(Key, "DataBaseBackupInfoDate", "");
+            try
+            {
+                // Due for a reminder, but unticked in Fichier > Propriétés (as EnterProperties saves it).
+                RegistryLib.Value.Write(Key, "DataBaseBackupInfoDate", "2000-01-01");
+                RegistryLib.Value.Write(Key, "HideDataBaseBackupInfoMsg", true);
+                Assert.Empty(WindowsShownBy(CommonLib.Dialog.DataBaseBackupInfoMsg, ""));
+            }
+            finally
+            {
+                RegistryLib.Value.Write(Key, "HideDataBaseBackupInfoMsg", Hide);
+                RegistryLib.Value.Write(Key, "DataBaseBackupInfoDate", Last);
+            }
+        }
+
+        [Fact]
+        public void TheFileOpenedAtStartAsksItsPassword()
+        {
+            int Id = CommonForm.UserFileStore.Save(-1, "Dossier privé", "secret", true);
+            int Opened = 0;
+            // InitializeFile, Professional edition.
+            Assert.Equal(new[] { "Mot de passe", "Erreur !!" }, WindowsShownBy(() => Opened = CommonLib.UserFile.GetAutoOpenFile(), ""));
+            Assert.Equal(-1, Opened);
+            Assert.Equal(new[] { "Mot de passe" }, WindowsShownBy(() => Opened = CommonLib.UserFile.GetAutoOpenFile(), "secret"));
+            Assert.Equal(Id, Opened);
+        }
+
+        // The captions of the modal windows _Action shows; a timer answers each: a window with a
+        // text box gets _Typed and OK (Cancel when _Typed is empty), any other is closed.
+        private static List<string> WindowsShownBy(Action _Action, string _Typed)
+        {
+            List<string> Windows = new List<string>();
+            using (Timer Timer = new Timer())
+            {
+                Timer.Interval = 200;
+                Timer.Tick += delegate
+                {
+                    foreach (Form Window in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (!Window.Modal || !Window.Visible) continue;
+                        Windows.Add(Window.Text);
+                        TextBox Box = TextBoxes(Window).FirstOrDefault();
+                        if (Box != null) Box.Text = _Typed;
+                        Window.DialogResult = Box != null && _Typed != "" ? DialogResult.OK : DialogResult.Cancel;
+                    }
+                };
+                Timer.Start();
+                _Action();
+                Timer.Stop();
+            }
+            return Windows;
+        }
+
+        private static IEnumerable<TextBox> TextBoxes(Control _Parent)
+        {
+            foreach (Control Ctrl in _Parent.Controls)
+            {
+                if (Ctrl is TextBox) yield return (TextBox)Ctrl;
+                foreach (TextBox Box in TextBoxes(Ctrl)) yield return Box;
+            }
         }
     }
 }

@@ -170,7 +170,7 @@ namespace TelreRio.Components
             Query.Open();
             Query.SetField("Id_File", AppLib.AppData.Id_File);
             Query.SetField("Id_Lease", LeaseId);
-            Query.SetField("Code", DataBaseLib.CodeCounter.CurrentString(Rent.ToString()));
+            Query.SetField("Code", DataBaseLib.CodeCounter.CurrentString("RentCall"));
             Query.SetField("CallDate", _CallDate.Date);
             Query.SetField("DueDate", BeginDate.AddDays(DelayDays));
             Query.SetField("BeginDate", BeginDate);
@@ -185,7 +185,7 @@ namespace TelreRio.Components
             Query.SetField("Mod_Date", DateTime.Now);
             Query.Post();
             Query.Dispose();
-            DataBaseLib.CodeCounter.IncInDataBase(Rent.ToString());
+            DataBaseLib.CodeCounter.IncInDataBase("RentCall");
 
             Rent.Detail.Copy(LeaseId, Rent.Detail.Type.Item.Lease, RentId, Ratio, Rent.Detail.Type.Item.RentBase);
             return RentId;
