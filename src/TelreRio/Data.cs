@@ -63,6 +63,9 @@ namespace TelreRio
                                                 "DepositOfGuaranteeAmount", Convert.ToDecimal(Demo[i, 4]), "Revaluation", true, "RevaluationIndexType", Convert.ToInt32(Index.Type.Item.IRL),
                                                 "FirstRentProportionally", false, "Closed", false, "MailingAddress", 1, "Contract_NumberOfCopies", 2, "Contract_City", "LYON");
                     AddDemoRecord("LEASETENANTSLIST", "Id_Lease", LeaseId, "Id_Tenant", TenantId, "EnterDate", Now, "Main", true);
+                    // Its contract from the default model, as the new lease wizard gives it.
+                    DocumentModel.Rtf.Check();
+                    Lease.Contract.Model.Default.Set(LeaseId);
                     AddDemoRecord("RENTDETAIL", "Id_Ref", LeaseId, "DetailType", Rent.Detail.Type.Item.Lease, "Category", Rent.Detail.Category.Type.Item.Rent, "Title", "Loyer",
                                   "Amount", Convert.ToDecimal(Demo[i, 4]), "Quantity", 1, "DiscountPercent", 0, "DiscountAmount", 0, "VatRate", 0, "VatRound", 10000, "CanProportionally", true, "Pos", 1);
                     AddDemoRecord("RENTDETAIL", "Id_Ref", LeaseId, "DetailType", Rent.Detail.Type.Item.Lease, "Category", Rent.Detail.Category.Type.Item.Expense, "Title", "Provision sur charges",
