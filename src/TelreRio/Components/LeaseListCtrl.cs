@@ -75,7 +75,7 @@ namespace TelreRio.Components
             Menu_List.Items.AddRange(new ToolStripItem[] { Menu_Add, Menu_Edit, Menu_Delete });
             Menu_List.Opening += new CancelEventHandler(Menu_List_Opening);
             Menu_Report = new ContextMenuStrip();
-            Pan_Years = new FlowLayoutPanel();
+            Pan_Years = YearButtons.NewPanel();
             Lab_Legend = new Label();
 
             ((ISupportInitialize)Grid_List).BeginInit();
@@ -96,11 +96,6 @@ namespace TelreRio.Components
             Grid_List.CellDoubleClick += new DataGridViewCellEventHandler(Grid_List_CellDoubleClick);
             Grid_List.CellPainting += new DataGridViewCellPaintingEventHandler(Grid_List_CellPainting);
             Grid_List.KeyDown += new KeyEventHandler(Grid_List_KeyDown);
-
-            Pan_Years.Dock = DockStyle.Top;
-            Pan_Years.Height = 26;
-            Pan_Years.Visible = false;
-            Pan_Years.WrapContents = false;
 
             Lab_Legend.Dock = DockStyle.Bottom;
             Lab_Legend.Height = 20;
@@ -567,21 +562,10 @@ namespace TelreRio.Components
         /// <summary>One button a year, from the first lease of the file to this year; a click lists that year.</summary>
         private void FillYears()
         {
-            Pan_Years.Controls.Clear();
-            if (DesignMode || !DataBaseLib.DB.Connection.DBIsOpen()) return;
-            object First = DataBaseLib.DB.Command.ExeScalar("SELECT MIN(strftime('%Y', [Contract_Date])) FROM [LEASE] WHERE [Id_File]=" + AppData.Id_File.ToString());
-            int FirstYear = (First == null || First == DBNull.Value) ? DateTime.Now.Year : Convert.ToInt32(First);
-            for (int Y = FirstYear; Y <= DateTime.Now.Year; Y++)
-            {
-                RadioButton Btn = new RadioButton();
-                Btn.Appearance = Appearance.Button;
-                Btn.AutoSize = true;
-                Btn.Text = Y.ToString();
-                Btn.Tag = Y;
-                Btn.Checked = Y == _Year;
-                Btn.CheckedChanged += (s, e) => { RadioButton R = (RadioButton)s; if (R.Checked && (int)R.Tag != _Year) { _Year = (int)R.Tag; RefreshList(-1); } };
-                Pan_Years.Controls.Add(Btn);
-            }
+            if (DesignMode || !DataBaseLib.DB.Connection.DBIsOpen()) { Pan_Years.Controls.Clear(); return; }
+            int FirstYear = int.MaxValue, LastYear = 0;
+            YearButtons.Widen(YearButtons.LeaseYearsSql, ref FirstYear, ref LastYear);
+            YearButtons.Fill(Pan_Years, FirstYear == int.MaxValue ? DateTime.Now.Year : FirstYear, DateTime.Now.Year, _Year, Y => { if (Y != _Year) { _Year = Y; RefreshList(-1); } });
         }
         #endregion
     }

@@ -7,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using System.Data.SQLite;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
@@ -81,11 +80,7 @@ namespace TelreRio.Components
             Menu_List = new ContextMenuStrip();
             Menu_List.Opening += (s, e) => { UpdateActions(); e.Cancel = !ShowContextMenuStrip || Menu_List.Items.Count == 0; };
             Grid_List.ContextMenuStrip = Menu_List;
-            Pan_Years = new FlowLayoutPanel();
-            Pan_Years.Dock = DockStyle.Top;
-            Pan_Years.Height = 26;
-            Pan_Years.Visible = false;
-            Pan_Years.WrapContents = false;
+            Pan_Years = YearButtons.NewPanel();
             Controls.Add(Grid_List);
             Controls.Add(Pan_Years);
         }
@@ -241,32 +236,8 @@ namespace TelreRio.Components
             Pan_Years.Visible = YearsTabsVisible && Year > 0;
             if (!Pan_Years.Visible) return;
             int FirstYear = Math.Min(DateTime.Now.Year, Year), LastYear = Math.Max(DateTime.Now.Year, Year);
-            string Sql = YearsSql() != "" ? YearsSql() : "SELECT MIN(strftime('%Y', [Contract_Date])), NULL FROM [LEASE] WHERE [Id_File]=@File";
-            using (SQLiteCommand Cmd = new SQLiteCommand(Sql, DataBaseLib.DB.Connection.DBConnection))
-            {
-                Cmd.Parameters.Add(new SQLiteParameter("@File", AppLib.AppData.Id_File));
-                using (SQLiteDataReader Reader = Cmd.ExecuteReader())
-                    if (Reader.Read())
-                    {
-                        if (!Reader.IsDBNull(0)) FirstYear = Math.Min(FirstYear, Convert.ToInt32(Reader.GetValue(0)));
-                        if (!Reader.IsDBNull(1)) LastYear = Math.Max(LastYear, Convert.ToInt32(Reader.GetValue(1)));
-                    }
-            }
-            if (Pan_Years.Controls.Count != LastYear - FirstYear + 1 || (int)Pan_Years.Controls[0].Tag != FirstYear)
-            {
-                Pan_Years.Controls.Clear();
-                for (int Y = FirstYear; Y <= LastYear; Y++)
-                {
-                    RadioButton Btn = new RadioButton();
-                    Btn.Appearance = Appearance.Button;
-                    Btn.AutoSize = true;
-                    Btn.Text = Y.ToString();
-                    Btn.Tag = Y;
-                    Btn.CheckedChanged += (s, e) => { RadioButton R = (RadioButton)s; if (R.Checked && (int)R.Tag != Year) { Year = (int)R.Tag; RefreshList(-1); } };
-                    Pan_Years.Controls.Add(Btn);
-                }
-            }
-            foreach (RadioButton Btn in Pan_Years.Controls) Btn.Checked = (int)Btn.Tag == Year;
+            YearButtons.Widen(YearsSql() != "" ? YearsSql() : YearButtons.LeaseYearsSql, ref FirstYear, ref LastYear);
+            YearButtons.Fill(Pan_Years, FirstYear, LastYear, Year, Y => { if (Y != Year) { Year = Y; RefreshList(-1); } });
         }
 
         //------------------------------------------------------------------------------------
