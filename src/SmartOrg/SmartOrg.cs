@@ -5,7 +5,8 @@
 // with a reminder or an event are in bold (AgendaCalandar).
 using System;
 using System.Collections.Generic;
-using System.Data.SQLite;
+using System.Data;
+using CommonForm;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -64,15 +65,13 @@ namespace SmartOrg
         {
             List<Item> Items = new List<Item>();
             if (!DataBaseLib.DB.Connection.DBIsOpen()) return Items;
-            using (SQLiteCommand Cmd = Command("SELECT -1, [ReminderDateTime], 'Relance', [Comment] FROM [REMINDER] WHERE [Id_File] = @File " +
+            foreach (DataRow Row in FormKit.Select("SELECT -1, [ReminderDateTime], 'Relance', [Comment] FROM [REMINDER] WHERE [Id_File] = @File " +
                                                "AND [ReminderDateTime] >= @From AND [ReminderDateTime] < @To UNION ALL " +
                                                "SELECT [AGENDA].[Id], [AGENDA].[AgendaDate], [AGENDACATEGORIESLIST].[Title], [AGENDA].[Title] || CASE WHEN [AGENDA].[Comment] != '' THEN ' - ' || [AGENDA].[Comment] ELSE '' END " +
                                                "FROM [AGENDA] LEFT JOIN [AGENDACATEGORIESLIST] ON [AGENDACATEGORIESLIST].[Id] = [AGENDA].[Id_Category] " +
                                                "WHERE [AGENDA].[Id_File] = @File AND [AGENDA].[AgendaDate] >= @From AND [AGENDA].[AgendaDate] < @To ORDER BY 2",
-                                               "@File", AppLib.AppData.Id_File, "@From", _From, "@To", _To))
-            using (SQLiteDataReader Reader = Cmd.ExecuteReader())
-                while (Reader.Read())
-                    Items.Add(new Item { Id = Convert.ToInt32(Reader[0]), Date = Convert.ToDateTime(Reader[1]), Category = Convert.ToString(Reader[2]), Text = Convert.ToString(Reader[3]) });
+                                               "@File", AppLib.AppData.Id_File, "@From", _From, "@To", _To).Rows)
+                Items.Add(new Item { Id = Convert.ToInt32(Row[0]), Date = Convert.ToDateTime(Row[1]), Category = Convert.ToString(Row[2]), Text = Convert.ToString(Row[3]) });
             return Items;
         }
 
@@ -82,30 +81,19 @@ namespace SmartOrg
             object Category = -1;
             if (_Category.Trim() != "")
             {
-                using (SQLiteCommand Cmd = Command("SELECT [Id] FROM [AGENDACATEGORIESLIST] WHERE [Id_File] = @File AND [Title] = @Title", "@File", AppLib.AppData.Id_File, "@Title", _Category.Trim()))
-                    Category = Cmd.ExecuteScalar();
+                Category = FormKit.Scalar("SELECT [Id] FROM [AGENDACATEGORIESLIST] WHERE [Id_File] = @File AND [Title] = @Title", "@File", AppLib.AppData.Id_File, "@Title", _Category.Trim());
                 if (Category == null)
-                    using (SQLiteCommand Cmd = Command("INSERT INTO [AGENDACATEGORIESLIST] ([Id_File], [Title]) VALUES (@File, @Title); SELECT last_insert_rowid()", "@File", AppLib.AppData.Id_File, "@Title", _Category.Trim()))
-                        Category = Cmd.ExecuteScalar();
+                    Category = FormKit.Scalar("INSERT INTO [AGENDACATEGORIESLIST] ([Id_File], [Title]) VALUES (@File, @Title); SELECT last_insert_rowid()", "@File", AppLib.AppData.Id_File, "@Title", _Category.Trim());
             }
             string Sql = _Id == -1 ? "INSERT INTO [AGENDA] ([Id_File], [Id_Category], [AgendaDate], [Title], [Comment]) VALUES (@File, @Category, @Date, @Title, @Comment); SELECT last_insert_rowid()"
                                    : "UPDATE [AGENDA] SET [Id_Category] = @Category, [AgendaDate] = @Date, [Title] = @Title, [Comment] = @Comment, [Mod_Date] = @Now WHERE [Id] = @Id; SELECT @Id";
-            using (SQLiteCommand Cmd = Command(Sql, "@File", AppLib.AppData.Id_File, "@Category", Category, "@Date", _Date, "@Title", _Title, "@Comment", _Comment, "@Now", DateTime.Now, "@Id", _Id))
-                return Convert.ToInt32(Cmd.ExecuteScalar());
+            return Convert.ToInt32(FormKit.Scalar(Sql, "@File", AppLib.AppData.Id_File, "@Category", Category, "@Date", _Date, "@Title", _Title, "@Comment", _Comment, "@Now", DateTime.Now, "@Id", _Id));
         }
 
         /// <summary>Deletes the event _Id.</summary>
         public static void Delete(int _Id)
         {
-            using (SQLiteCommand Cmd = Command("DELETE FROM [AGENDA] WHERE [Id] = @Id", "@Id", _Id)) Cmd.ExecuteNonQuery();
-        }
-
-        /// <summary>A command on the program's database with its parameters (name, value, ...).</summary>
-        internal static SQLiteCommand Command(string _Sql, params object[] _Parameters)
-        {
-            SQLiteCommand Cmd = new SQLiteCommand(_Sql, DataBaseLib.DB.Connection.DBConnection);
-            for (int i = 0; i < _Parameters.Length; i += 2) Cmd.Parameters.Add(new SQLiteParameter((string)_Parameters[i], _Parameters[i + 1]));
-            return Cmd;
+            FormKit.Execute("DELETE FROM [AGENDA] WHERE [Id] = @Id", "@Id", _Id);
         }
 
         /// <summary>Monday of the week of _Day.</summary>
@@ -226,10 +214,9 @@ namespace SmartOrg
             DateTime Date = (DateTime.Today >= Start && DateTime.Today < Start.AddDays(7) ? DateTime.Today : Start).AddHours(9);
             string Title = "", Comment = "", Category = "";
             if (_Id != -1)
-                using (SQLiteCommand Cmd = Agenda.Command("SELECT [AGENDA].[AgendaDate], [AGENDA].[Title], [AGENDA].[Comment], [AGENDACATEGORIESLIST].[Title] FROM [AGENDA] " +
-                                                          "LEFT JOIN [AGENDACATEGORIESLIST] ON [AGENDACATEGORIESLIST].[Id] = [AGENDA].[Id_Category] WHERE [AGENDA].[Id] = @Id", "@Id", _Id))
-                using (SQLiteDataReader Reader = Cmd.ExecuteReader())
-                    if (Reader.Read()) { Date = Convert.ToDateTime(Reader[0]); Title = Convert.ToString(Reader[1]); Comment = Convert.ToString(Reader[2]); Category = Convert.ToString(Reader[3]); }
+                foreach (DataRow Row in FormKit.Select("SELECT [AGENDA].[AgendaDate], [AGENDA].[Title], [AGENDA].[Comment], [AGENDACATEGORIESLIST].[Title] FROM [AGENDA] " +
+                                                          "LEFT JOIN [AGENDACATEGORIESLIST] ON [AGENDACATEGORIESLIST].[Id] = [AGENDA].[Id_Category] WHERE [AGENDA].[Id] = @Id", "@Id", _Id).Rows)
+                    { Date = Convert.ToDateTime(Row[0]); Title = Convert.ToString(Row[1]); Comment = Convert.ToString(Row[2]); Category = Convert.ToString(Row[3]); }
 
             using (Form Frm = new Form { Text = "Evénement", ClientSize = new Size(400, 230), FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterParent, MinimizeBox = false, MaximizeBox = false })
             {
@@ -240,9 +227,8 @@ namespace SmartOrg
                 Button Btn_Ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Bounds = new Rectangle(220, 195, 80, 26) };
                 Button Btn_Cancel = new Button { Text = "Annuler", DialogResult = DialogResult.Cancel, Bounds = new Rectangle(310, 195, 80, 26) };
                 // The categories already given; a new title typed here is added to them.
-                using (SQLiteCommand Cmd = Agenda.Command("SELECT [Title] FROM [AGENDACATEGORIESLIST] WHERE [Id_File] = @File ORDER BY [Title]", "@File", AppLib.AppData.Id_File))
-                using (SQLiteDataReader Reader = Cmd.ExecuteReader())
-                    while (Reader.Read()) Cmb_Category.Items.Add(Reader[0].ToString());
+                foreach (DataRow Row in FormKit.Select("SELECT [Title] FROM [AGENDACATEGORIESLIST] WHERE [Id_File] = @File ORDER BY [Title]", "@File", AppLib.AppData.Id_File).Rows)
+                    Cmb_Category.Items.Add(Row[0].ToString());
                 Frm.Controls.AddRange(new Control[] { new Label { Text = "Date :", Bounds = new Rectangle(10, 13, 85, 20) }, Date_Event,
                                                       new Label { Text = "Titre :", Bounds = new Rectangle(10, 43, 85, 20) }, Txt_Title,
                                                       new Label { Text = "Catégorie :", Bounds = new Rectangle(10, 73, 85, 20) }, Cmb_Category,
