@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Data.SQLite;
 using AppLib;
 using CommonLib;
 using static DataBaseLib.DB;
@@ -197,11 +196,8 @@ namespace TelreRio {
 				bool Guarantee = Type == Operation.Type.Item.Guarantee;
 				string Select = "SELECT [Id] FROM " + (Guarantee ? "[DEPOSIT]" : "[EXPENSESADJUSTEMENT]") + " WHERE [Id_Lease]=@Id_Lease ORDER BY (" +
 				             (Guarantee ? TelreRio.Sql.Expression.Deposit.Balance.ToString(false) : TelreRio.Sql.Expression.Expenses.Adjustement.Balance.ToString(false)) + ")=0, [Id] LIMIT 1";
-				using (SQLiteCommand Cmd = new SQLiteCommand(Select, Connection.DBConnection)) {
-					Cmd.Parameters.AddWithValue("@Id_Lease", SelectLeaseCtrl.Id);
-					object Value = Cmd.ExecuteScalar();
-					if (Value != null && Value != DBNull.Value) RefId = Convert.ToInt32(Value);
-				}
+				object Value = CommonForm.FormKit.Scalar(Select, "@Id_Lease", SelectLeaseCtrl.Id);
+				if (Value != null && Value != DBNull.Value) RefId = Convert.ToInt32(Value);
 			}
 			PresetRef(RefId, Type);
 			ControlsState();

@@ -1,7 +1,6 @@
 // YearButtons: the row of year buttons of the lists (LeaseListCtrl, RentsListCtrlBase): one
 // button a year, that of the list's year pressed; pressing another hands its year to the list.
 using System;
-using System.Data.SQLite;
 using System.Windows.Forms;
 
 namespace TelreRio.Components
@@ -20,15 +19,10 @@ namespace TelreRio.Components
         /// <summary>Takes _First and _Last out to the first and last years _Sql gives for the open file (@File).</summary>
         public static void Widen(string _Sql, ref int _First, ref int _Last)
         {
-            using (SQLiteCommand Cmd = new SQLiteCommand(_Sql, DataBaseLib.DB.Connection.DBConnection))
+            foreach (System.Data.DataRow Row in CommonForm.FormKit.Select(_Sql, "@File", AppLib.AppData.Id_File).Rows)
             {
-                Cmd.Parameters.Add(new SQLiteParameter("@File", AppLib.AppData.Id_File));
-                using (SQLiteDataReader Reader = Cmd.ExecuteReader())
-                    if (Reader.Read())
-                    {
-                        if (!Reader.IsDBNull(0)) _First = Math.Min(_First, Convert.ToInt32(Reader.GetValue(0)));
-                        if (!Reader.IsDBNull(1)) _Last = Math.Max(_Last, Convert.ToInt32(Reader.GetValue(1)));
-                    }
+                if (Row[0] != DBNull.Value) _First = Math.Min(_First, Convert.ToInt32(Row[0]));
+                if (Row[1] != DBNull.Value) _Last = Math.Max(_Last, Convert.ToInt32(Row[1]));
             }
         }
 
