@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
+using static CommonForm.FormKit;
 using System.Windows.Forms;
 
 namespace CommonLib
@@ -157,33 +158,6 @@ namespace CommonLib
             Execute("UPDATE [USERFILE] SET [AutoOpen]=0");
             if (AutoOpen) Execute("UPDATE [USERFILE] SET [AutoOpen]=1 WHERE [Id]=@Id", "@Id", (int)Item.Tag);
             Item.Checked = AutoOpen;
-        }
-
-        //---------------------------------------------------------
-        static object Scalar(string _Sql, params object[] _Parameters)
-        //---------------------------------------------------------
-        {
-            using (SQLiteCommand Command = NewCommand(_Sql, _Parameters)) return Command.ExecuteScalar();
-        }
-
-        //---------------------------------------------------------
-        static void Execute(string _Sql, params object[] _Parameters)
-        //---------------------------------------------------------
-        {
-            using (SQLiteCommand Command = NewCommand(_Sql, _Parameters)) Command.ExecuteNonQuery();
-        }
-
-        //---------------------------------------------------------
-        /// <summary>
-        /// _Parameters are pairs: name, value.
-        /// </summary>
-        static SQLiteCommand NewCommand(string _Sql, object[] _Parameters)
-        //---------------------------------------------------------
-        {
-            SQLiteCommand Command = new SQLiteCommand(_Sql, DataBaseLib.DB.Connection.DBConnection);
-            for (int i = 0; i + 1 < _Parameters.Length; i += 2)
-                Command.Parameters.Add(new SQLiteParameter((string)_Parameters[i], _Parameters[i + 1]));
-            return Command;
         }
     }
 }

@@ -11,21 +11,13 @@ namespace MiscCtrl
         //----------------------------------------------------------------------------------------
         public static bool IsOpen { get { return DataBaseLib.DB.Connection.DBIsOpen(); } }
 
-        private static SQLiteCommand Command(string _Sql, object[] _Values)
-        {
-            SQLiteCommand Cmd = new SQLiteCommand(_Sql, DataBaseLib.DB.Connection.DBConnection);
-            for (int i = 0; i < _Values.Length; i++)
-                Cmd.Parameters.Add(new SQLiteParameter("@p" + i.ToString(), _Values[i] ?? DBNull.Value));
-            return Cmd;
-        }
-
         //----------------------------------------------------------------------------------------
         /// <summary>The first column of the rows a query returns, as texts.</summary>
         public static List<string> Column(string _Sql, params object[] _Values)
         {
             List<string> Result = new List<string>();
             if (!IsOpen) return Result;
-            using (SQLiteCommand Cmd = Command(_Sql, _Values))
+            using (SQLiteCommand Cmd = DataBaseLib.DB.NewCommand(_Sql, _Values))
             using (SQLiteDataReader R = Cmd.ExecuteReader())
                 while (R.Read()) if (!R.IsDBNull(0)) Result.Add(R.GetValue(0).ToString());
             return Result;
@@ -33,14 +25,12 @@ namespace MiscCtrl
 
         public static object Scalar(string _Sql, params object[] _Values)
         {
-            if (!IsOpen) return null;
-            using (SQLiteCommand Cmd = Command(_Sql, _Values)) return Cmd.ExecuteScalar();
+            return IsOpen ? DataBaseLib.DB.Scalar(_Sql, _Values) : null;
         }
 
         public static int NonQuery(string _Sql, params object[] _Values)
         {
-            if (!IsOpen) return 0;
-            using (SQLiteCommand Cmd = Command(_Sql, _Values)) return Cmd.ExecuteNonQuery();
+            return IsOpen ? DataBaseLib.DB.NonQuery(_Sql, _Values) : 0;
         }
     }
 }

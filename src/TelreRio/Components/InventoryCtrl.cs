@@ -402,11 +402,8 @@ namespace TelreRio.Components
         private static DataTable Load(string _Sql, params object[] _Values)
         {
             DataTable Table = new DataTable();
-            using (System.Data.SQLite.SQLiteCommand Cmd = new System.Data.SQLite.SQLiteCommand(_Sql, DB.Connection.DBConnection))
-            {
-                for (int i = 0; i < _Values.Length; i++) Cmd.Parameters.Add(new System.Data.SQLite.SQLiteParameter("@p" + i.ToString(), _Values[i]));
-                using (System.Data.SQLite.SQLiteDataAdapter Adapter = new System.Data.SQLite.SQLiteDataAdapter(Cmd)) Adapter.Fill(Table);
-            }
+            using (System.Data.SQLite.SQLiteCommand Cmd = DB.NewCommand(_Sql, _Values))
+            using (System.Data.SQLite.SQLiteDataAdapter Adapter = new System.Data.SQLite.SQLiteDataAdapter(Cmd)) Adapter.Fill(Table);
             return Table;
         }
 
