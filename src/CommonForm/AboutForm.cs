@@ -36,7 +36,7 @@ namespace CommonForm
 			Lab_Copyright.Text = AppLib.SoftwareDesc.GetCopyrightString();
 			Lnk_WebSite = new LinkLabel();
 			Lnk_WebSite.Text = AppLib.SoftwareDesc.WebSite;
-			Lnk_WebSite.LinkClicked += delegate { System.Diagnostics.Process.Start(Lnk_WebSite.Text.StartsWith("http") ? Lnk_WebSite.Text : "https://" + Lnk_WebSite.Text); };
+			Lnk_WebSite.LinkClicked += delegate { CommonLib.ProcessExe.Web(Lnk_WebSite.Text.StartsWith("http") ? Lnk_WebSite.Text : "https://" + Lnk_WebSite.Text); };
 			FormKit.Stack(Pan, Lab_Title, Lab_Version, Lab_Desc, Lab_Copyright, Lnk_WebSite);
 
 			Btn_Ok = FormKit.Btn("Ok", DialogResult.OK);

@@ -224,8 +224,10 @@ namespace SmartOrg
                 TextBox Txt_Title = new TextBox { Text = Title, Bounds = new Rectangle(100, 40, 290, 22) };
                 ComboBox Cmb_Category = new ComboBox { Text = Category, Bounds = new Rectangle(100, 70, 200, 22) };
                 TextBox Txt_Comment = new TextBox { Text = Comment, Multiline = true, ScrollBars = ScrollBars.Vertical, Bounds = new Rectangle(100, 100, 290, 85) };
-                Button Btn_Ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Bounds = new Rectangle(220, 195, 80, 26) };
+                Button Btn_Ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Bounds = new Rectangle(220, 195, 80, 26), Enabled = Title.Trim() != "" };
                 Button Btn_Cancel = new Button { Text = "Annuler", DialogResult = DialogResult.Cancel, Bounds = new Rectangle(310, 195, 80, 26) };
+                // OK needs a title, as the program's other windows need their mandatory fields.
+                Txt_Title.TextChanged += (s, e) => Btn_Ok.Enabled = Txt_Title.Text.Trim() != "";
                 // The categories already given; a new title typed here is added to them.
                 foreach (DataRow Row in FormKit.Select("SELECT [Title] FROM [AGENDACATEGORIESLIST] WHERE [Id_File] = @File ORDER BY [Title]", "@File", AppLib.AppData.Id_File).Rows)
                     Cmb_Category.Items.Add(Row[0].ToString());

@@ -102,6 +102,19 @@ namespace TelreRio {
 		private void Btn_Ok_Click(object sender, EventArgs e) {
 			((Control)sender).Focus();
 			SaveData();
+			// A whole rent call's payment: what is paid above the rent part, up to the charges
+			// part, is a charges-provision payment of its own (the rule of Update); the rent
+			// payment keeps the rest, or is that payment when nothing is left for the rent part.
+			decimal ExpensesPart = WholeCallId == -1 || PaymentOperationTypeCtrl.Value != Operation.Type.Item.Rent ? 0 :
+				Math.Min(Ed_Amount.Value - Rent.Call.Calc.ToPay.RentPart.TotalTTC(WholeCallId, true), Rent.Call.Calc.ToPay.ExpensesPart.TotalTTC(WholeCallId, true));
+			if (ExpensesPart > 0 && ExpensesPart == Ed_Amount.Value) {
+				Query_Payment.SetField("PaymentType", Operation.Type.Item.ExpensesProvisions);
+				Query_Payment.SetField("Title", Rent.Call.Payment.ExpensesProvisions.Title.ToString(WholeCallId));
+			}
+			else if (ExpensesPart > 0) {
+				Query_Payment.SetField("Amount", Ed_Amount.Value - ExpensesPart);
+				Payment.Add(SelectLeaseCtrl.Id, WholeCallId, Convert.ToDateTime(DateTime_PaymentDate.Value), Operation.Type.Item.ExpensesProvisions, Ed_PaymentRef.Text, Cb_MethodOfPayment.Text, ExpensesPart, Rent.Call.Payment.ExpensesProvisions.Title.ToString(WholeCallId));
+			}
 			Query_Payment.Post();
 			DialogResult = DialogResult.OK;
 		}
@@ -198,10 +211,15 @@ namespace TelreRio {
 				             (Guarantee ? TelreRio.Sql.Expression.Deposit.Balance.ToString(false) : TelreRio.Sql.Expression.Expenses.Adjustement.Balance.ToString(false)) + ")=0, [Id] LIMIT 1";
 				object Value = CommonForm.FormKit.Scalar(Select, "@Id_Lease", SelectLeaseCtrl.Id);
 				if (Value != null && Value != DBNull.Value) RefId = Convert.ToInt32(Value);
+				// A lease with none: no proposal is left, so Ok stays disabled.
+				else { Ed_Title.Text = ""; Ed_Amount.Value = 0; }
 			}
 			PresetRef(RefId, Type);
 			ControlsState();
 		}
+
+		// The rent call a payment of all of it settles, -1 for any other payment.
+		private int WholeCallId = -1;
 
 		// The record _RefId the payment settles, its title and what remains to pay on it: the rent
 		// part, charges part or subsidy of a rent call, or all of it for no particular kind; a
@@ -235,6 +253,7 @@ namespace TelreRio {
 					Ed_Amount.Value = Expense.GetBalanceAmount(_RefId);
 					break;
 				default:
+					WholeCallId = _RefId;
 					Ed_Title.Text = "Règlement - " + Rent.Call.GetFormatedRef(_RefId);
 					Ed_Amount.Value = Rent.Calc.ToPayTTC(_RefId);
 					break;

@@ -1,9 +1,11 @@
 // Test of the agenda (SmartOrg): the events added, edited and deleted from the week view, shown
-// beside the reminders, their category kept once in AGENDACATEGORIESLIST. New database in a
-// temporary data folder.
+// beside the reminders, their category kept once in AGENDACATEGORIESLIST; the event window's OK
+// waiting for a title. New database in a temporary data folder.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using DataBaseLib;
 using SmartOrg;
 using Xunit;
@@ -32,6 +34,30 @@ namespace TelreRio.Tests
 
             Agenda.Delete(Visit);
             Assert.Equal(new[] { -1, Other }, Agenda.Read(Monday, Monday.AddDays(7)).Select(I => I.Id));
+        }
+
+        [Fact]
+        public void TheEventWindowWaitsForATitle()
+        {
+            // The week's Ajouter: a timer of this thread reads OK before and after typing a title, then cancels.
+            List<bool> OkEnabled = new List<bool>();
+            using (Form Week = (Form)Activator.CreateInstance(typeof(Agenda).Assembly.GetType("SmartOrg.AgendaForm"), BindingFlags.Instance | BindingFlags.Public, null, new object[] { false, DateTime.Today }, null))
+            using (Timer Timer = new Timer { Interval = 200 })
+            {
+                Timer.Tick += delegate
+                {
+                    Form Window = Application.OpenForms.Cast<Form>().FirstOrDefault(F => F.Modal && F.Visible && F.Text == "Evénement");
+                    if (Window == null) return;
+                    Button Ok = (Button)Window.AcceptButton;
+                    OkEnabled.Add(Ok.Enabled);
+                    Window.Controls.OfType<TextBox>().First().Text = "Visite";
+                    OkEnabled.Add(Ok.Enabled);
+                    Window.DialogResult = DialogResult.Cancel;
+                };
+                Timer.Start();
+                Week.GetType().GetMethod("EditEvent", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Week, new object[] { -1 });
+            }
+            Assert.Equal(new[] { false, true }, OkEnabled);
         }
     }
 }

@@ -148,6 +148,47 @@ namespace TelreRio.Tests
             Assert.Equal(0m, DepositBalance(DepositId));
         }
 
+        [Fact]
+        public void AWholeRentCallPaymentPaysTheRentPartAndTheChargesProvision()
+        {
+            int LeaseId = AddLease(AddRecord("TENANT", "Name1", "Dupont"), new DateTime(2024, 1, 1));
+            int January = CallRent(LeaseId, new DateTime(2024, 1, 1), 1m);
+            int February = CallRent(LeaseId, new DateTime(2024, 2, 1), 1m);
+            Payment.Add(LeaseId, February, new DateTime(2024, 2, 3), Operation.Type.Item.Rent, "", "Chèque", 600m, "Loyer");
+
+            // "Encaisser le total" (or a coupon) of the 600 + 50 call, 700 paid; then of February,
+            // whose rent part is paid: its 50 are all charges.
+            using (AddPayment Dlg = OpenPayment(LeaseId, January, Operation.Type.Item.None))
+                ConfirmPayment(Dlg, 700m);
+            using (AddPayment Dlg = OpenPayment(LeaseId, February, Operation.Type.Item.None))
+                ConfirmPayment(Dlg, 0m);
+            Assert.Equal(650m, Rent.Call.Calc.Payment.RentPart.TotalTTC(January));
+            Assert.Equal(0m, Rent.Call.Calc.ToPay.ExpensesPart.TotalTTC(January));
+            Assert.Equal(0m, Rent.Call.Calc.ToPay.TotalTTC(February));
+            // February's 600, January's two payments and February's one (no rent payment of 0).
+            Assert.Equal(4, DB.Command.RecordCount("PAYMENT"));
+            // The adjustment counts the provisions paid.
+            Assert.Equal(100m, Lease.Calc.Expense.PaymentTotalTTC(LeaseId, true));
+        }
+
+        [Fact]
+        public void ALeaseWithNoDepositLeavesNoDepositPaymentToConfirm()
+        {
+            int Dupont = AddLease(AddRecord("TENANT", "Name1", "Dupont"), new DateTime(2024, 1, 1));
+            int Martin = AddLease(AddRecord("TENANT", "Name1", "Martin"), new DateTime(2024, 1, 1));
+            EnterDeposit.Save(-1, Dupont, "Dépôt de garantie", new DateTime(2024, 1, 1), 250m, "");
+
+            // Loyers > Encaisser un dépôt de garantie: DUPONT's lease, then MARTIN's.
+            using (AddPayment Dlg = OpenPayment(-1, -1, Operation.Type.Item.Guarantee))
+            {
+                ChooseLease(Dlg, Dupont);
+                ChooseLease(Dlg, Martin);
+                Assert.Equal("", PaymentControl(Dlg, "Ed_Title").Text);
+                Assert.Equal(0m, ((MiscCtrl.NumericTextBox)PaymentControl(Dlg, "Ed_Amount")).Value);
+                Assert.False(PaymentControl(Dlg, "Btn_Ok").Enabled);
+            }
+        }
+
         private static decimal DepositBalance(int _DepositId)
         {
             return Convert.ToDecimal(DB.Command.ExeScalar("SELECT " + Sql.Expression.Deposit.Balance.ToString(false) + " FROM [DEPOSIT] WHERE [Id]=" + _DepositId.ToString()));

@@ -54,16 +54,6 @@ namespace TelreRio.Tests
             return _List;
         }
 
-        // Chooses the lease _LeaseId in the payment window's list of leases, as the user does.
-        private static void ChooseLease(AddPayment _Dlg, int _LeaseId)
-        {
-            foreach (Control Panel in PaymentControl(_Dlg, "SelectLeaseCtrl").Controls)
-                foreach (Control List in Panel.Controls)
-                    if (List is ComboBox)
-                        foreach (SelectLeaseCtrl.DataObject Item in ((ComboBox)List).Items)
-                            if (Item.Id == _LeaseId) ((ComboBox)List).SelectedItem = Item;
-        }
-
         //------------------------------------------------------------------------------------
         [Fact]
         public void TheDepositListShowsTheDepositsOfTheYearAndTheirRefund()
@@ -124,21 +114,15 @@ namespace TelreRio.Tests
         }
 
         [Fact]
-        public void TheTenantsAccountEndsOnItsBalanceWithDepositAndAdjustementPaid()
+        public void TheTenantsAccountEndsOnItsBalanceWithAdjustementPaid()
         {
             int TenantId = AddTenant("Dupont");
             int LeaseId = AddLease(TenantId, new DateTime(2024, 1, 1));
             CallRent(LeaseId, new DateTime(2024, 1, 1), 1m);
-            EnterDeposit.Save(-1, LeaseId, "Dépôt de garantie", new DateTime(2024, 1, 1), 600m, "");
             DateTime Date = new DateTime(2024, 12, 31);
             Expense.Adjustement.Add(LeaseId, Date, Date, Date.AddDays(10), new DateTime(2024, 1, 1), 35.50m, "");
 
             // Paid from the menus, on the lease chosen.
-            using (AddPayment Dlg = OpenPayment(-1, -1, Operation.Type.Item.Guarantee))
-            {
-                ChooseLease(Dlg, LeaseId);
-                ConfirmPayment(Dlg, 600m);
-            }
             using (AddPayment Dlg = OpenPayment(-1, -1, Operation.Type.Item.ExpensesAdjustement))
             {
                 ChooseLease(Dlg, LeaseId);

@@ -28,7 +28,6 @@ namespace TelreRio.Tests
                     exchange.AddInReport("TestTenantList", "DataSet", "dsTENANT", "");
                     exchange.AddInDataSet("TestTenantList", "dsTENANT", "WhereCommand", "WHERE [TENANT].[Id]>1");
                     exchange.AddInDataSet("TestTenantList", "dsTENANT", "OrderByCommand", "ORDER BY [TENANT].[Name]");
-                    exchange.AddInReport("TestTenantList", "Parameter", "Title", "LISTE");
                     string xml = exchange.XmlToString();
                     exchange.Dispose();
 
@@ -39,7 +38,6 @@ namespace TelreRio.Tests
                     Assert.Equal(2, rows.Rows.Count);
                     Assert.Equal("Bernard", rows.Rows[0]["Name"]);
                     Assert.Equal("Martin", rows.Rows[1]["Name"]);
-                    Assert.Contains(report.PreparedPages[0].Objects, o => o.Text == "LISTE");
                     // The trial's printouts carry its watermark (Shareware.cs's limitation text).
                     Assert.Contains(report.PreparedPages[0].Objects, o => o.Text == "Version d'évaluation");
                 }

@@ -1,4 +1,4 @@
-// Test of the database schema (issue 5): on a new database, one query of each domain runs through
+// Test of the database schema: on a new database, one query of each domain runs through
 // the program's own code without a missing table or column.
 using System;
 using Xunit;

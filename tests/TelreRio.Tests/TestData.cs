@@ -110,6 +110,16 @@ namespace TelreRio.Tests
             return _Dlg.Controls.Find(_Name, true)[0];
         }
 
+        // Chooses the lease _LeaseId in the payment window's list of leases, as the user does.
+        protected static void ChooseLease(AddPayment _Dlg, int _LeaseId)
+        {
+            foreach (System.Windows.Forms.Control Panel in PaymentControl(_Dlg, "SelectLeaseCtrl").Controls)
+                foreach (System.Windows.Forms.Control List in Panel.Controls)
+                    if (List is System.Windows.Forms.ComboBox)
+                        foreach (Components.SelectLeaseCtrl.DataObject Item in ((System.Windows.Forms.ComboBox)List).Items)
+                            if (Item.Id == _LeaseId) ((System.Windows.Forms.ComboBox)List).SelectedItem = Item;
+        }
+
         // Ok, as the user confirms what the window shows (_Amount when not 0); the payment's Id.
         protected static int ConfirmPayment(AddPayment _Dlg, decimal _Amount)
         {
