@@ -61,7 +61,7 @@ namespace TelreRio
             using (DB.QueryDataSet Query = new DB.QueryDataSet())
             {
                 Query.Sql.Lines.Add("SELECT [Id], [Code], [Title] FROM [EXPENSESTYPE]");
-                Query.Sql.Lines.Add("WHERE [Id_File]=" + AppLib.AppData.Id_File.ToString());
+                Query.Sql.Lines.Add("WHERE [Id_File]=" + Query.Param("@Id_File", AppLib.AppData.Id_File));
                 Query.Sql.Lines.Add("ORDER BY [Title] COLLATE NOCASE");
                 Query.Open();
                 Table = Query.DataSet.Tables[0].Copy();

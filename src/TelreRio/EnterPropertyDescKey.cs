@@ -49,7 +49,7 @@ namespace TelreRio
 
             Query_Key.Sql.Lines.Add("SELECT [PROPERTYDESCKEY].[Id], [PROPERTYDESCKEY].[Id_File], [PROPERTYDESCKEY].[Id_Property], [PROPERTYDESCKEY].[Title], [PROPERTYDESCKEY].[KeyType], [PROPERTYDESCKEY].[Quantity], [PROPERTYDESCKEY].[Comment], [PROPERTYDESCKEY].[Add_Date], [PROPERTYDESCKEY].[Mod_Date]");
             Query_Key.Sql.Lines.Add("FROM [PROPERTYDESCKEY]");
-            Query_Key.Sql.Lines.Add("WHERE [PROPERTYDESCKEY].[Id]=" + Id_PropertyKey.ToString());
+            Query_Key.Sql.Lines.Add("WHERE [PROPERTYDESCKEY].[Id]=" + Query_Key.Param("@Id", Id_PropertyKey));
             Query_Key.Open();
 
             if (Add)

@@ -84,21 +84,38 @@ namespace TelreRio.Tests
             }
         }
 
+        // The register of every kind (the toolbar's "Encaissements"): its kind tabs and the years of its payments.
         [Fact]
         public void ThePaymentBookListsThePaymentsOfOneKind()
         {
             int LeaseId = AddLease(new DateTime(2024, 1, 1));
+            int NextYear = DateTime.Now.Year + 1;
             Payment.Add(LeaseId, -1, new DateTime(2024, 1, 5), Operation.Type.Item.Rent, "", "Chèque", 650m, "Loyer");
             Payment.Add(LeaseId, -1, new DateTime(2024, 1, 6), Operation.Type.Item.Guarantee, "", "Chèque", 1200m, "Dépôt de garantie");
+            Payment.Add(LeaseId, -1, new DateTime(NextYear, 12, 13), Operation.Type.Item.Rent, "", "Chèque", 650m, "Loyer suivant");
 
-            using (PaymentListCtrl List = new PaymentListCtrl())
+            using (PaymentListCtrl List = new PaymentListCtrl { Year = 2024, YearsTabsVisible = true })
             {
-                Assert.Equal(2, List.GetData().Rows.Count);
-                List.Type = Operation.Type.Item.Guarantee;
-                DataTable Rows = List.GetData();
-                Assert.Single(Rows.Rows);
-                Assert.Equal("Dépôt de garantie", Rows.Rows[0]["Title"]);
+                List.RefreshList(-1);
+                List.TypesTabsVisible = true;
+                Assert.Equal(2, List.RowCount);
+                Tab(List, "Dépôt de garantie").Checked = true;
+                Assert.Single(List.GetData().Rows);
+                Assert.Equal("Dépôt de garantie", List.GetData().Rows[0]["Title"]);
+                Tab(List, "Loyer").Checked = true;
+                Tab(List, NextYear.ToString()).Checked = true;
+                Assert.Equal("Loyer suivant", List.GetData().Rows[0]["Title"]);
+                Assert.Equal(1, List.RowCount);
             }
+        }
+
+        // The tab (kind or year button) of a list that shows _Text.
+        private static System.Windows.Forms.RadioButton Tab(System.Windows.Forms.Control _List, string _Text)
+        {
+            foreach (System.Windows.Forms.Control Row in _List.Controls)
+                foreach (System.Windows.Forms.Control Btn in Row.Controls)
+                    if (Btn is System.Windows.Forms.RadioButton && Btn.Text == _Text) return (System.Windows.Forms.RadioButton)Btn;
+            throw new InvalidOperationException("Pas d'onglet " + _Text);
         }
 
         [Fact]

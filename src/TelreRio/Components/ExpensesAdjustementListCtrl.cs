@@ -98,7 +98,7 @@ namespace TelreRio.Components
             if (AlarmOnly)
             {
                 Where.Add(Balance + " != 0");
-                Where.Add(DataBaseLib.Sql.SQLite.Date.CompareExpression("[EXPENSESADJUSTEMENT].[DueDate]", "<", DateTime.Now));
+                Where.Add(DataBaseLib.Sql.SQLite.Date.CompareExpression("[EXPENSESADJUSTEMENT].[DueDate]", "<", Query_List.Param("@Today", DataBaseLib.Sql.SQLite.Date.ConvertToString(DateTime.Now, false))));
             }
             switch (PaymentState)
             {

@@ -58,9 +58,9 @@ namespace TelreRio.Components
         protected override List<string> Conditions()
         {
             List<string> Where = new List<string>();
-            Where.Add("[PAYMENT].[PaymentType]=" + ((int)Operation.Type.Item.ExpensesProvisions).ToString());
-            Where.Add("[PAYMENT].[Id_Lease]=" + LeaseId.ToString());
-            Where.Add("[PAYMENT].[Id_Adjustement]=" + AdjustementId.ToString());
+            Where.Add("[PAYMENT].[PaymentType]=" + Query_List.Param("@PaymentType", (int)Operation.Type.Item.ExpensesProvisions));
+            Where.Add("[PAYMENT].[Id_Lease]=" + Query_List.Param("@LeaseId", LeaseId));
+            Where.Add("[PAYMENT].[Id_Adjustement]=" + Query_List.Param("@AdjustementId", AdjustementId));
             return Where;
         }
 

@@ -215,11 +215,11 @@ namespace TelreRio.Components
         protected List<string> FileAndLeaseConditions()
         {
             List<string> Where = new List<string>();
-            Where.Add("[" + MainTable + "].[Id_File]=" + AppLib.AppData.Id_File.ToString());
-            if (LeaseId != -1) Where.Add("[" + MainTable + "].[Id_Lease]=" + LeaseId.ToString());
+            Where.Add("[" + MainTable + "].[Id_File]=" + Query_List.Param("@Id_File", AppLib.AppData.Id_File));
+            if (LeaseId != -1) Where.Add("[" + MainTable + "].[Id_Lease]=" + Query_List.Param("@LeaseId", LeaseId));
             else if (EmptyIfNoSelectedLease) Where.Add("0=1");
-            if (PropertyId != -1) Where.Add("[LEASE].[Id_Property]=" + PropertyId.ToString());
-            if (TenantId != -1) Where.Add("[" + MainTable + "].[Id_Lease] IN (SELECT [Id_Lease] FROM [LEASETENANTSLIST] WHERE [Id_Tenant]=" + TenantId.ToString() + ")");
+            if (PropertyId != -1) Where.Add("[LEASE].[Id_Property]=" + Query_List.Param("@PropertyId", PropertyId));
+            if (TenantId != -1) Where.Add("[" + MainTable + "].[Id_Lease] IN (SELECT [Id_Lease] FROM [LEASETENANTSLIST] WHERE [Id_Tenant]=" + Query_List.Param("@TenantId", TenantId) + ")");
             return Where;
         }
         /// <summary>ORDER BY expression when no sort is saved.</summary>
@@ -314,8 +314,17 @@ namespace TelreRio.Components
                 Col.SortMode = _EnableSortColumns && Col.Name != "Check" ? DataGridViewColumnSortMode.Programmatic : DataGridViewColumnSortMode.NotSortable;
         }
 
-        /// <summary>The WHERE condition (without keyword) of the rows to list now.</summary>
+        /// <summary>
+        /// The rows listed now, as the condition on their Ids that the reports take as text (the
+        /// list's own condition binds its values to Query_List).
+        /// </summary>
         public string GetWhere()
+        {
+            return DB.IdsCondition("[" + MainTable + "].[Id]", Query_List.DataSet.Tables[0]);
+        }
+
+        /// <summary>The WHERE condition (without keyword) of the rows to list now; its values are parameters of Query_List.</summary>
+        private string ListWhere()
         {
             List<string> All = Conditions();
             string Date = DateColumn;
@@ -323,12 +332,12 @@ namespace TelreRio.Components
             {
                 if (YearPeriod)
                 {
-                    if (Year != 0) All.Add("strftime('%Y', " + Date + ")='" + Year.ToString("0000") + "'");
+                    if (Year != 0) All.Add("strftime('%Y', " + Date + ")=" + Query_List.Param("@Year", Year.ToString("0000")));
                 }
                 else
                 {
-                    All.Add(DataBaseLib.Sql.SQLite.Date.CompareExpression(Date, ">=", Date1));
-                    All.Add(DataBaseLib.Sql.SQLite.Date.CompareExpression(Date, "<=", Date2));
+                    All.Add(DataBaseLib.Sql.SQLite.Date.CompareExpression(Date, ">=", Query_List.Param("@Date1", DataBaseLib.Sql.SQLite.Date.ConvertToString(Date1, false))));
+                    All.Add(DataBaseLib.Sql.SQLite.Date.CompareExpression(Date, "<=", Query_List.Param("@Date2", DataBaseLib.Sql.SQLite.Date.ConvertToString(Date2, false))));
                 }
             }
             if (!string.IsNullOrEmpty(SqlQuery)) All.Add("(" + SqlQuery + ")");
@@ -354,7 +363,7 @@ namespace TelreRio.Components
                 Refreshing = true;
                 Query_List.Sql.Lines.Clear();
                 Query_List.Sql.Lines.Add(SelectSql());
-                string Where = GetWhere();
+                string Where = ListWhere();
                 Query_List.Sql.Lines.Add("WHERE " + (Where != "" ? Where : "1=1"));
                 Query_List.Sql.Lines.Add("ORDER BY " + OrderBy());
                 Query_List.Refresh();
@@ -463,8 +472,9 @@ namespace TelreRio.Components
             List<string> Words = new List<string>();
             foreach (string Word in SearchKeyWord.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
             {
+                string Name = Query_List.Param("@Word" + Words.Count.ToString(), "%" + Word + "%");
                 List<string> Likes = new List<string>();
-                foreach (string Field in Fields) Likes.Add("COALESCE(" + Field + ",'') LIKE '%" + Word.Replace("'", "''") + "%'");
+                foreach (string Field in Fields) Likes.Add("COALESCE(" + Field + ",'') LIKE " + Name);
                 Words.Add("(" + string.Join(" OR ", Likes) + ")");
             }
             return string.Join(" AND ", Words);
@@ -512,7 +522,7 @@ namespace TelreRio.Components
             _Year = 0;
             bool Period = _YearPeriod;
             _YearPeriod = true;
-            string Where = GetWhere();
+            string Where = ListWhere();
             _Year = SavedYear;
             _YearPeriod = Period;
             List<int> Years = new List<int>();

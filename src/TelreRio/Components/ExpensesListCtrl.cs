@@ -51,13 +51,13 @@ namespace TelreRio.Components
         protected override List<string> Conditions()
         {
             List<string> Where = FileAndLeaseConditions();
-            if (ExpenseTypeId != -1) Where.Add("[EXPENSES].[Id_ExpenseType]=" + ExpenseTypeId.ToString());
-            if (Reference != null && Reference != "") Where.Add("[EXPENSES].[ExpenseRef] LIKE '%" + Reference.Replace("'", "''") + "%'");
+            if (ExpenseTypeId != -1) Where.Add("[EXPENSES].[Id_ExpenseType]=" + Query_List.Param("@ExpenseTypeId", ExpenseTypeId));
+            if (Reference != null && Reference != "") Where.Add("[EXPENSES].[ExpenseRef] LIKE " + Query_List.Param("@Reference", "%" + Reference + "%"));
 
             // A list whose checks pick the expenses of an adjustment lists those of AdjustementId,
             // -1 (a new adjustment) being the expenses not adjusted yet.
             if (AdjustementId != -1 || CheckBoxMenuOnly)
-                Where.Add("[EXPENSES].[Id_ExpenseAdjustement]=" + AdjustementId.ToString());
+                Where.Add("[EXPENSES].[Id_ExpenseAdjustement]=" + Query_List.Param("@AdjustementId", AdjustementId));
             else
             {
                 if (ToAdjust || Adjustement == CommonType.Logical.Item.No) Where.Add("[EXPENSES].[Id_ExpenseAdjustement]=-1");

@@ -308,9 +308,7 @@ namespace TelreRio.Components
         private void Menu_Report_List_Click(object sender, EventArgs e)
         {
             // The report lists the rows shown, in the default order.
-            List<string> l_Ids = new List<string>();
-            foreach (System.Data.DataRow l_Row in Query_List.DataSet.Tables[0].Rows) l_Ids.Add(ToId(l_Row["Id"]).ToString());
-            ReportList(l_Ids.Count > 0 ? "[" + TableName + "].[Id] IN (" + string.Join(",", l_Ids) + ")" : "[" + TableName + "].[Id]=-1");
+            ReportList(DataBaseLib.DB.IdsCondition("[" + TableName + "].[Id]", Query_List.DataSet.Tables[0]));
         }
 
         private void Menu_Report_Fich_Click(object sender, EventArgs e)

@@ -49,7 +49,7 @@ namespace TelreRio.Components
         protected override List<string> Conditions()
         {
             List<string> Where = new List<string>();
-            Where.Add("[RENTINDEX].[IndexType]=" + Convert.ToInt32(IndexType).ToString());
+            Where.Add("[RENTINDEX].[IndexType]=" + Param("@IndexType", Convert.ToInt32(IndexType)));
             return Where;
         }
 

@@ -185,7 +185,7 @@ namespace TelreRio.Components
                 int Next = NeighbourId(_Id);
                 TelreRio.Inventory.Delete(_Id);
                 // Delete refuses a locked inventory, one of a closed lease or an entry followed by an exit.
-                bool Deleted = DataBaseLib.DB.Command.GetId("INVENTORY", "[INVENTORY].[Id]=" + _Id.ToString()) == -1;
+                bool Deleted = !DataBaseLib.DB.Command.IdExist("INVENTORY", _Id);
                 RefreshList(Deleted ? Next : _Id);
                 if (Deleted && AfterDelete != null) AfterDelete(this, EventArgs.Empty);
             }

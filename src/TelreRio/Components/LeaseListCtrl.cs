@@ -254,9 +254,9 @@ namespace TelreRio.Components
             if (YearPeriod && _Year > 0)
             {
                 // A lease belongs to a year when it started before its end and, if closed, left after its start.
-                Where.Add("(" + DataBaseLib.Sql.SQLite.Date.CompareExpression("[LEASE].[Contract_Date]", "<=", new DateTime(_Year, 12, 31)) +
+                Where.Add("(" + DataBaseLib.Sql.SQLite.Date.CompareExpression("[LEASE].[Contract_Date]", "<=", _Query.Param("@YearEnd", DataBaseLib.Sql.SQLite.Date.ConvertToString(new DateTime(_Year, 12, 31), false))) +
                     " AND ([LEASE].[Closed]=0 OR [LEASE].[DepartureDate] IS NULL OR " +
-                    DataBaseLib.Sql.SQLite.Date.CompareExpression("[LEASE].[DepartureDate]", ">=", new DateTime(_Year, 1, 1)) + "))");
+                    DataBaseLib.Sql.SQLite.Date.CompareExpression("[LEASE].[DepartureDate]", ">=", _Query.Param("@YearStart", DataBaseLib.Sql.SQLite.Date.ConvertToString(new DateTime(_Year, 1, 1), false))) + "))");
             }
             if (!string.IsNullOrEmpty(SqlExpression)) Where.Add("(" + SqlExpression + ")");
             return string.Join(" AND ", Where.ToArray());

@@ -40,7 +40,7 @@ namespace TelreRio.Components
 
         protected override string WhereLine()
         {
-            return "WHERE [PROPERTYDESCMETERTYPE].[Id_File]=" + AppLib.AppData.Id_File.ToString();
+            return "WHERE [PROPERTYDESCMETERTYPE].[Id_File]=" + Query_List.Param("@Id_File", AppLib.AppData.Id_File);
         }
 
         protected override string OrderByLine()

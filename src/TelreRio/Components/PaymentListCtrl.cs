@@ -18,6 +18,8 @@ namespace TelreRio.Components
         public event AfterEditHandler AfterEdit;
 
         private ListAction ActAdd, ActAddWithRef, ActAddWithoutRef, ActEdit, ActDelete, ActPrintList, ActPrintReceipt, ActEmailReceipt;
+        private FlowLayoutPanel Pan_Types = YearButtons.NewPanel();
+        private bool _TypesTabsVisible;
 
         //------------------------------------------------------------------------------------
         public PaymentListCtrl()
@@ -30,12 +32,14 @@ namespace TelreRio.Components
             ActPrintList = NewAction("", false, () => PrintGrid("Liste des encaissements"));
             ActPrintReceipt = NewAction("Imprimer le reçu", true, () => Reports.Payment.Receipt(Id, "", ReportLib.Export.Format.None, false));
             ActEmailReceipt = NewAction("Envoyer le reçu par e-mail", true, () => SendEmail.Payment.Receipt.Execute(Id));
+            Controls.Add(Pan_Types);
         }
 
         #region Properties
         /// <summary>Kind of payments listed (None: every kind).</summary>
         public Operation.Type.Item Type { get; set; } = Operation.Type.Item.None;
-        public bool TypesTabsVisible { get; set; }
+        /// <summary>A row of tabs above the list: "Tout" and one a kind of payment; a click lists that kind.</summary>
+        public bool TypesTabsVisible { get { return _TypesTabsVisible; } set { _TypesTabsVisible = value; FillTypes(); } }
         /// <summary>Reference searched in the payments' reference field.</summary>
         public string Reference { get; set; } = "";
         public Component ControlAdd { get { return ActAdd.Control; } set { SetControl(ActAdd, value); } }
@@ -66,16 +70,33 @@ namespace TelreRio.Components
         {
             List<string> Where = new List<string>();
             Where.Add(FileCondition("PAYMENT"));
-            if (Type != Operation.Type.Item.None) Where.Add("[PAYMENT].[PaymentType]=" + Convert.ToInt32(Type).ToString());
-            if (LeaseId != -1) Where.Add("[PAYMENT].[Id_Lease]=" + LeaseId.ToString());
-            if (PropertyId != -1) Where.Add("[LEASE].[Id_Property]=" + PropertyId.ToString());
-            if (TenantId != -1) Where.Add("[PAYMENT].[Id_Lease] IN (SELECT [Id_Lease] FROM [LEASETENANTSLIST] WHERE [Id_Tenant]=" + TenantId.ToString() + ")");
-            if (Year > 0) Where.Add("strftime('%Y',[PAYMENT].[PaymentDate])='" + Year.ToString("0000") + "'");
-            if (!string.IsNullOrEmpty(Reference)) Where.Add("[PAYMENT].[PaymentRef] LIKE '%" + Reference.Replace("'", "''") + "%'");
+            if (Type != Operation.Type.Item.None) Where.Add("[PAYMENT].[PaymentType]=" + Param("@Type", Convert.ToInt32(Type)));
+            if (LeaseId != -1) Where.Add("[PAYMENT].[Id_Lease]=" + Param("@Lease", LeaseId));
+            if (PropertyId != -1) Where.Add("[LEASE].[Id_Property]=" + Param("@Property", PropertyId));
+            if (TenantId != -1) Where.Add("[PAYMENT].[Id_Lease] IN (SELECT [Id_Lease] FROM [LEASETENANTSLIST] WHERE [Id_Tenant]=" + Param("@Tenant", TenantId) + ")");
+            if (Year > 0) Where.Add("strftime('%Y',[PAYMENT].[PaymentDate])=" + Param("@Year", Year.ToString("0000")));
+            if (!string.IsNullOrEmpty(Reference)) Where.Add("[PAYMENT].[PaymentRef] LIKE " + Param("@Ref", "%" + Reference + "%"));
             return Where;
         }
 
         protected override string DefaultOrderBy() { return "[PAYMENT].[PaymentDate] DESC, [PAYMENT].[Id] DESC"; }
+
+        protected override string YearsSql() { return "SELECT MIN(strftime('%Y',[PaymentDate])), MAX(strftime('%Y',[PaymentDate])) FROM [PAYMENT] WHERE [Id_File]=@File"; }
+
+        /// <summary>The type tabs (made once), that of Type pressed.</summary>
+        private void FillTypes()
+        {
+            Pan_Types.Visible = _TypesTabsVisible;
+            if (!_TypesTabsVisible) return;
+            if (Pan_Types.Controls.Count == 0)
+                foreach (Operation.Type.Item Kind in Enum.GetValues(typeof(Operation.Type.Item)))
+                {
+                    RadioButton Btn = YearButtons.NewTab(Kind == Operation.Type.Item.None ? "Tout" : Operation.Type.ToString(Kind), Kind);
+                    Btn.CheckedChanged += (s, e) => { if (Btn.Checked && Type != Kind) { Type = Kind; RefreshList(-1); } };
+                    Pan_Types.Controls.Add(Btn);
+                }
+            foreach (RadioButton Btn in Pan_Types.Controls) Btn.Checked = (Operation.Type.Item)Btn.Tag == Type;
+        }
 
         protected override void SetupColumns()
         {
@@ -92,14 +113,8 @@ namespace TelreRio.Components
 
         protected override void OnRefreshed()
         {
+            FillTypes();
             if (RefreshGrid != null) RefreshGrid(this, new ListEventArgs(Id));
-        }
-
-        private string WhereForReport()
-        {
-            List<string> Ids = new List<string>();
-            if (Table != null) foreach (System.Data.DataRow Row in Table.Rows) Ids.Add(Row["Id"].ToString());
-            return Ids.Count == 0 ? "[PAYMENT].[Id]=-1" : "[PAYMENT].[Id] IN (" + string.Join(",", Ids) + ")";
         }
 
         //------------------------------------------------------------------------------------

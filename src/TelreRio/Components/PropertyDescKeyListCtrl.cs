@@ -16,7 +16,7 @@ namespace TelreRio.Components
 
         protected override string WhereLine()
         {
-            return "WHERE [PROPERTYDESCKEY].[Id_Property]=" + PropertyId.ToString();
+            return "WHERE [PROPERTYDESCKEY].[Id_Property]=" + Query_List.Param("@PropertyId", PropertyId);
         }
 
         protected override string OrderByLine()

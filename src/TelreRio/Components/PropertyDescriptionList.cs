@@ -169,7 +169,7 @@ namespace TelreRio.Components
         public bool Empty()
         {
             if (DesignMode || !DB.Connection.DBIsOpen()) return true;
-            return DB.Command.RecordCount("[PROPERTYDESCLOCATION]", "[Id_File]=" + AppLib.AppData.Id_File.ToString() + " AND [Id_Property]=" + PropertyId.ToString()) == 0;
+            return DB.ToInt(DB.Scalar("SELECT COUNT(*) FROM [PROPERTYDESCLOCATION] WHERE [Id_File]=@p0 AND [Id_Property]=@p1", AppLib.AppData.Id_File, PropertyId), 0) == 0;
         }
 
         /// <summary>Loads the rooms and items again and selects the item AItemId, else the room ALocationId.</summary>
@@ -181,7 +181,7 @@ namespace TelreRio.Components
                 DB.QueryDataSet Query = new DB.QueryDataSet();
                 Query.Sql.Lines.Add(Sql.Expression.Property.Description.Command.Select.ToString());
                 Query.Sql.Lines.Add(Sql.Expression.Property.Description.Command.From.ToString());
-                Query.Sql.Lines.Add("WHERE [PROPERTYDESCLOCATION].[Id_File]=" + AppLib.AppData.Id_File.ToString() + " AND [PROPERTYDESCLOCATION].[Id_Property]=" + PropertyId.ToString());
+                Query.Sql.Lines.Add("WHERE [PROPERTYDESCLOCATION].[Id_File]=" + Query.Param("@Id_File", AppLib.AppData.Id_File) + " AND [PROPERTYDESCLOCATION].[Id_Property]=" + Query.Param("@PropertyId", PropertyId));
                 Query.Sql.Lines.Add("ORDER BY [PROPERTYDESCLOCATION].[Pos], [PROPERTYDESCLOCATION].[Id], [PROPERTYDESCLOCATIONITEM].[Pos], [PROPERTYDESCLOCATIONITEM].[Id]");
                 Query.Open();
                 int LastLocation = -1;
@@ -317,7 +317,7 @@ namespace TelreRio.Components
             string Title = "", Comment = "";
             if (Dialog.EnterPropertyDesc.Show(Property.Description.Type.Item.Location, ref Title, ref Comment))
             {
-                int Id = Property.Description.AddLocation(PropertyId, LastPos("PROPERTYDESCLOCATION", "[Id_File]=" + AppLib.AppData.Id_File.ToString() + " AND [Id_Property]=" + PropertyId.ToString()) + 1, Title, Comment);
+                int Id = Property.Description.AddLocation(PropertyId, LastPos("PROPERTYDESCLOCATION", "[Id_File]=@p0 AND [Id_Property]=@p1", AppLib.AppData.Id_File, PropertyId) + 1, Title, Comment);
                 RefreshList(Id, -1);
                 OnMod(EventArgs.Empty);
             }
@@ -401,9 +401,10 @@ namespace TelreRio.Components
             OnMod(EventArgs.Empty);
         }
 
-        private static int LastPos(string _Table, string _Where)
+        /// <summary>Highest position in _Table of the rows of _Where, whose values _Values binds as @p0, @p1...</summary>
+        private static int LastPos(string _Table, string _Where, params object[] _Values)
         {
-            object Value = DB.Command.ExeScalar("MAX([Pos])", "[" + _Table + "]", _Where);
+            object Value = DB.Scalar("SELECT MAX([Pos]) FROM [" + _Table + "] WHERE " + _Where, _Values);
             return Value == null || Value == DBNull.Value ? 0 : Convert.ToInt32(Value);
         }
 

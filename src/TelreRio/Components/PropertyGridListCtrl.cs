@@ -49,7 +49,7 @@ namespace TelreRio.Components
         //----------------------------------------------------------------------------------------
         /// <summary>SELECT and FROM lines of the list.</summary>
         protected abstract string[] SelectLines();
-        /// <summary>The WHERE line (with its keyword) of the rows to show now.</summary>
+        /// <summary>The WHERE line (with its keyword) of the rows to show now; its values are bound through Query_List.Param.</summary>
         protected abstract string WhereLine();
         /// <summary>The ORDER BY line, or "".</summary>
         protected virtual string OrderByLine() { return ""; }

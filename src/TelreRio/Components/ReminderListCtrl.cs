@@ -61,8 +61,8 @@ namespace TelreRio.Components
         {
             List<string> Where = new List<string>();
             Where.Add(FileCondition("REMINDER"));
-            Where.Add("[REMINDER].[Id_Ref]=" + RefId.ToString());
-            Where.Add("[REMINDER].[ReminderType]=" + Convert.ToInt32(Type).ToString());
+            Where.Add("[REMINDER].[Id_Ref]=" + Param("@Ref", RefId));
+            Where.Add("[REMINDER].[ReminderType]=" + Param("@Type", Convert.ToInt32(Type)));
             return Where;
         }
 

@@ -54,8 +54,8 @@ namespace TelreRio.Components
         {
             List<string> Where = new List<string>();
             Where.Add(FileCondition("RENTDETAIL"));
-            Where.Add("[RENTDETAIL].[Id_Ref]=" + RefId.ToString());
-            Where.Add("[RENTDETAIL].[DetailType]=" + Convert.ToInt32(DetailType).ToString());
+            Where.Add("[RENTDETAIL].[Id_Ref]=" + Param("@Ref", RefId));
+            Where.Add("[RENTDETAIL].[DetailType]=" + Param("@DetailType", Convert.ToInt32(DetailType)));
             return Where;
         }
 

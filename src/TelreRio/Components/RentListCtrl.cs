@@ -120,11 +120,11 @@ namespace TelreRio.Components
         {
             List<string> Where = new List<string>();
             Where.Add(FileCondition("RENT"));
-            if (LeaseId != -1) Where.Add("[RENT].[Id_Lease]=" + LeaseId.ToString());
-            if (PropertyId != -1) Where.Add("[LEASE].[Id_Property]=" + PropertyId.ToString());
-            if (OwnerId != -1) Where.Add("[PROPERTY].[Id_Owner]=" + OwnerId.ToString());
-            if (TenantId != -1) Where.Add("[RENT].[Id_Lease] IN (SELECT [Id_Lease] FROM [LEASETENANTSLIST] WHERE [Id_Tenant]=" + TenantId.ToString() + ")");
-            if (Year > 0) Where.Add(YearPeriod ? "[RENT].[YearPeriod]=" + Year.ToString() : "strftime('%Y',[RENT].[CallDate])='" + Year.ToString("0000") + "'");
+            if (LeaseId != -1) Where.Add("[RENT].[Id_Lease]=" + Param("@Lease", LeaseId));
+            if (PropertyId != -1) Where.Add("[LEASE].[Id_Property]=" + Param("@Property", PropertyId));
+            if (OwnerId != -1) Where.Add("[PROPERTY].[Id_Owner]=" + Param("@Owner", OwnerId));
+            if (TenantId != -1) Where.Add("[RENT].[Id_Lease] IN (SELECT [Id_Lease] FROM [LEASETENANTSLIST] WHERE [Id_Tenant]=" + Param("@Tenant", TenantId) + ")");
+            if (Year > 0) Where.Add(YearPeriod ? "[RENT].[YearPeriod]=" + Param("@Year", Year) : "strftime('%Y',[RENT].[CallDate])=" + Param("@Year", Year.ToString("0000")));
             if (CurrentOnly) Where.Add("COALESCE([LEASE].[Closed],0)=0");
             if (RentState == Types.Rent.State.Locked) Where.Add("[RENT].[Closed]=1");
             if (RentState == Types.Rent.State.UnLocked) Where.Add("COALESCE([RENT].[Closed],0)=0");
@@ -194,8 +194,7 @@ namespace TelreRio.Components
 
         private string WhereForReport()
         {
-            List<int> Ids = ListedIds();
-            return Ids.Count == 0 ? "[RENT].[Id]=-1" : "[RENT].[Id] IN (" + string.Join(",", Ids) + ")";
+            return DataBaseLib.DB.IdsCondition("[RENT].[Id]", Table ?? new DataTable());
         }
         #endregion
 

@@ -33,7 +33,7 @@ namespace TelreRio.Components
             if (LeaseId != -1)
             {
                 DataBaseLib.DB.QueryDataSet Query = new DataBaseLib.DB.QueryDataSet();
-                Query.Sql.Lines.Add("SELECT [RevaluationDate], [OldRentAmount], [NewRentAmount] FROM [RENTREVALUATION] WHERE [Id_Lease]=" + LeaseId.ToString() + " ORDER BY [RevaluationDate]");
+                Query.Sql.Lines.Add("SELECT [RevaluationDate], [OldRentAmount], [NewRentAmount] FROM [RENTREVALUATION] WHERE [Id_Lease]=" + Query.Param("@Lease", LeaseId) + " ORDER BY [RevaluationDate]");
                 Query.Open();
                 DataRowCollection Rows = Query.DataSet.Tables[0].Rows;
                 if (Rows.Count > 0) Points.Add(new KeyValuePair<DateTime, double>(FirstRentDate, Convert.ToDouble(Rows[0]["OldRentAmount"])));

@@ -43,8 +43,8 @@ namespace TelreRio.Components
             List<string> Where = new List<string>();
             if (!string.IsNullOrEmpty(SqlQuery)) return Where;
             Where.Add(FileCondition("RENTREVALUATION"));
-            if (LeaseId != -1) Where.Add("[RENTREVALUATION].[Id_Lease]=" + LeaseId.ToString());
-            if (Year > 0) Where.Add("strftime('%Y',[RENTREVALUATION].[RevaluationDate])='" + Year.ToString("0000") + "'");
+            if (LeaseId != -1) Where.Add("[RENTREVALUATION].[Id_Lease]=" + Param("@Lease", LeaseId));
+            if (Year > 0) Where.Add("strftime('%Y',[RENTREVALUATION].[RevaluationDate])=" + Param("@Year", Year.ToString("0000")));
             return Where;
         }
 
@@ -75,9 +75,7 @@ namespace TelreRio.Components
 
         private string WhereForReport()
         {
-            List<string> Ids = new List<string>();
-            if (Table != null) foreach (System.Data.DataRow Row in Table.Rows) Ids.Add(Row["Id"].ToString());
-            return Ids.Count == 0 ? "[RENTREVALUATION].[Id]=-1" : "[RENTREVALUATION].[Id] IN (" + string.Join(",", Ids) + ")";
+            return DataBaseLib.DB.IdsCondition("[RENTREVALUATION].[Id]", Table ?? new System.Data.DataTable());
         }
     }
 }

@@ -70,9 +70,9 @@ namespace TelreRio.Components
             if (LeaseId == -1) return Result;
             decimal Base = BaseIndex();
             DataBaseLib.DB.QueryDataSet Query = new DataBaseLib.DB.QueryDataSet();
-            Query.Sql.Lines.Add("SELECT [Id], [Title], [Amount] FROM [RENTDETAIL] WHERE [Id_Ref]=" + LeaseId.ToString()
-                + " AND [DetailType]=" + Convert.ToInt32(Rent.Detail.Type.Item.Lease).ToString()
-                + " AND [Category]=" + Convert.ToInt32(Rent.Detail.Category.Type.Item.Rent).ToString() + " ORDER BY [Pos]");
+            Query.Sql.Lines.Add("SELECT [Id], [Title], [Amount] FROM [RENTDETAIL] WHERE [Id_Ref]=" + Query.Param("@Lease", LeaseId)
+                + " AND [DetailType]=" + Query.Param("@DetailType", Convert.ToInt32(Rent.Detail.Type.Item.Lease))
+                + " AND [Category]=" + Query.Param("@Category", Convert.ToInt32(Rent.Detail.Category.Type.Item.Rent)) + " ORDER BY [Pos]");
             Query.Open();
             foreach (DataRow Row in Query.DataSet.Tables[0].Rows)
             {
@@ -130,7 +130,7 @@ namespace TelreRio.Components
             if (Count == 0) return 0;
             int JournalId = DataBaseLib.DB.Tools.AddNewEmptyRecord("[RENTREVALUATION]");
             DataBaseLib.DB.QueryDataSet Query = new DataBaseLib.DB.QueryDataSet();
-            Query.Sql.Lines.Add("SELECT * FROM [RENTREVALUATION] WHERE [Id]=" + JournalId.ToString());
+            Query.Sql.Lines.Add("SELECT * FROM [RENTREVALUATION] WHERE [Id]=" + Query.Param("@Id", JournalId));
             Query.Open();
             Query.SetField("Id_File", AppLib.AppData.Id_File);
             Query.SetField("Id_Lease", LeaseId);

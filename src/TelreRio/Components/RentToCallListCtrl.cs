@@ -166,7 +166,7 @@ namespace TelreRio.Components
 
             int RentId = DataBaseLib.DB.Tools.AddNewEmptyRecord("[RENT]");
             DataBaseLib.DB.QueryDataSet Query = new DataBaseLib.DB.QueryDataSet();
-            Query.Sql.Lines.Add("SELECT * FROM [RENT] WHERE [RENT].[Id]=" + RentId.ToString());
+            Query.Sql.Lines.Add("SELECT * FROM [RENT] WHERE [RENT].[Id]=" + Query.Param("@Id", RentId));
             Query.Open();
             Query.SetField("Id_File", AppLib.AppData.Id_File);
             Query.SetField("Id_Lease", LeaseId);

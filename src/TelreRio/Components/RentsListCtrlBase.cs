@@ -53,6 +53,8 @@ namespace TelreRio.Components
         private FlowLayoutPanel Pan_Years;
         protected DataTable Table;
         private List<ListAction> Actions = new List<ListAction>();
+        /// <summary>Values of the @names of the list's conditions, bound when GetData runs its SQL.</summary>
+        private Dictionary<string, object> SqlParams = new Dictionary<string, object>();
         private bool Created;
         private int _Id = -1;
 
@@ -157,10 +159,17 @@ namespace TelreRio.Components
         protected virtual void EditRow() { }
 
         //------------------------------------------------------------------------------------
-        /// <summary>The file's condition, for the lists whose table has an Id_File column.</summary>
-        protected static string FileCondition(string _Table)
+        /// <summary>Keeps _Value for the name _Name (bound when GetData runs the SQL) and gives back _Name, to write in the SQL in its place.</summary>
+        protected string Param(string _Name, object _Value)
         {
-            return "[" + _Table + "].[Id_File]=" + AppLib.AppData.Id_File.ToString();
+            SqlParams[_Name] = _Value;
+            return _Name;
+        }
+
+        /// <summary>The file's condition, for the lists whose table has an Id_File column.</summary>
+        protected string FileCondition(string _Table)
+        {
+            return "[" + _Table + "].[Id_File]=" + Param("@File", AppLib.AppData.Id_File);
         }
 
         //------------------------------------------------------------------------------------
@@ -172,9 +181,10 @@ namespace TelreRio.Components
         }
 
         //------------------------------------------------------------------------------------
-        /// <summary>The complete SQL of the list with every condition the caller set.</summary>
+        /// <summary>The complete SQL of the list with every condition the caller set (its values bound by GetData).</summary>
         public string GetSql()
         {
+            SqlParams.Clear();
             List<string> Where = Conditions();
             if (!string.IsNullOrEmpty(SqlExpression)) Where.Add("(" + SqlExpression + ")");
             if (!string.IsNullOrEmpty(SearchKeyWord) && !string.IsNullOrEmpty(KeyWordFieldsList))
@@ -198,6 +208,7 @@ namespace TelreRio.Components
         {
             DataBaseLib.DB.QueryDataSet Query = new DataBaseLib.DB.QueryDataSet();
             Query.Sql.Lines.Add(GetSql());
+            foreach (KeyValuePair<string, object> Value in SqlParams) Query.Param(Value.Key, Value.Value);
             Query.Open();
             DataTable Result = Query.DataSet.Tables.Count > 0 ? Query.DataSet.Tables[0] : new DataTable();
             return Result;

@@ -132,7 +132,7 @@ namespace TelreRio.Components
 
         #region Data
         //----------------------------------------------------------------------------------------
-        /// <summary>The WHERE condition of the offered leases.</summary>
+        /// <summary>The WHERE condition of the offered leases, with the parameters @Id_File and @Date (LoadList binds them).</summary>
         public string GetWhereExpression()
         {
             List<string> Where = new List<string>();
@@ -140,8 +140,8 @@ namespace TelreRio.Components
             if (!AddClosedLease) Where.Add("[LEASE].[Closed]=0");
             if (ActiveOnly && Date.Ticks != 0)
             {
-                Where.Add(DataBaseLib.Sql.SQLite.Date.CompareExpression("[LEASE].[Contract_Date]", "<=", Date));
-                Where.Add("([LEASE].[Closed]=0 OR [LEASE].[DepartureDate] IS NULL OR " + DataBaseLib.Sql.SQLite.Date.CompareExpression("[LEASE].[DepartureDate]", ">=", Date) + ")");
+                Where.Add(DataBaseLib.Sql.SQLite.Date.CompareExpression("[LEASE].[Contract_Date]", "<=", "@Date"));
+                Where.Add("([LEASE].[Closed]=0 OR [LEASE].[DepartureDate] IS NULL OR " + DataBaseLib.Sql.SQLite.Date.CompareExpression("[LEASE].[DepartureDate]", ">=", "@Date") + ")");
             }
             return string.Join(" AND ", Where.ToArray());
         }
@@ -154,7 +154,7 @@ namespace TelreRio.Components
                 TelreRio.Sql.Expression.Lease.Tenant.Desc.ToString(true, "", "; ", true) +
                 " FROM LEASE LEFT JOIN PROPERTY ON [LEASE].[Id_Property] = [PROPERTY].[Id] WHERE " + GetWhereExpression() +
                 " ORDER BY [LEASE].[Code]";
-            using (SQLiteCommand Cmd = new SQLiteCommand(Sql, DataBaseLib.DB.Connection.DBConnection) { Parameters = { new SQLiteParameter("@Id_File", AppData.Id_File) } })
+            using (SQLiteCommand Cmd = new SQLiteCommand(Sql, DataBaseLib.DB.Connection.DBConnection) { Parameters = { new SQLiteParameter("@Id_File", AppData.Id_File), new SQLiteParameter("@Date", DataBaseLib.Sql.SQLite.Date.ConvertToString(Date, false)) } })
             using (SQLiteDataReader Reader = Cmd.ExecuteReader())
             {
                 while (Reader.Read())

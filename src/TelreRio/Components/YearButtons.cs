@@ -1,5 +1,6 @@
 // YearButtons: the row of year buttons of the lists (LeaseListCtrl, RentsListCtrlBase): one
 // button a year, that of the list's year pressed; pressing another hands its year to the list.
+// The payment list's row of kinds (PaymentListCtrl) is made of the same panel and tabs.
 using System;
 using System.Windows.Forms;
 
@@ -14,6 +15,12 @@ namespace TelreRio.Components
         public static FlowLayoutPanel NewPanel()
         {
             return new FlowLayoutPanel { Dock = DockStyle.Top, Height = 26, Visible = false, WrapContents = false };
+        }
+
+        /// <summary>A tab of the row: a radio button drawn as a button, high enough for the letters that go below the line.</summary>
+        public static RadioButton NewTab(string _Text, object _Tag)
+        {
+            return new RadioButton { Appearance = Appearance.Button, AutoSize = true, MinimumSize = new System.Drawing.Size(0, 23), Text = _Text, Tag = _Tag };
         }
 
         /// <summary>Takes _First and _Last out to the first and last years _Sql gives for the open file (@File).</summary>
@@ -34,7 +41,7 @@ namespace TelreRio.Components
                 _Panel.Controls.Clear();
                 for (int Y = _First; Y <= _Last; Y++)
                 {
-                    RadioButton Btn = new RadioButton { Appearance = Appearance.Button, AutoSize = true, Text = Y.ToString(), Tag = Y };
+                    RadioButton Btn = NewTab(Y.ToString(), Y);
                     Btn.CheckedChanged += (s, e) => { if (((RadioButton)s).Checked) _Choose((int)((RadioButton)s).Tag); };
                     _Panel.Controls.Add(Btn);
                 }
