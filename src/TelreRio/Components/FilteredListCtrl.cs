@@ -138,10 +138,29 @@ namespace TelreRio.Components
 
         protected void SetColumn(string _Name, string _HeaderText, int _Width, DataGridViewContentAlignment _Alignment)
         {
-            if (!Grid_List.Columns.Contains(_Name)) return;
-            Grid_List.Columns[_Name].HeaderText = _HeaderText;
-            Grid_List.Columns[_Name].Width = _Width;
-            Grid_List.Columns[_Name].DefaultCellStyle.Alignment = _Alignment;
+            SetColumn(Grid_List, _Name, _HeaderText, _Width, _Alignment);
+        }
+
+        /// <summary>Title, width and alignment of the column _Name of _Grid, when it has it.</summary>
+        internal static void SetColumn(DataGridView _Grid, string _Name, string _HeaderText, int _Width, DataGridViewContentAlignment _Alignment)
+        {
+            if (!_Grid.Columns.Contains(_Name)) return;
+            _Grid.Columns[_Name].HeaderText = _HeaderText;
+            _Grid.Columns[_Name].Width = _Width;
+            _Grid.Columns[_Name].DefaultCellStyle.Alignment = _Alignment;
+        }
+
+        /// <summary>
+        /// ", [_Table].[Column] as _Prefix + Column" for each keyword field _Prefix + Column: the
+        /// keyword and sort settings name the fields so (OwnerCode, TenantName1...), and SQLite finds
+        /// these aliases in WHERE and ORDER BY without a fields model file.
+        /// </summary>
+        internal static string KeywordAliases(string _Table, string _Prefix, string[] _Fields)
+        {
+            string Aliases = "";
+            foreach (string Field in _Fields)
+                Aliases += ", [" + _Table + "].[" + Field.Substring(_Prefix.Length) + "] as " + Field;
+            return Aliases;
         }
 
         private void ApplyVisibleColumns()

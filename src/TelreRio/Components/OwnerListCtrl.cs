@@ -44,13 +44,7 @@ namespace TelreRio.Components
 
         protected override string[] SelectLines()
         {
-            // The keyword and sort fields of Owner.Data are named "Owner" + column (OwnerCode,
-            // OwnerName...): they are given as aliases so that SQLite finds them in WHERE and
-            // ORDER BY without a fields model file.
-            string Aliases = "";
-            foreach (string Field in Owner.Data.Keyword.Default)
-                Aliases += ", [OWNER].[" + Field.Substring("Owner".Length) + "] as " + Field;
-            return new string[] { Sql.Expression.Owner.Command.Select.ToString() + Aliases, Sql.Expression.Owner.Command.From.ToString() };
+            return new string[] { Sql.Expression.Owner.Command.Select.ToString() + KeywordAliases("OWNER", "Owner", Owner.Data.Keyword.Default), Sql.Expression.Owner.Command.From.ToString() };
         }
 
         // Filtre alphabétique (société ou nom)

@@ -203,15 +203,10 @@ namespace TelreRio.Components
         //----------------------------------------------------------------------------------------
         protected override string[] SelectLines()
         {
-            // The keyword and sort settings name the fields "Property" + column (PropertyCode...),
-            // so these names are given as aliases; SQLite finds aliases in WHERE and ORDER BY.
-            List<string> Aliases = new List<string>();
-            foreach (string Field in Property.Data.Keyword.Default)
-                Aliases.Add("[PROPERTY].[" + Field.Substring("Property".Length) + "] as " + Field);
             return new string[] {
                 Sql.Expression.Property.Command.Select.ToString() + ", [PROPERTY].[Archived], [PROPERTY].[Id_Owner], " +
                     "(CASE WHEN [PROPERTY].[Archived]=1 THEN 'Archivé' WHEN " + Sql.Expression.Property.Lease.Count.Active.ToString(false) + ">0 THEN 'Loué' ELSE 'Libre' END) as Tag, " +
-                    Sql.Expression.Property.Desc.Type.ToString(false) + " as Type, " + string.Join(", ", Aliases),
+                    Sql.Expression.Property.Desc.Type.ToString(false) + " as Type" + FilteredListCtrl.KeywordAliases("PROPERTY", "Property", Property.Data.Keyword.Default),
                 Sql.Expression.Property.Command.From.ToString() };
         }
 
@@ -259,10 +254,7 @@ namespace TelreRio.Components
 
         private void SetColumn(string _Name, string _Title, int _Width, DataGridViewContentAlignment _Alignment)
         {
-            if (!Grid_List.Columns.Contains(_Name)) return;
-            Grid_List.Columns[_Name].HeaderText = _Title;
-            Grid_List.Columns[_Name].Width = _Width;
-            Grid_List.Columns[_Name].DefaultCellStyle.Alignment = _Alignment;
+            FilteredListCtrl.SetColumn(Grid_List, _Name, _Title, _Width, _Alignment);
         }
 
         private void SetSortMode()

@@ -64,13 +64,7 @@ namespace TelreRio.Components
 
         protected override string[] SelectLines()
         {
-            // The keyword and sort fields of Tenant.Data are named "Tenant" + column
-            // (TenantName1, TenantCode...): they are given as aliases so that SQLite finds
-            // them in WHERE and ORDER BY without a fields model file.
-            string Aliases = "";
-            foreach (string Field in Tenant.Data.Keyword.Default)
-                Aliases += ", [TENANT].[" + Field.Substring("Tenant".Length) + "] as " + Field;
-            return new string[] { Sql.Expression.Tenant.Command.Select.ToString() + ", [TENANT].[Archived]" + Aliases, Sql.Expression.Tenant.Command.From.ToString() };
+            return new string[] { Sql.Expression.Tenant.Command.Select.ToString() + ", [TENANT].[Archived]" + KeywordAliases("TENANT", "Tenant", Tenant.Data.Keyword.Default), Sql.Expression.Tenant.Command.From.ToString() };
         }
 
         protected override void TableOpened(System.Data.DataTable _Table)
