@@ -117,7 +117,7 @@ namespace TelreRio.Components
         #region Properties
         //----------------------------------------------------------------------------------------
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public ContextMenuStrip ContextMenuReport { get { return Menu_Report; } }
+        public ContextMenuStrip ContextMenuReport { get { return (_PrintList ?? _PrintFich)?.Owner as ContextMenuStrip ?? Menu_Report; } }
 
         public LeaseListState State { get; set; } = LeaseListState.All;
         public TagTypes TagType { get; set; } = TagTypes.Close;
