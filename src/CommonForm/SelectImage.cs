@@ -89,6 +89,7 @@ namespace CommonForm
 						// changes the caller's file.
 						System.IO.File.Copy(_ImageFileName, Dialog.FileName, true);
 					}
+					else if (System.IO.File.Exists(Dialog.FileName)) System.IO.File.Delete(Dialog.FileName);
 					if(Dialog.ShowDialog() == DialogResult.OK && Dialog.Img_Select.Image != null)
 					{
 						// The result is always saved as JPEG under one fixed name in the temp
