@@ -377,6 +377,20 @@ namespace Extensions.Windows.Forms {
 			int iFontStyle = 0;
 			int iButtonIndex = this.tlbCtrlRtf.Buttons.IndexOf(e.Button);
 			if(iButtonIndex < 4){
+				if(this.txtCtrlRtf.SelectionFont == null && this.txtCtrlRtf.SelectionLength > 0){
+					System.Drawing.FontStyle fsToggle = (System.Drawing.FontStyle)(1 << iButtonIndex);
+					int iStart = this.txtCtrlRtf.SelectionStart, iLength = this.txtCtrlRtf.SelectionLength;
+					bool bApply = true, bFirst = true;
+					for(int i = 0; i < iLength; i++){
+						this.txtCtrlRtf.Select(iStart + i, 1);
+						System.Drawing.Font fntChar = this.txtCtrlRtf.SelectionFont;
+						if(fntChar == null) continue;
+						if(bFirst){ bApply = (fntChar.Style & fsToggle) == 0; bFirst = false; }
+						this.txtCtrlRtf.SelectionFont = new System.Drawing.Font(fntChar, bApply ? (fntChar.Style | fsToggle) : (fntChar.Style & ~fsToggle));
+					}
+					this.txtCtrlRtf.Select(iStart, iLength);
+					return;
+				}
 				switch(iButtonIndex){
 					case 0: bBold = !bBold; break;
 					case 1: bItalic = !bItalic; break;
