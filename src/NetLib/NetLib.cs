@@ -142,9 +142,9 @@ namespace NetLib
 				httpReq.ReadWriteTimeout = 2000;
 				httpReq.KeepAlive = false;
 		
-				// The body is decoded as UTF-7, so a plain ASCII reply such as "hi" comes through
+				// The body is decoded as UTF-8, so a plain ASCII reply such as "hi" comes through
 				// unchanged.
-				StreamReader reponseRecue = new StreamReader(httpReq.GetResponse().GetResponseStream(),Encoding.UTF7);
+				StreamReader reponseRecue = new StreamReader(httpReq.GetResponse().GetResponseStream(),Encoding.UTF8);
 		
 				result = reponseRecue.ReadToEnd();
 				
@@ -253,7 +253,7 @@ namespace NetLib
 				requestDownload.CookieContainer = cookies;
 				
 				response = (HttpWebResponse) requestDownload.GetResponse();
-				reader = new StreamReader(response.GetResponseStream(),Encoding.UTF7);
+				reader = new StreamReader(response.GetResponseStream(),Encoding.UTF8);
 				
 				Application.DoEvents();
 
