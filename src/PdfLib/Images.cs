@@ -328,6 +328,16 @@ namespace PdfLib
 									width = page.Width;
 									height = page.Width*ImageInfos.Ratio;
 								}
+								if(width > page.Width)
+								{
+									height = height*page.Width/width;
+									width = page.Width;
+								}
+								if(height > page.Height)
+								{
+									width = width*page.Height/height;
+									height = page.Height;
+								}
 								
 								px = (page.Width - width)/2;
 								py = (page.Height - height)/2;
@@ -372,6 +382,7 @@ namespace PdfLib
 							using(System.IO.MemoryStream stream = new System.IO.MemoryStream())
 							{
 								img1.Save(stream, System.Drawing.Imaging.ImageFormat.Jpeg);
+								stream.Position = 0;
 								using (XImage img = XImage.FromStream(stream))
 								{
 									//
@@ -428,8 +439,12 @@ namespace PdfLib
 							MemoryStream LocStream = new MemoryStream();
 							img1.Save(LocStream, myImageCodecInfo, myEncoderParameters);
 							img1.Dispose();
+							LocStream.Position = 0;
 
-							gfx.DrawImage(XImage.FromStream(LocStream),  new XRect(0, 0, page.Width, page.Height));
+							XImage ximg = XImage.FromStream(LocStream);
+							gfx.DrawImage(ximg,  new XRect(0, 0, page.Width, page.Height));
+							ximg.Dispose();
+							gfx.Dispose();
 							LocStream.Dispose();
 							// The document is saved once for each page added, so the file always
 							// holds the pages written so far.
@@ -498,8 +513,9 @@ namespace PdfLib
 					else
 						page.Orientation = PdfSharp.PageOrientation.Landscape;
 
-					// The image is read back from the stream that was just written to. XImage is
-					// given the stream as is, without rewinding it.
+					// The image is read back from the stream that was just written to. The stream
+					// is rewound first so XImage reads it from the start.
+					LStream.Position = 0;
 					using (XImage img = XImage.FromStream(LStream))
 					{
 						//
@@ -515,8 +531,8 @@ namespace PdfLib
 							double pheight = page.Height;
 								
 							// Same fitting rule as the list version. For 1500x2000 on 595x842,
-							// width is 842x0.75=631, which is wider than the page, so px is
-							// negative and the sides are cut off.
+							// width is 842x0.75=631, which is wider than the page, so both sides
+							// are then scaled down to fit the page.
 							if(height >= width)
 							{
 								pheight = page.Height;
@@ -526,6 +542,16 @@ namespace PdfLib
 							{
 								pwidth = page.Width;
 								pheight = page.Width*Convert.ToDouble(height)/Convert.ToDouble(width);
+							}
+							if(pwidth > page.Width)
+							{
+								pheight = pheight*page.Width/pwidth;
+								pwidth = page.Width;
+							}
+							if(pheight > page.Height)
+							{
+								pwidth = pwidth*page.Height/pheight;
+								pheight = page.Height;
 							}
 								
 							px = (page.Width - pwidth)/2;
