@@ -29,7 +29,7 @@ namespace PdfLib
 					PdfiumViewer.PdfViewer pdfViewer = new PdfiumViewer.PdfViewer();
 					try
 					{
-						stream = new FileStream(_FileName, FileMode.Open);
+						stream = new FileStream(_FileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 						pdfViewer.Document = PdfiumViewer.PdfDocument.Load(stream);
 						
 						// Renders only the first page, at a square size of width by width, then
