@@ -353,8 +353,8 @@ namespace TelreRio
                             Xml +=
                             "<" + _DataSetName + ">" +
                                 "<OperationDate>" + _Date + "</OperationDate>" +
-                                "<OperationTitle>" + _Title + "</OperationTitle>" +
-                                "<OperationRef>" + _Ref + "</OperationRef>" +
+                                "<OperationTitle>" + XmlLib.Strings.SpecCharToXmlChar(_Title) + "</OperationTitle>" +
+                                "<OperationRef>" + XmlLib.Strings.SpecCharToXmlChar(_Ref) + "</OperationRef>" +
                                 "<OperationDebit>" + Math.Abs(_Debit).ToString().Replace(",", ".") + "</OperationDebit>" +
                                 "<OperationCredit>" + Math.Abs(_Credit).ToString().Replace(",", ".") + "</OperationCredit>" +
                                 "<OperationBalance>" + _Balance.ToString().Replace(",", ".") + "</OperationBalance>" +
@@ -590,8 +590,8 @@ namespace TelreRio
                                 Xml +=
                                 "<" + _DataSetName + ">" +
                                     "<OperationDate>" + _Date + "</OperationDate>" +
-                                    "<OperationTitle>" + _Title + "</OperationTitle>" +
-                                    "<OperationRef>" + _Ref + "</OperationRef>" +
+                                    "<OperationTitle>" + XmlLib.Strings.SpecCharToXmlChar(_Title) + "</OperationTitle>" +
+                                    "<OperationRef>" + XmlLib.Strings.SpecCharToXmlChar(_Ref) + "</OperationRef>" +
                                     "<OperationDebit>" + Math.Abs(_Debit).ToString().Replace(",", ".") + "</OperationDebit>" +
                                     "<OperationCredit>" + Math.Abs(_Credit).ToString().Replace(",", ".") + "</OperationCredit>" +
                                     "<OperationBalance>" + _Balance.ToString().Replace(",", ".") + "</OperationBalance>" +
@@ -786,7 +786,7 @@ namespace TelreRio
                             "<OperationRef></OperationRef>" +
                             "<OperationDebit>0</OperationDebit>" +
                             "<OperationCredit>0</OperationCredit>" +
-                            "<OperationBalance>" + Math.Abs(_Balance).ToString().Replace(",", ".") + "</OperationBalance>" +
+                            "<OperationBalance>" + _Balance.ToString().Replace(",", ".") + "</OperationBalance>" +
                         "</" + _DataSetName + ">";
                     }
 
@@ -817,8 +817,8 @@ namespace TelreRio
                                 Xml +=
                                 "<" + _DataSetName + ">" +
                                     "<OperationDate>" + _Date + "</OperationDate>" +
-                                    "<OperationTitle>" + _Title + "</OperationTitle>" +
-                                    "<OperationRef>" + _Ref + "</OperationRef>" +
+                                    "<OperationTitle>" + XmlLib.Strings.SpecCharToXmlChar(_Title) + "</OperationTitle>" +
+                                    "<OperationRef>" + XmlLib.Strings.SpecCharToXmlChar(_Ref) + "</OperationRef>" +
                                     "<OperationDebit>" + Math.Abs(_Debit).ToString().Replace(",", ".") + "</OperationDebit>" +
                                     "<OperationCredit>" + Math.Abs(_Credit).ToString().Replace(",", ".") + "</OperationCredit>" +
                                     "<OperationBalance>" + _Balance.ToString().Replace(",", ".") + "</OperationBalance>" +
