@@ -141,13 +141,13 @@ namespace TelreRio.Components
 				Img_RentToPay_Alarm.Enabled = icount > 0;
 				Img_RentToPay_Alarm.Visible = true;
 
-				icount = Expense.Adjustement.ToPayCount( false, Expense.Adjustement.For.None );
+				icount = Expense.Adjustement.ToPayCount( false, Expense.Adjustement.For.Owner );
 				Lab_Title_ExpensesAdjustementToPay.Text = string.Format( "Régul. charges à encaisser ({0})", icount );
 				Lab_Value_ExpensesAdjustementToPay.Text = Expense.Adjustement.ToPayTotalAmount( false, Expense.Adjustement.For.Owner ).ToString( Culture.Format.CurrencyString() );
 				Lab_Title_ExpensesAdjustementToPay.LinkActive = icount > 0;
 				Lab_Value_ExpensesAdjustementToPay.LinkActive = icount > 0;
 
-				icount = Expense.Adjustement.ToPayCount( true, Expense.Adjustement.For.None );
+				icount = Expense.Adjustement.ToPayCount( true, Expense.Adjustement.For.Owner );
 				Lab_Title_ExpensesAdjustementToPay_Alarm.Text = string.Format( "Régul. charges en alerte ({0})", icount );
 				Lab_Value_ExpensesAdjustementToPay_Alarm.Text = Expense.Adjustement.ToPayTotalAmount( true, Expense.Adjustement.For.Owner ).ToString( Culture.Format.CurrencyString() );
 				Lab_Title_ExpensesAdjustementToPay_Alarm.LinkActive = icount > 0;
