@@ -177,7 +177,7 @@ namespace TelreRio.Components
 				Cb_List.BackColor = Color.White;
 				Cb_List.DropDownStyle = ComboBoxStyle.DropDown;
 
-				Btn_Edit.Visible = true;
+				Btn_Edit.Visible = _ButtonEditVisible;
 			}
 
 			// Editing needs a selected item, so the button is disabled when Id is -1.
