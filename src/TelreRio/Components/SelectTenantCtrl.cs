@@ -174,7 +174,7 @@ namespace TelreRio.Components
          {
             for(Int32 i=0;i<Cb_List.Items.Count;i++)
             {
-               if (((DataObject)Cb_List.Items[i]).Id==_Id)
+               if (Cb_List.Items[i] is DataObject && ((DataObject)Cb_List.Items[i]).Id==_Id)
                   Cb_List.SelectedItem=Cb_List.Items[i];
             }
          }
