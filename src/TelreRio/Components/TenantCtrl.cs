@@ -498,6 +498,9 @@ namespace TelreRio.Components
         }
         private void Menu_LeaseTenant_Exit_Click(object sender, EventArgs e)
         {
+            if (ReadOnly || TenantsListCtrl.SelectedId == -1)
+                return;
+
             // The exit date is written as today before the dialog opens, and the dialog result is
             // not checked, so the date stays even if the dialog is closed without changes.
             if (MessageBox.Show(
