@@ -291,7 +291,7 @@ namespace TelreRio
                             {
                                 //Noeud de même niveau
                                 tn = AddNode(tn.Parent.Nodes, strName, strText, "folder", imgFolderIndx);
-                                iLevel0 = tn.Level;
+                                iLevel0 = tn.Level + 1;
                             }
                             else
                             {
@@ -299,7 +299,7 @@ namespace TelreRio
                                 {
                                     //Noeud de niveau enfant
                                     tn = AddNode(tn.Nodes, strName, strText, "folder", imgFolderIndx);
-                                    iLevel0 = tn.Level;
+                                    iLevel0 = tn.Level + 1;
                                 }
                                 else if (iLevel < iLevel0)
                                 {
@@ -307,10 +307,10 @@ namespace TelreRio
                                     while (!(iLevel > iLevel0))
                                     {
                                         tn = tn.Parent;
-                                        iLevel0 = tn.Level;
+                                        iLevel0 = tn.Level + 1;
                                     }
                                     tn = AddNode(tn.Nodes, strName, strText, "folder", imgFolderIndx);
-                                    iLevel0 = tn.Level;
+                                    iLevel0 = tn.Level + 1;
                                 }
                             }
                         }
@@ -415,8 +415,8 @@ namespace TelreRio
         {
             // A visible Ok button means the form is used to pick a template, so double-click
             // picks; otherwise it opens the title and description dialog.
-            if (Btn_Ok.Visible == true) Btn_Ok_Click(sender, e);
-            else MenuStrip_Edit_Click(sender, e);
+            if (Btn_Ok.Visible == true) { if (Btn_Ok.Enabled == true) Btn_Ok_Click(sender, e); }
+            else if (MenuStrip_Edit.Enabled == true) MenuStrip_Edit_Click(sender, e);
         }
 
         private void ContextMenu_Opening(object sender, CancelEventArgs e)
@@ -489,7 +489,7 @@ namespace TelreRio
                         {
                             Id_Rtf = DocumentModel.Rtf.Copy(Id_Rtf);
                             //Affichage du nouveau modèle
-                            TreeNode tnParent = CommonLib.Tree.FindNodeFromTag(TreeView, "folder", false);
+                            TreeNode tnParent = TreeView.SelectedNode.Parent;
 
                             // The title comes from the source node, read before SelectedNode moves
                             // to the copy.
@@ -621,7 +621,7 @@ namespace TelreRio
         /// </summary>
         private void SaveModifiedModel(bool _ShowMsg)
         {
-            if (ModelAsModified == true)
+            if (ModelAsModified == true && TreeView.SelectedNode != null && TreeView.SelectedNode.Tag.ToString() != "folder")
             {
                 bool bSaveModif = true;
                 if (_ShowMsg == true && System.Windows.Forms.MessageBox.Show("Souhaitez-vous enregistrer les mofifications ?",
