@@ -130,6 +130,10 @@ namespace TelreRio
                 Query_Inventory.Post();
             }
 
+            //Recherche de l'id de l'inventaire précédent pour la copie des données
+            if (Id_LastInventory == -1)
+                Id_LastInventory = Inventory.GetLastInventoryId(Id_Ref, Id_Property, Inventory.GetType(Id_Inventory) == Inventory.Type.Item.Entry ? Inventory.Type.Item.Exit : Inventory.Type.Item.Entry);
+
             //Gauge
             CommonForm.GaugeForm GaugeForm = new CommonForm.GaugeForm();
 
@@ -220,9 +224,8 @@ namespace TelreRio
                             // replaces both the flags and the comment.
                             Query_AddItem.SetField("Comment", Copy_Desc_Item_Comment ? Query_Prop.GetField("ItemComment") : "");
 
-                            // At this point Id_LastInventory holds only what the caller set. The
-                            // lookup of the previous report runs after this loop, so a looked-up
-                            // report feeds only meters and keys.
+                            // At this point Id_LastInventory holds what the caller set or the
+                            // previous report looked up before this loop.
                             if (Id_LastInventory != -1)
                             {
                                 int Id_TempRef = Command.GetId("INVENTORYDETAIL", "[INVENTORYDETAIL].[Id_Inventory]=" + Id_LastInventory.ToString() + " AND [INVENTORYDETAIL].[Id_Item]=" + Id_PropertyDescLocationItem.ToString());
@@ -254,10 +257,6 @@ namespace TelreRio
 
             Query_Prop.Close();
             Query_Prop.Dispose();
-
-            //Recherche de l'id de l'inventaire précédent pour la copie des données
-            if (Id_LastInventory == -1)
-                Id_LastInventory = Inventory.GetLastInventoryId(Id_Ref, Id_Property, Inventory.GetType(Id_Inventory) == Inventory.Type.Item.Entry ? Inventory.Type.Item.Exit : Inventory.Type.Item.Entry);             
 
             if (Add)
             {
