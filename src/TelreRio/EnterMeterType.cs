@@ -276,6 +276,8 @@ namespace TelreRio
     private void Btn_Add_Click(object sender, System.EventArgs e)
     {
       Ed_Title.Focus();
+      // Pending edits of the current record are saved before the id is reset.
+      SaveData(Id_MeterType);
       // With -1, the next SaveData inserts a row even if nothing else is edited, as long as the
       // title is filled.
       Id_MeterType = -1;  // Identifie un nouvel enregistrement                    
