@@ -112,10 +112,10 @@ namespace TelreRio
             // stays the single rent line.
             if (!Add && (DetailType == Rent.Detail.Type.Item.Lease || DetailType == Rent.Detail.Type.Item.RentBase) && RentDetailCategoryCtrl.Value == Rent.Detail.Category.Type.Item.Rent) RentDetailCategoryCtrl.Enabled = false;
 
-            // Line total as loaded, taken before any edit and used by Btn_Ok_Click to take the old
+            // Line total including VAT as loaded, taken before any edit and used by Btn_Ok_Click to take the old
             // amount out of the overall total. For example, amount 100 with a 10% discount and
-            // quantity 2 gives (100 - 10) * 2 = 180.
-            DetailAmount = (Ed_HT_Amount.Value - (Ed_HT_Amount.Value * (Ed_DiscountPercent.Value / 100))) * Ed_Quantity.Value;
+            // quantity 2 gives (100 - 10) * 2 = 180 before VAT.
+            DetailAmount = Financial.TVA.GetTTC((Ed_HT_Amount.Value - (Ed_HT_Amount.Value * (Ed_DiscountPercent.Value / 100))) * Ed_Quantity.Value, Ed_VatRate.Value, Check_VatRound.Checked);
             // RentBase and RentDetail lines are totalled under the Rent type. The category filter
             // is None.
             TotalAmount = Rent.Calc.TotalTTC(Id_Ref, (DetailType == Rent.Detail.Type.Item.RentBase || DetailType == Rent.Detail.Type.Item.RentDetail ? Rent.Detail.Type.Item.Rent : DetailType), Rent.Detail.Category.Type.Item.None);
@@ -157,7 +157,7 @@ namespace TelreRio
 
         private void Btn_Ok_Click(object sender, EventArgs e)
         {
-            decimal Rest = TotalAmount - DetailAmount + ((Ed_HT_Amount.Value - (Ed_HT_Amount.Value * (Ed_DiscountPercent.Value / 100))) * Ed_Quantity.Value);
+            decimal Rest = TotalAmount - DetailAmount + Financial.TVA.GetTTC((Ed_HT_Amount.Value - (Ed_HT_Amount.Value * (Ed_DiscountPercent.Value / 100))) * Ed_Quantity.Value, Ed_VatRate.Value, Check_VatRound.Checked);
 
             if (Rest >= 0)
             {
@@ -166,7 +166,7 @@ namespace TelreRio
                 if ((DetailType == Rent.Detail.Type.Item.RentBase || DetailType == Rent.Detail.Type.Item.RentDetail) && (Rest < TotalPayment))
                 {
                     MessageBox.Show("Le montant de cette ligne rend le total de l'appel de loyer inférieur au total déjà encaissé (" + TotalPayment.ToString(CommonLib.Culture.Format.CurrencyString()) + ").", "Enregistrement Impossible", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    Ed_HT_Amount.Value = DetailAmount;
+                    Ed_HT_Amount.Value = Convert.ToDecimal(Query_Line.GetField("Amount"));
                 }
                 else
                 {
@@ -191,7 +191,7 @@ namespace TelreRio
             else
             {
                 MessageBox.Show("Le montant de cette ligne rend le total inférieur à 0,00 " + CommonLib.Culture.CurrencySymbolString, "Enregistrement Impossible", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                Ed_HT_Amount.Value = DetailAmount;
+                Ed_HT_Amount.Value = Convert.ToDecimal(Query_Line.GetField("Amount"));
             }
         }
 
