@@ -530,7 +530,7 @@ namespace TelreRio
                 string SQl = "";
 
                 SQl = "SELECT " + Sql.Expression.Expenses.Adjustement.TotalTTC.Sum.ToString(false) + " - " +
-                    Sql.Expression.Expenses.Adjustement.Payment.TotalTTC.ToString(false) + " as Amount ";
+                    "SUM(" + Sql.Expression.Expenses.Adjustement.Payment.TotalTTC.ToString(false) + ") as Amount ";
 
                 SQl += Sql.Expression.Expenses.Adjustement.Command.From.ToString() + " ";
 
