@@ -38,6 +38,7 @@ namespace TelreRio
         public static int Update(System.Windows.Forms.Form AParentForm, Index.Type.Item _IndexType)
         {
             int vResult = 0;
+            DownloadError = "";
 
             // Nothing is downloaded and 0 is returned unless the user confirms and a connection is
             // found.
@@ -74,6 +75,8 @@ namespace TelreRio
                         vInfo = vResult.ToString() + vInfo;
                         MessageBox.Show("Mise à jour effectuée. " + vInfo, "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
+                    else if (DownloadError != "")
+                        MessageBox.Show("Erreur lors du téléchargement des indices : " + DownloadError, "Erreur", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     else
                     {
                         MessageBox.Show("Il n'y a pas de nouvelles valeurs.\r\n La liste des indices est à jour.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -85,6 +88,9 @@ namespace TelreRio
 
             return vResult;
         }
+
+        // The message of the last failed download, read by Update.
+        private static string DownloadError = "";
 
         public static int Download(Index.Type.Item _IndexType)
         {
@@ -99,7 +105,7 @@ namespace TelreRio
 
                 bool vDownloadOK = false;
 
-                // Any download failure is swallowed and the method returns 0 without a message.
+                // A download failure returns 0 and keeps its message for Update to report.
                 try
                 {
                     // The URL is chosen by index type, and the IRL series is the fallback for any
@@ -117,9 +123,10 @@ namespace TelreRio
                     browser.Dispose();
                     vDownloadOK = true;
                 }
-                catch (Exception)
+                catch (Exception error)
                 {
                     vDownloadOK = false;
+                    DownloadError = error.Message;
                 }
 
                 if (vDownloadOK)
