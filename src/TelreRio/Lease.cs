@@ -282,8 +282,8 @@ namespace TelreRio
 
         public static decimal GetRevaluationIndex(int AId)
         {
-            // The index is read for the stored quarter and year as an IRL value.
-            return Index.GetValue(GetRevaluationQuarter(AId), GetRevaluationYear(AId), Index.Type.Item.IRL);
+            // The index is read for the stored quarter and year, using the lease's index type.
+            return Index.GetValue(GetRevaluationQuarter(AId), GetRevaluationYear(AId), RendRevaluationIndexType(AId));
         }
 
         #endregion // Revalorisation du Loyer selon l'indice
@@ -2532,9 +2532,9 @@ namespace TelreRio
                                         l_title = result["ModelTitle"].ToString();
 
                                     // Every printable annex starts checked (Check=true).
-                                    // Description and title are concatenated into the XML as
-                                    // stored.
-                                    l_result += "<DATAFIELDS><Id>" + l_displayRank.ToString() + "</Id><AnnexId>" + l_annexId.ToString() + "</AnnexId><Check>true</Check><Description>" + l_description + "</Description><ModelTitle>" + l_title + "</ModelTitle></DATAFIELDS>";
+                                    // Description and title are XML-escaped before being
+                                    // concatenated into the XML.
+                                    l_result += "<DATAFIELDS><Id>" + l_displayRank.ToString() + "</Id><AnnexId>" + l_annexId.ToString() + "</AnnexId><Check>true</Check><Description>" + XmlLib.Strings.SpecCharToXmlChar(l_description) + "</Description><ModelTitle>" + XmlLib.Strings.SpecCharToXmlChar(l_title) + "</ModelTitle></DATAFIELDS>";
 
                                     l_displayRank += 1;
                                 }
