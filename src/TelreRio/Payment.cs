@@ -75,9 +75,9 @@ namespace TelreRio
 				_QueryDataSet.SetField("Id_File", AppData.Id_File);
 				_QueryDataSet.SetField("Id_Lease", _LeaseId);
 				_QueryDataSet.SetField("Id_Ref", _RefId);
-				// Saving a payment resets its adjustment link to -1, so an edited payment is no
-				// longer tied to a charge adjustment and becomes deletable again.
-				_QueryDataSet.SetField("Id_Adjustement", -1);
+				// Saving a payment keeps its current adjustment link, so a payment used for a
+				// charge adjustment stays tied to it.
+				_QueryDataSet.SetField("Id_Adjustement", DataBaseLib.DB.Direct.GetField("PAYMENT", "Id_Adjustement", _PaymentId));
 				_QueryDataSet.SetField("Mod_Date", System.DateTime.Now);
 				_QueryDataSet.SetField("PaymentType", _PaymentType);
 				_QueryDataSet.SetField("PaymentDate", _PaymentDate);
@@ -449,9 +449,9 @@ namespace TelreRio
 			public static System.DateTime Last(Operation.Type.Item _PaymentType, string _Where)
 			{
 				System.DateTime _Date = System.DateTime.MinValue;
-				// Unlike First, None is not special here: it adds a PaymentType=0 condition, so
-				// Last() only matches payments stored with type 0.
-				string _Type = " AND [PAYMENT].[PaymentType]=" + Convert.ToInt32(_PaymentType).ToString();
+				// As in First, None adds no type condition, so Last() returns the latest payment
+				// of any kind in the current file.
+				string _Type = (_PaymentType != Operation.Type.Item.None ? " AND [PAYMENT].[PaymentType]=" + Convert.ToInt32(_PaymentType).ToString() : "");
 				if (_PaymentType == Operation.Type.Item.Rent)
 					_Type = " AND ([PAYMENT].[PaymentType]=" + Convert.ToInt32(TelreRio.Operation.Type.Item.Rent).ToString() + " OR [PAYMENT].[PaymentType]=" + Convert.ToInt32(TelreRio.Operation.Type.Item.Subsidy).ToString() + ")";
 
