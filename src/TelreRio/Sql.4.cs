@@ -650,11 +650,9 @@ namespace TelreRio {
               return ToString(true, _AliasName);
             }
             public static string ToString(bool _Alias, string _AliasName) {
-              // Inside the subquery the unqualified columns resolve to the inner REMINDER, and
-              // [REMINDER].[...] does too, so the condition compares each row with itself; a
-              // maintainer changing this should alias the inner table to compare with the outer
-              // row.
-              string sMaxLevel = "(SELECT MAX([REMINDER].[ReminderLevel]) FROM [REMINDER] WHERE [Id_Ref]=[REMINDER].[Id_Ref] AND [ReminderType]=[REMINDER].[ReminderType])";
+              // The inner table is aliased [R], so [REMINDER].[...] refers to the outer row and
+              // the maximum is limited to the same rent call and reminder type.
+              string sMaxLevel = "(SELECT MAX([R].[ReminderLevel]) FROM [REMINDER] [R] WHERE [R].[Id_Ref]=[REMINDER].[Id_Ref] AND [R].[ReminderType]=[REMINDER].[ReminderType])";
               return sMaxLevel + (_Alias ? Sql.Alias.ToString(_Alias, _AliasName, " as RentCallReminderMaxLevel") : "");
             }
           }
@@ -670,9 +668,9 @@ namespace TelreRio {
               return ToString(true, _AliasName);
             }
             public static string ToString(bool _Alias, string _AliasName) {
-              // Same column resolution as MaxLevel: the qualified names refer to the inner
-              // REMINDER.
-              string sCount = "(SELECT COUNT([REMINDER].[Id]) FROM [REMINDER] WHERE [Id_Ref]=[REMINDER].[Id_Ref] AND [ReminderType]=[REMINDER].[ReminderType])";
+              // Same correlation as MaxLevel: [R] is the inner table and [REMINDER] the outer
+              // row.
+              string sCount = "(SELECT COUNT([R].[Id]) FROM [REMINDER] [R] WHERE [R].[Id_Ref]=[REMINDER].[Id_Ref] AND [R].[ReminderType]=[REMINDER].[ReminderType])";
               return sCount + (_Alias ? Sql.Alias.ToString(_Alias, _AliasName, " as RentCallReminderCount") : "");
             }
           }
