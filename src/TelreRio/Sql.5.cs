@@ -393,7 +393,7 @@ namespace TelreRio
 							/// tenants, and FROM joins one row per tenant; DISTINCT merges rows
 							/// that end up identical.
 							/// </summary>
-							public static string ToString() { return "SELECT DISTINCT [INVENTORY].[Id], [INVENTORY].[Id_File], [INVENTORY].[Id_Ref], [INVENTORY].[InventoryType], [INVENTORY].[InventoryDate], [INVENTORY].[InventoryRef], [INVENTORY].[InventoryLocked], [INVENTORY].[InventoryLockDate], [INVENTORY].[OwnerComment], [INVENTORY].[TenantComment], [INVENTORY].[Comment], [INVENTORY].[Mod_Date], " + TelreRio.Sql.Expression.Property.Desc.ToString() + ", " + TelreRio.Sql.Expression.Owner.Desc.ToString() + ", " + TelreRio.Sql.Expression.Lease.Tenant.Desc.ToString(); }
+							public static string ToString() { return "SELECT DISTINCT [INVENTORY].[Id], [INVENTORY].[Id_File], [INVENTORY].[Id_Ref], [INVENTORY].[InventoryType], [INVENTORY].[InventoryDate], [INVENTORY].[InventoryRef], [INVENTORY].[InventoryLocked], [INVENTORY].[InventoryLockDate], [INVENTORY].[OwnerComment], [INVENTORY].[TenantComment], [INVENTORY].[Comment], [INVENTORY].[Mod_Date], " + TelreRio.Sql.Expression.Property.Desc.ToString() + ", " + TelreRio.Sql.Expression.Owner.Desc.ToString() + ", " + TelreRio.Sql.Expression.Contract.Tenant.Desc.ToString(); }
 						}
 
 						public class From
