@@ -431,8 +431,8 @@ namespace TelreRio
                                 public static string ToString(bool _Alias, string _AliasName)
                                 {
                                     // Selects only payments of the expenses type on the tenant's
-                                    // open leases. No date window is applied here.
-                                    string SubRequest = "FROM [PAYMENT] LEFT JOIN [LEASE] ON [PAYMENT].[Id_Lease] = [LEASE].[Id] LEFT JOIN LEASETENANTSLIST ON [LEASE].[Id] = [LEASETENANTSLIST].[Id_Lease] " + "WHERE [LEASE].[Closed] = 0 AND [LEASETENANTSLIST].[Id_Tenant] = [TENANT].[Id] AND [PAYMENT].[PaymentType]=" + Convert.ToInt32(Operation.Type.Item.Expenses);
+                                    // open leases, with the presence window applied to PaymentDate.
+                                    string SubRequest = "FROM [PAYMENT] LEFT JOIN [LEASE] ON [PAYMENT].[Id_Lease] = [LEASE].[Id] LEFT JOIN LEASETENANTSLIST ON [LEASE].[Id] = [LEASETENANTSLIST].[Id_Lease] " + "WHERE [LEASE].[Closed] = 0 AND [LEASETENANTSLIST].[Id_Tenant] = [TENANT].[Id] AND [PAYMENT].[PaymentType]=" + Convert.ToInt32(Operation.Type.Item.Expenses) + " AND ([LEASETENANTSLIST].[ExitDate] is null OR ([LEASETENANTSLIST].[ExitDate] is not null AND " + DataBaseLib.Sql.SQLite.Date.CompareExpression("[LEASETENANTSLIST].[EnterDate]", "<=", "[PAYMENT].[PaymentDate]", false) + " AND " + DataBaseLib.Sql.SQLite.Date.CompareExpression("[LEASETENANTSLIST].[ExitDate]", ">=", "[PAYMENT].[PaymentDate]", false) + "))";
 
                                     return TelreRio.Sql.Expression.Payment.TotalTTC.Sum.ToString(_Alias, (_Alias ? Alias.ToString(_Alias, _AliasName, " as ExpensePaymentTotalTTC") : ""), SubRequest);
                                 }
