@@ -126,6 +126,7 @@ namespace TelreRio.Tests
             using (AddPayment Dlg = OpenPayment(-1, -1, Operation.Type.Item.ExpensesAdjustement))
             {
                 ChooseLease(Dlg, LeaseId);
+                PaymentControl(Dlg, "Ed_Title").Text = "Régularisation eau & chauffage";
                 ConfirmPayment(Dlg, 35.50m);
             }
 
@@ -316,6 +317,12 @@ namespace TelreRio.Tests
                 List.RefreshList(-1);
                 Assert.Equal(0, List.RowCount);
             }
+
+            // What is left to cash on the owner's adjustments: 200 - 50 and 100 - 30.
+            int Second = Expense.Adjustement.Add(LeaseId, Date, Date, Date.AddDays(10), new DateTime(2024, 1, 1), 100m, "");
+            Payment.Add(LeaseId, ForOwner, Date, Operation.Type.Item.ExpensesAdjustement, "", "Chèque", 50m, "Régularisation");
+            Payment.Add(LeaseId, Second, Date, Operation.Type.Item.ExpensesAdjustement, "", "Chèque", 30m, "Régularisation");
+            Assert.Equal(220m, Expense.Adjustement.ToPayTotalAmount(false, Expense.Adjustement.For.Owner));
         }
     }
 }

@@ -217,12 +217,19 @@ namespace TelreRio.Tests
             int PropertyId = AddProperty("Appartement T3", "Martin");
             int LeaseId = CreateLeaseAsWizard(AddTenant("Durand"), PropertyId, "Loyer", 600m, "Provision sur charges", 50m);
 
-            string Model = @"{\rtf1 Entre <Bailleur_Denomination> et <Locataires_Denomination>, fait à <Contrat_Lieux> en <Contrat_NbCopies> exemplaires.}";
+            // A commercial lease revised on the ILC index of the first quarter of 2024.
+            DB.Direct.SetField("LEASE", "RevaluationIndexType", LeaseId, Index.Type.Item.ILC);
+            DB.Direct.SetField("LEASE", "RevaluationQuarter", LeaseId, 1);
+            DB.Direct.SetField("LEASE", "RevaluationYear", LeaseId, 2024);
+            AddRecord("RENTINDEX", "IndexType", Index.Type.Item.IRL, "IndexYear", 2024, "IndexQuarter", 1, "IndexValue", 143.46m);
+            AddRecord("RENTINDEX", "IndexType", Index.Type.Item.ILC, "IndexYear", 2024, "IndexQuarter", 1, "IndexValue", 135.30m);
+
+            string Model = @"{\rtf1 Entre <Bailleur_Denomination> et <Locataires_Denomination>, indice <Loyer_Revision_Indice>, fait à <Contrat_Lieux> en <Contrat_NbCopies> exemplaires.}";
             string Text = Lease.Contract.MergeModelData(LeaseId, Model, "Lyon", 3, new DateTime(2024, 5, 2));
 
             Assert.Contains("Durand", Text);
             Assert.Contains("Martin", Text);
-            Assert.Contains("fait à Lyon en 3 exemplaires", Text);
+            Assert.Contains("indice 135" + System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator + "30, fait à Lyon en 3 exemplaires", Text);
             Assert.DoesNotContain("<Locataires_Denomination>", Text);
         }
 
