@@ -49,6 +49,10 @@ namespace TelreRio.Tests
             Assert.Equal(650m, Rent.Call.Calc.TotalTTC(MarchId));
             Assert.Equal(new DateTime(2024, 3, 6), Convert.ToDateTime(DB.Direct.GetField("RENT", "DueDate", MarchId)));
             Assert.Equal(0, CallMonth(3, 2024));
+
+            // A 10 % discount on March's rent line, as the rent-line window saves it.
+            DB.Direct.SetField("RENTDETAIL", "DiscountPercent", DB.Command.GetId("RENTDETAIL", "Id_Ref=" + MarchId + " AND Title='Loyer'"), 10m);
+            Assert.Equal(590m, Rent.Call.Calc.TotalTTC(MarchId));
         }
 
         [Fact]
