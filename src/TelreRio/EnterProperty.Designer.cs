@@ -1,7 +1,7 @@
 // TelreRio.EnterProperty (designer part): builds the controls of the property window, its tabs
 // (main, description, details, keys and meters, rents, expenses, account, documents, custom
 // fields), the bottom bar and the report menu, and wires their events to the handlers of
-// EnterProperty.cs and EnterProperty.2.cs. The form has no .resx: no image resources are read.
+// EnterProperty.cs and EnterProperty.PageRefreshAndReportMenu.cs. The form has no .resx: no image resources are read.
 using System.Drawing;
 using System.Windows.Forms;
 

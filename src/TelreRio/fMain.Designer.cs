@@ -1,921 +1,1206 @@
-using Ctrls;
-using FastReport;
-using FastReport.Export.Pdf;
-using MailKit.Net.Smtp;
-using MimeKit;
-using Saraff.Twain;
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
 namespace TelreRio
 {
-    public partial class fMain
+    public partial class fMain : System.Windows.Forms.Form
     {
 
-        private void InitializeComponentPart3()
-        {
+        /// <summary>
+        /// Creates every control and suspends layout; InitializeComponentPart2 to Part4 continue
+        /// the setup.
+        /// </summary>
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(fMain));
-            this.Btn_Express_Expenses.Text2Bound = new System.Drawing.Rectangle(43, 26, 200, 30);
-            this.Btn_Express_Expenses.Text2Color = System.Drawing.Color.FromArgb(((int)(((byte)(180)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Express_Expenses.Text2Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
-            this.Btn_Express_Expenses.Text2Rendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
-            this.Btn_Express_Expenses.Text2ShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Express_Expenses.Text2ShadowDepth = 0;
-            this.Btn_Express_Expenses.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.Btn_Express_Expenses.TextLocation = new System.Drawing.Point(0, -5);
-            this.Btn_Express_Expenses.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
-            this.Btn_Express_Expenses.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(20)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Express_Expenses.TextShadowDepth = 1;
-            this.Btn_Express_Expenses.Click += new System.EventHandler(this.Btn_Express_Expenses_Click);
+            this.StatusStrip_Bottom = new System.Windows.Forms.StatusStrip();
+            this.Lab_StatusBar_Copyright = new System.Windows.Forms.ToolStripStatusLabel();
+            this.Timer_Start = new System.Windows.Forms.Timer(this.components);
+            this.Timer_Shareware = new System.Windows.Forms.Timer(this.components);
+            this.Menu_File = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_File_Open = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_File_Close = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_File_Create = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_File_Edit = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_File_Delete = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Sep_File = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_File_AutoOpen = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Sep_AutoOpen = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_File_Properties = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_File_Printer = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_File_Scanner = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_File_Exit = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Parameters = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Parameters_Owner = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Parameters_Tenant = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Parameters_Property = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Parameters_Guarantee = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator8 = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_Parameters_DocumentModelRtf = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Charts = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Tools = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Tools_Backup = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Tools_Backup_Save = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Tools_Backup_Restore = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_Tools_Backup_Repare = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Tools_Data_SepLocation = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_Tools_Data_Location = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_Tools_Backup_Log = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem6 = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_Tools_Data_EraseAll = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem9 = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_Tools_Import = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Tools_Export = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_Tools_Agenda = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Tools_Calendar = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_Tools_NumberToWords = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Tools_Calc = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Registration = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Registration_OnLine = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Registration_Mail = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_Registration_Key = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Help = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Help_Doc = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Help_WebSite = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_Help_Update = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Help_Update_Separator = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_Help_About = new System.Windows.Forms.ToolStripMenuItem();
+            this.MainMenu = new System.Windows.Forms.MenuStrip();
+            this.Menu_Lease = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Lease_List = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem11 = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_Lease_Close = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem7 = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_Lease_ContractModel = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Rent = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Rent_Call = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Rent_CallList = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_Rent_Payment = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Rent_Scan = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Rent_PaymentBook = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Rent_Repayment = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem12 = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_Rent_Index = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Rent_Revaluation = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Rent_Revaluation_List = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem15 = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_Rent_Deposit = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Deposit_Payment = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Deposit_PaymentBook = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Expense = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Expense_Enter = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_Expense_Payment = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Expense_PaymentBook = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_Expense_Adjustement = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Expense_Adjustement_List = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem16 = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_Expense_Adjustement_Payment = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Expense_Scan = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Expense_Adjustement_PaymentBook = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem8 = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_Expense_Type = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Inventory = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Inventory_List = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem10 = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_Inventory_Model = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Inventory_MeterType = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Manage = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Manage_DashBoard = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolTip_Std = new System.Windows.Forms.ToolTip(this.components);
+            this.Btn_Table = new MiscCtrl.WebFlatBtn();
+            this.MenuStrip_Charts = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.Menu_Charts_PurchasesEvolution = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Charts_SalesEvolution = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Charts_ResultEvolution = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Charts_PurchasesDistribution = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Charts_SalesDistribution = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Payment_List = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem5 = new System.Windows.Forms.ToolStripSeparator();
+            this.Menu_Reports_Custom = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuStrip_Reports = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.toolStripMenuItem14 = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Tenant = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Tenant_List = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Tenant_RentCall = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Tenant_RentToCall = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Tenant_Expenses = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Tenant_ExpensesAdjustement = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Tenant_Payment = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Tenant_Account = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Tenant_Account_All = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Tenant_Account_Rent = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Tenant_Account_Expense = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Property = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Property_List = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Property_Fich = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Property_Description = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Property_RentToCall = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Property_RentCall = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Property_Expenses = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Property_ExpensesAdjustement = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Property_Payment = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Property_Account = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Property_Account_All = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Property_Account_Rent = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Property_Account_Expense = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Lease = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Lease_List = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Lease_Fich = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Lease_RentCall = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Lease_RentToCall = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Lease_Expenses = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Lease_ExpensesAdjustement = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Lease_Payment = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Lease_Account = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Lease_Account_All = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Lease_Account_Rent = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Lease_Account_Expense = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Lease_PaymentCertificate = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Rent = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Rent_List = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Rent_NoticeToPay = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Rent_RentReceipt = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Rent_Payment = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Expenses = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Expenses_List = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Expenses_Adjustement_List = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Expenses_Type = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Expenses_Payment = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Guarantee = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Deposit_List = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Guarantee_List = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Index = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Index_IRL = new System.Windows.Forms.ToolStripMenuItem();
+            this.Menu_Reports_Index_ILC = new System.Windows.Forms.ToolStripMenuItem();
+            this.Timer_CheckVersion = new System.Windows.Forms.Timer(this.components);
+            this.Timer_Opacity = new System.Windows.Forms.Timer(this.components);
+            this.Timer_Sim = new System.Windows.Forms.Timer(this.components);
+            this.Timer_Test = new System.Windows.Forms.Timer(this.components);
+            this.Btn_Erase_Demo_Data = new MiscCtrl.WebFlatBtn();
+            this.Pan_Lists = new MiscCtrl.PadShadowCtrl();
+            this.button1 = new System.Windows.Forms.Button();
+            this.MainScreenTabsListsCtrl = new TelreRio.Components.MainScreenTabsListsCtrl();
+            this.emptyCtrl1 = new MiscCtrl.EmptyCtrl();
+            this.Pan_YearChart = new MiscCtrl.PadShadowCtrl();
+            this.MainScreenYearChartCtrl = new TelreRio.Components.MainScreenYearChartCtrl();
+            this.Btn_Express_NewLease = new MiscCtrl.WebFlatBtn();
+            this.Btn_Express_Expenses = new MiscCtrl.WebFlatBtn();
+            this.Btn_Express_Scan = new MiscCtrl.WebFlatBtn();
+            this.Btn_Express_Payment = new MiscCtrl.WebFlatBtn();
+            this.Btn_Express_CallRent = new MiscCtrl.WebFlatBtn();
+            this.MemoCtrl = new TelreRio.Components.MemoCtrl();
+            this.Shadow_Bottom = new MiscCtrl.ShadowCtrl();
+            this.UpdateVersionBtnCtrl = new MiscCtrl.UpdateVersionBtnCtrl();
+            this.Pan_ButtonBar = new MiscCtrl.ModPanel();
+            this.Btn_Charts = new MiscCtrl.WebFlatBtn();
+            this.Btn_Agenda = new MiscCtrl.WebFlatBtn();
+            this.Btn_Reports = new MiscCtrl.WebFlatBtn();
+            this.Btn_Inventory = new MiscCtrl.WebFlatBtn();
+            this.Btn_RentIndex = new MiscCtrl.WebFlatBtn();
+            this.Btn_Payment = new MiscCtrl.WebFlatBtn();
+            this.Btn_Rent = new MiscCtrl.WebFlatBtn();
+            this.Btn_Lease = new MiscCtrl.WebFlatBtn();
+            this.Btn_Property = new MiscCtrl.WebFlatBtn();
+            this.Btn_Help = new MiscCtrl.WebFlatBtn();
+            this.Btn_Tenant = new MiscCtrl.WebFlatBtn();
+            this.Btn_Owner = new MiscCtrl.WebFlatBtn();
+            this.Pan_Left = new System.Windows.Forms.Panel();
+            this.Pan_Left_Data = new MiscCtrl.PadShadowCtrl();
+            this.StatusStrip_Bottom.SuspendLayout();
+            this.MainMenu.SuspendLayout();
+            this.MenuStrip_Charts.SuspendLayout();
+            this.MenuStrip_Reports.SuspendLayout();
+            this.Pan_Lists.SuspendLayout();
+            this.Pan_YearChart.SuspendLayout();
+            this.Pan_ButtonBar.SuspendLayout();
+            this.Pan_Left.SuspendLayout();
+            this.Pan_Left_Data.SuspendLayout();
+            this.SuspendLayout();
             // 
-            // Btn_Express_Scan
+            // StatusStrip_Bottom
             // 
-            this.Btn_Express_Scan.Alignment = System.Drawing.ContentAlignment.MiddleLeft;
-            this.Btn_Express_Scan.BackColor = System.Drawing.Color.Transparent;
-            this.Btn_Express_Scan.BlinkHideImage = true;
-            this.Btn_Express_Scan.BlinkImage = false;
-            this.Btn_Express_Scan.BlinkInterval = 700;
-            this.Btn_Express_Scan.BlinkText = false;
-            this.Btn_Express_Scan.Borders.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(60)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Express_Scan.Borders.BottomVisible = true;
-            this.Btn_Express_Scan.Borders.BottomWidth = 1;
-            this.Btn_Express_Scan.Borders.LeftColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(163)))), ((int)(((byte)(199)))));
-            this.Btn_Express_Scan.Borders.LeftVisible = true;
-            this.Btn_Express_Scan.Borders.LeftWidth = 4;
-            this.Btn_Express_Scan.Borders.RightColor = System.Drawing.Color.FromArgb(((int)(((byte)(60)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Express_Scan.Borders.RightVisible = true;
-            this.Btn_Express_Scan.Borders.RightWidth = 1;
-            this.Btn_Express_Scan.Borders.TopColor = System.Drawing.Color.FromArgb(((int)(((byte)(60)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Express_Scan.Borders.TopVisible = true;
-            this.Btn_Express_Scan.Borders.TopWidth = 1;
-            this.Btn_Express_Scan.ClickBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(92)))), ((int)(((byte)(153)))), ((int)(((byte)(189)))));
-            this.Btn_Express_Scan.ClickBorders.BottomColor = System.Drawing.Color.Gray;
-            this.Btn_Express_Scan.ClickBorders.BottomVisible = false;
-            this.Btn_Express_Scan.ClickBorders.BottomWidth = 1;
-            this.Btn_Express_Scan.ClickBorders.LeftColor = System.Drawing.Color.Gray;
-            this.Btn_Express_Scan.ClickBorders.LeftVisible = false;
-            this.Btn_Express_Scan.ClickBorders.LeftWidth = 1;
-            this.Btn_Express_Scan.ClickBorders.RightColor = System.Drawing.Color.Gray;
-            this.Btn_Express_Scan.ClickBorders.RightVisible = false;
-            this.Btn_Express_Scan.ClickBorders.RightWidth = 1;
-            this.Btn_Express_Scan.ClickBorders.TopColor = System.Drawing.Color.Gray;
-            this.Btn_Express_Scan.ClickBorders.TopVisible = false;
-            this.Btn_Express_Scan.ClickBorders.TopWidth = 1;
-            this.Btn_Express_Scan.ClickImage = null;
-            this.Btn_Express_Scan.ClickImageLocation = new System.Drawing.Point(8, 0);
-            this.Btn_Express_Scan.ClickImageOpacity = 100;
-            this.Btn_Express_Scan.ClickImageSize = new System.Drawing.Size(-1, -1);
-            this.Btn_Express_Scan.ClickTextColor = System.Drawing.Color.Black;
-            this.Btn_Express_Scan.ClickTextFont = null;
-            this.Btn_Express_Scan.ClickTextLocation = new System.Drawing.Point(0, -5);
-            this.Btn_Express_Scan.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
-            this.Btn_Express_Scan.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Btn_Express_Scan.DisabledBackColor = System.Drawing.Color.WhiteSmoke;
-            this.Btn_Express_Scan.DisabledImageGrayScale = 50;
-            this.Btn_Express_Scan.DisabledTextOpacity = 100;
-            this.Btn_Express_Scan.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.Btn_Express_Scan.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(180)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Express_Scan.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Express_Scan.Image")));
-            this.Btn_Express_Scan.Image2TextSpacing = 10;
-            this.Btn_Express_Scan.ImageLocation = new System.Drawing.Point(8, 0);
-            this.Btn_Express_Scan.ImageOpacity = 100;
-            this.Btn_Express_Scan.ImageSize = new System.Drawing.Size(-1, -1);
-            this.Btn_Express_Scan.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-            this.Btn_Express_Scan.Location = new System.Drawing.Point(10, 210);
-            this.Btn_Express_Scan.Name = "Btn_Express_Scan";
-            this.Btn_Express_Scan.OverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(163)))), ((int)(((byte)(199)))));
-            this.Btn_Express_Scan.OverBorders.BottomColor = System.Drawing.Color.Gray;
-            this.Btn_Express_Scan.OverBorders.BottomVisible = false;
-            this.Btn_Express_Scan.OverBorders.BottomWidth = 1;
-            this.Btn_Express_Scan.OverBorders.LeftColor = System.Drawing.Color.Gray;
-            this.Btn_Express_Scan.OverBorders.LeftVisible = false;
-            this.Btn_Express_Scan.OverBorders.LeftWidth = 1;
-            this.Btn_Express_Scan.OverBorders.RightColor = System.Drawing.Color.Gray;
-            this.Btn_Express_Scan.OverBorders.RightVisible = false;
-            this.Btn_Express_Scan.OverBorders.RightWidth = 1;
-            this.Btn_Express_Scan.OverBorders.TopColor = System.Drawing.Color.Gray;
-            this.Btn_Express_Scan.OverBorders.TopVisible = false;
-            this.Btn_Express_Scan.OverBorders.TopWidth = 1;
-            this.Btn_Express_Scan.OverImage = null;
-            this.Btn_Express_Scan.OverImageLocation = new System.Drawing.Point(8, 0);
-            this.Btn_Express_Scan.OverImageOpacity = 100;
-            this.Btn_Express_Scan.OverImageSize = new System.Drawing.Size(-1, -1);
-            this.Btn_Express_Scan.OverTextColor = System.Drawing.Color.Black;
-            this.Btn_Express_Scan.OverTextFont = null;
-            this.Btn_Express_Scan.OverTextLocation = new System.Drawing.Point(0, -5);
-            this.Btn_Express_Scan.Size = new System.Drawing.Size(205, 45);
-            this.Btn_Express_Scan.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-            this.Btn_Express_Scan.TabIndex = 293;
-            this.Btn_Express_Scan.TabStop = false;
-            this.Btn_Express_Scan.Text = "Scanner un coupon";
-            this.Btn_Express_Scan.Text2 = "Encaissement express";
-            this.Btn_Express_Scan.Text2Alignment = System.Drawing.ContentAlignment.TopLeft;
-            this.Btn_Express_Scan.Text2Bound = new System.Drawing.Rectangle(43, 26, 200, 30);
-            this.Btn_Express_Scan.Text2Color = System.Drawing.Color.FromArgb(((int)(((byte)(180)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Express_Scan.Text2Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
-            this.Btn_Express_Scan.Text2Rendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
-            this.Btn_Express_Scan.Text2ShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Express_Scan.Text2ShadowDepth = 0;
-            this.Btn_Express_Scan.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.Btn_Express_Scan.TextLocation = new System.Drawing.Point(0, -5);
-            this.Btn_Express_Scan.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
-            this.Btn_Express_Scan.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(20)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Express_Scan.TextShadowDepth = 1;
-            this.Btn_Express_Scan.Click += new System.EventHandler(this.Btn_Express_Scan_Click);
+            this.StatusStrip_Bottom.Items.AddRange(new ToolStripItem[] {
+            this.Lab_StatusBar_Copyright});
+            this.StatusStrip_Bottom.Location = new System.Drawing.Point(0, 707);
+            this.StatusStrip_Bottom.Name = "StatusStrip_Bottom";
+            this.StatusStrip_Bottom.Size = new System.Drawing.Size(1008, 22);
+            this.StatusStrip_Bottom.TabIndex = 5;
+            this.StatusStrip_Bottom.Text = "statusStrip1";
             // 
-            // Btn_Express_Payment
+            // Lab_StatusBar_Copyright
             // 
-            this.Btn_Express_Payment.Alignment = System.Drawing.ContentAlignment.MiddleLeft;
-            this.Btn_Express_Payment.BackColor = System.Drawing.Color.Transparent;
-            this.Btn_Express_Payment.BlinkHideImage = true;
-            this.Btn_Express_Payment.BlinkImage = false;
-            this.Btn_Express_Payment.BlinkInterval = 700;
-            this.Btn_Express_Payment.BlinkText = false;
-            this.Btn_Express_Payment.Borders.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(60)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Express_Payment.Borders.BottomVisible = true;
-            this.Btn_Express_Payment.Borders.BottomWidth = 1;
-            this.Btn_Express_Payment.Borders.LeftColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(163)))), ((int)(((byte)(199)))));
-            this.Btn_Express_Payment.Borders.LeftVisible = true;
-            this.Btn_Express_Payment.Borders.LeftWidth = 4;
-            this.Btn_Express_Payment.Borders.RightColor = System.Drawing.Color.FromArgb(((int)(((byte)(60)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Express_Payment.Borders.RightVisible = true;
-            this.Btn_Express_Payment.Borders.RightWidth = 1;
-            this.Btn_Express_Payment.Borders.TopColor = System.Drawing.Color.FromArgb(((int)(((byte)(60)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Express_Payment.Borders.TopVisible = true;
-            this.Btn_Express_Payment.Borders.TopWidth = 1;
-            this.Btn_Express_Payment.ClickBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(92)))), ((int)(((byte)(153)))), ((int)(((byte)(189)))));
-            this.Btn_Express_Payment.ClickBorders.BottomColor = System.Drawing.Color.Gray;
-            this.Btn_Express_Payment.ClickBorders.BottomVisible = false;
-            this.Btn_Express_Payment.ClickBorders.BottomWidth = 1;
-            this.Btn_Express_Payment.ClickBorders.LeftColor = System.Drawing.Color.Gray;
-            this.Btn_Express_Payment.ClickBorders.LeftVisible = false;
-            this.Btn_Express_Payment.ClickBorders.LeftWidth = 1;
-            this.Btn_Express_Payment.ClickBorders.RightColor = System.Drawing.Color.Gray;
-            this.Btn_Express_Payment.ClickBorders.RightVisible = false;
-            this.Btn_Express_Payment.ClickBorders.RightWidth = 1;
-            this.Btn_Express_Payment.ClickBorders.TopColor = System.Drawing.Color.Gray;
-            this.Btn_Express_Payment.ClickBorders.TopVisible = false;
-            this.Btn_Express_Payment.ClickBorders.TopWidth = 1;
-            this.Btn_Express_Payment.ClickImage = null;
-            this.Btn_Express_Payment.ClickImageLocation = new System.Drawing.Point(8, 0);
-            this.Btn_Express_Payment.ClickImageOpacity = 100;
-            this.Btn_Express_Payment.ClickImageSize = new System.Drawing.Size(-1, -1);
-            this.Btn_Express_Payment.ClickTextColor = System.Drawing.Color.Black;
-            this.Btn_Express_Payment.ClickTextFont = null;
-            this.Btn_Express_Payment.ClickTextLocation = new System.Drawing.Point(0, -5);
-            this.Btn_Express_Payment.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
-            this.Btn_Express_Payment.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Btn_Express_Payment.DisabledBackColor = System.Drawing.Color.WhiteSmoke;
-            this.Btn_Express_Payment.DisabledImageGrayScale = 50;
-            this.Btn_Express_Payment.DisabledTextOpacity = 100;
-            this.Btn_Express_Payment.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.Btn_Express_Payment.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(180)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Express_Payment.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Express_Payment.Image")));
-            this.Btn_Express_Payment.Image2TextSpacing = 10;
-            this.Btn_Express_Payment.ImageLocation = new System.Drawing.Point(8, 0);
-            this.Btn_Express_Payment.ImageOpacity = 100;
-            this.Btn_Express_Payment.ImageSize = new System.Drawing.Size(-1, -1);
-            this.Btn_Express_Payment.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-            this.Btn_Express_Payment.Location = new System.Drawing.Point(10, 110);
-            this.Btn_Express_Payment.Name = "Btn_Express_Payment";
-            this.Btn_Express_Payment.OverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(163)))), ((int)(((byte)(199)))));
-            this.Btn_Express_Payment.OverBorders.BottomColor = System.Drawing.Color.Gray;
-            this.Btn_Express_Payment.OverBorders.BottomVisible = false;
-            this.Btn_Express_Payment.OverBorders.BottomWidth = 1;
-            this.Btn_Express_Payment.OverBorders.LeftColor = System.Drawing.Color.Gray;
-            this.Btn_Express_Payment.OverBorders.LeftVisible = false;
-            this.Btn_Express_Payment.OverBorders.LeftWidth = 1;
-            this.Btn_Express_Payment.OverBorders.RightColor = System.Drawing.Color.Gray;
-            this.Btn_Express_Payment.OverBorders.RightVisible = false;
-            this.Btn_Express_Payment.OverBorders.RightWidth = 1;
-            this.Btn_Express_Payment.OverBorders.TopColor = System.Drawing.Color.Gray;
-            this.Btn_Express_Payment.OverBorders.TopVisible = false;
-            this.Btn_Express_Payment.OverBorders.TopWidth = 1;
-            this.Btn_Express_Payment.OverImage = null;
-            this.Btn_Express_Payment.OverImageLocation = new System.Drawing.Point(8, 0);
-            this.Btn_Express_Payment.OverImageOpacity = 100;
-            this.Btn_Express_Payment.OverImageSize = new System.Drawing.Size(-1, -1);
-            this.Btn_Express_Payment.OverTextColor = System.Drawing.Color.Black;
-            this.Btn_Express_Payment.OverTextFont = null;
-            this.Btn_Express_Payment.OverTextLocation = new System.Drawing.Point(0, -5);
-            this.Btn_Express_Payment.Size = new System.Drawing.Size(205, 45);
-            this.Btn_Express_Payment.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-            this.Btn_Express_Payment.TabIndex = 291;
-            this.Btn_Express_Payment.TabStop = false;
-            this.Btn_Express_Payment.Text = "Encaissement";
-            this.Btn_Express_Payment.Text2 = "Loyer, charges, ...";
-            this.Btn_Express_Payment.Text2Alignment = System.Drawing.ContentAlignment.TopLeft;
-            this.Btn_Express_Payment.Text2Bound = new System.Drawing.Rectangle(43, 26, 200, 30);
-            this.Btn_Express_Payment.Text2Color = System.Drawing.Color.FromArgb(((int)(((byte)(180)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Express_Payment.Text2Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
-            this.Btn_Express_Payment.Text2Rendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
-            this.Btn_Express_Payment.Text2ShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Express_Payment.Text2ShadowDepth = 0;
-            this.Btn_Express_Payment.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.Btn_Express_Payment.TextLocation = new System.Drawing.Point(0, -5);
-            this.Btn_Express_Payment.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
-            this.Btn_Express_Payment.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(20)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Express_Payment.TextShadowDepth = 1;
-            this.Btn_Express_Payment.Click += new System.EventHandler(this.Btn_Express_Payment_Click);
+            this.Lab_StatusBar_Copyright.BackColor = System.Drawing.SystemColors.Control;
+            this.Lab_StatusBar_Copyright.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.Lab_StatusBar_Copyright.ImageTransparentColor = System.Drawing.Color.White;
+            this.Lab_StatusBar_Copyright.Name = "Lab_StatusBar_Copyright";
+            this.Lab_StatusBar_Copyright.Size = new System.Drawing.Size(208, 17);
+            this.Lab_StatusBar_Copyright.Text = "VelviRel Software Development, 2008.";
             // 
-            // Btn_Express_CallRent
+            // Timer_Start
             // 
-            this.Btn_Express_CallRent.Alignment = System.Drawing.ContentAlignment.MiddleLeft;
-            this.Btn_Express_CallRent.BackColor = System.Drawing.Color.Transparent;
-            this.Btn_Express_CallRent.BlinkHideImage = true;
-            this.Btn_Express_CallRent.BlinkImage = false;
-            this.Btn_Express_CallRent.BlinkInterval = 700;
-            this.Btn_Express_CallRent.BlinkText = false;
-            this.Btn_Express_CallRent.Borders.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(60)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Express_CallRent.Borders.BottomVisible = true;
-            this.Btn_Express_CallRent.Borders.BottomWidth = 1;
-            this.Btn_Express_CallRent.Borders.LeftColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(163)))), ((int)(((byte)(199)))));
-            this.Btn_Express_CallRent.Borders.LeftVisible = true;
-            this.Btn_Express_CallRent.Borders.LeftWidth = 4;
-            this.Btn_Express_CallRent.Borders.RightColor = System.Drawing.Color.FromArgb(((int)(((byte)(60)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Express_CallRent.Borders.RightVisible = true;
-            this.Btn_Express_CallRent.Borders.RightWidth = 1;
-            this.Btn_Express_CallRent.Borders.TopColor = System.Drawing.Color.FromArgb(((int)(((byte)(60)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Express_CallRent.Borders.TopVisible = true;
-            this.Btn_Express_CallRent.Borders.TopWidth = 1;
-            this.Btn_Express_CallRent.ClickBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(92)))), ((int)(((byte)(153)))), ((int)(((byte)(189)))));
-            this.Btn_Express_CallRent.ClickBorders.BottomColor = System.Drawing.Color.Gray;
-            this.Btn_Express_CallRent.ClickBorders.BottomVisible = false;
-            this.Btn_Express_CallRent.ClickBorders.BottomWidth = 1;
-            this.Btn_Express_CallRent.ClickBorders.LeftColor = System.Drawing.Color.Gray;
-            this.Btn_Express_CallRent.ClickBorders.LeftVisible = false;
-            this.Btn_Express_CallRent.ClickBorders.LeftWidth = 1;
-            this.Btn_Express_CallRent.ClickBorders.RightColor = System.Drawing.Color.Gray;
-            this.Btn_Express_CallRent.ClickBorders.RightVisible = false;
-            this.Btn_Express_CallRent.ClickBorders.RightWidth = 1;
-            this.Btn_Express_CallRent.ClickBorders.TopColor = System.Drawing.Color.Gray;
-            this.Btn_Express_CallRent.ClickBorders.TopVisible = false;
-            this.Btn_Express_CallRent.ClickBorders.TopWidth = 1;
-            this.Btn_Express_CallRent.ClickImage = null;
-            this.Btn_Express_CallRent.ClickImageLocation = new System.Drawing.Point(8, 0);
-            this.Btn_Express_CallRent.ClickImageOpacity = 100;
-            this.Btn_Express_CallRent.ClickImageSize = new System.Drawing.Size(-1, -1);
-            this.Btn_Express_CallRent.ClickTextColor = System.Drawing.Color.Black;
-            this.Btn_Express_CallRent.ClickTextFont = null;
-            this.Btn_Express_CallRent.ClickTextLocation = new System.Drawing.Point(0, -5);
-            this.Btn_Express_CallRent.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
-            this.Btn_Express_CallRent.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Btn_Express_CallRent.DisabledBackColor = System.Drawing.Color.WhiteSmoke;
-            this.Btn_Express_CallRent.DisabledImageGrayScale = 50;
-            this.Btn_Express_CallRent.DisabledTextOpacity = 100;
-            this.Btn_Express_CallRent.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.Btn_Express_CallRent.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(180)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Express_CallRent.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Express_CallRent.Image")));
-            this.Btn_Express_CallRent.Image2TextSpacing = 10;
-            this.Btn_Express_CallRent.ImageLocation = new System.Drawing.Point(8, 0);
-            this.Btn_Express_CallRent.ImageOpacity = 100;
-            this.Btn_Express_CallRent.ImageSize = new System.Drawing.Size(-1, -1);
-            this.Btn_Express_CallRent.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-            this.Btn_Express_CallRent.Location = new System.Drawing.Point(10, 60);
-            this.Btn_Express_CallRent.Name = "Btn_Express_CallRent";
-            this.Btn_Express_CallRent.OverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(102)))), ((int)(((byte)(163)))), ((int)(((byte)(199)))));
-            this.Btn_Express_CallRent.OverBorders.BottomColor = System.Drawing.Color.Gray;
-            this.Btn_Express_CallRent.OverBorders.BottomVisible = false;
-            this.Btn_Express_CallRent.OverBorders.BottomWidth = 1;
-            this.Btn_Express_CallRent.OverBorders.LeftColor = System.Drawing.Color.Gray;
-            this.Btn_Express_CallRent.OverBorders.LeftVisible = false;
-            this.Btn_Express_CallRent.OverBorders.LeftWidth = 1;
-            this.Btn_Express_CallRent.OverBorders.RightColor = System.Drawing.Color.Gray;
-            this.Btn_Express_CallRent.OverBorders.RightVisible = false;
-            this.Btn_Express_CallRent.OverBorders.RightWidth = 1;
-            this.Btn_Express_CallRent.OverBorders.TopColor = System.Drawing.Color.Gray;
-            this.Btn_Express_CallRent.OverBorders.TopVisible = false;
-            this.Btn_Express_CallRent.OverBorders.TopWidth = 1;
-            this.Btn_Express_CallRent.OverImage = null;
-            this.Btn_Express_CallRent.OverImageLocation = new System.Drawing.Point(8, 0);
-            this.Btn_Express_CallRent.OverImageOpacity = 100;
-            this.Btn_Express_CallRent.OverImageSize = new System.Drawing.Size(-1, -1);
-            this.Btn_Express_CallRent.OverTextColor = System.Drawing.Color.Black;
-            this.Btn_Express_CallRent.OverTextFont = null;
-            this.Btn_Express_CallRent.OverTextLocation = new System.Drawing.Point(0, -5);
-            this.Btn_Express_CallRent.Size = new System.Drawing.Size(205, 45);
-            this.Btn_Express_CallRent.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-            this.Btn_Express_CallRent.TabIndex = 290;
-            this.Btn_Express_CallRent.TabStop = false;
-            this.Btn_Express_CallRent.Text = "Appeler les loyers";
-            this.Btn_Express_CallRent.Text2 = "Pour une période";
-            this.Btn_Express_CallRent.Text2Alignment = System.Drawing.ContentAlignment.TopLeft;
-            this.Btn_Express_CallRent.Text2Bound = new System.Drawing.Rectangle(43, 26, 200, 30);
-            this.Btn_Express_CallRent.Text2Color = System.Drawing.Color.FromArgb(((int)(((byte)(180)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Express_CallRent.Text2Font = new System.Drawing.Font("Arial", 8F, System.Drawing.FontStyle.Bold);
-            this.Btn_Express_CallRent.Text2Rendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
-            this.Btn_Express_CallRent.Text2ShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Express_CallRent.Text2ShadowDepth = 0;
-            this.Btn_Express_CallRent.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.Btn_Express_CallRent.TextLocation = new System.Drawing.Point(0, -5);
-            this.Btn_Express_CallRent.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
-            this.Btn_Express_CallRent.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(20)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Express_CallRent.TextShadowDepth = 1;
-            this.Btn_Express_CallRent.Click += new System.EventHandler(this.Btn_Express_CallRent_Click);
+            this.Timer_Start.Interval = 1;
+            this.Timer_Start.Tick += new EventHandler(this.Timer_Start_Tick);
             // 
-            // MemoCtrl
+            // Timer_Shareware
             // 
-            this.MemoCtrl.BackColor = System.Drawing.Color.Transparent;
-            this.MemoCtrl.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.MemoCtrl.Location = new System.Drawing.Point(10, 271);
-            this.MemoCtrl.Name = "MemoCtrl";
-            this.MemoCtrl.Size = new System.Drawing.Size(205, 337);
-            this.MemoCtrl.TabIndex = 288;
+            this.Timer_Shareware.Interval = 2000;
+            this.Timer_Shareware.Tick += new EventHandler(this.Timer_Shareware_Tick);
             // 
-            // Shadow_Bottom
+            // Menu_File
             // 
-            this.Shadow_Bottom.BackColor = System.Drawing.Color.Transparent;
-            this.Shadow_Bottom.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
-            this.Shadow_Bottom.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Shadow_Bottom.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.Shadow_Bottom.Location = new System.Drawing.Point(0, 79);
-            this.Shadow_Bottom.Name = "Shadow_Bottom";
-            this.Shadow_Bottom.Padding = new System.Windows.Forms.Padding(10, 0, 10, 0);
-            this.Shadow_Bottom.ShadowBottomImage = null;
-            this.Shadow_Bottom.ShadowBottomIntensity = 0;
-            this.Shadow_Bottom.ShadowBottomLeftImage = null;
-            this.Shadow_Bottom.ShadowBottomRightImage = null;
-            this.Shadow_Bottom.ShadowLeftBottomImage = null;
-            this.Shadow_Bottom.ShadowLeftImage = null;
-            this.Shadow_Bottom.ShadowLeftIntensity = 0;
-            this.Shadow_Bottom.ShadowLeftTopImage = null;
-            this.Shadow_Bottom.ShadowRightBottomImage = null;
-            this.Shadow_Bottom.ShadowRightImage = null;
-            this.Shadow_Bottom.ShadowRightIntensity = 0;
-            this.Shadow_Bottom.ShadowRightTopImage = null;
-            this.Shadow_Bottom.ShadowTopImage = ((System.Drawing.Bitmap)(resources.GetObject("Shadow_Bottom.ShadowTopImage")));
-            this.Shadow_Bottom.ShadowTopIntensity = 0;
-            this.Shadow_Bottom.ShadowTopLeftImage = ((System.Drawing.Bitmap)(resources.GetObject("Shadow_Bottom.ShadowTopLeftImage")));
-            this.Shadow_Bottom.ShadowTopRightImage = ((System.Drawing.Bitmap)(resources.GetObject("Shadow_Bottom.ShadowTopRightImage")));
-            this.Shadow_Bottom.Size = new System.Drawing.Size(1008, 10);
-            this.Shadow_Bottom.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-            this.Shadow_Bottom.TabIndex = 288;
-            this.Shadow_Bottom.TabStop = false;
+            this.Menu_File.DropDownItems.AddRange(new ToolStripItem[] {
+            this.Menu_File_Open,
+            this.Menu_File_Close,
+            this.Menu_File_Create,
+            this.Menu_File_Edit,
+            this.Menu_File_Delete,
+            this.Menu_Sep_File,
+            this.Menu_File_AutoOpen,
+            this.Menu_Sep_AutoOpen,
+            this.Menu_File_Properties,
+            this.toolStripMenuItem2,
+            this.Menu_File_Printer,
+            this.Menu_File_Scanner,
+            this.toolStripMenuItem4,
+            this.Menu_File_Exit});
+            this.Menu_File.Name = "Menu_File";
+            this.Menu_File.Size = new System.Drawing.Size(54, 20);
+            this.Menu_File.Text = "&Fichier";
+            this.Menu_File.DropDownOpening += new EventHandler(this.Menu_File_DropDownOpening);
             // 
-            // UpdateVersionBtnCtrl
+            // Menu_File_Open
             // 
-            this.UpdateVersionBtnCtrl.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.UpdateVersionBtnCtrl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            this.UpdateVersionBtnCtrl.IsNewVersion = false;
-            this.UpdateVersionBtnCtrl.Location = new System.Drawing.Point(950, 0);
-            this.UpdateVersionBtnCtrl.Name = "UpdateVersionBtnCtrl";
-            this.UpdateVersionBtnCtrl.Size = new System.Drawing.Size(230, 24);
-            this.UpdateVersionBtnCtrl.TabIndex = 56;
-            this.UpdateVersionBtnCtrl.VersionChecked = false;
-            this.UpdateVersionBtnCtrl.ClickToUpdate += new MiscCtrl.UpdateVersionBtnCtrl.ClickToUpdateHandler(this.Menu_Help_Update_Click);
-            this.UpdateVersionBtnCtrl.AfterCheck += new MiscCtrl.UpdateVersionBtnCtrl.AfterCheckHandler(this.UpdateVersionBtnCtrl_AfterCheck);
+            this.Menu_File_Open.Image = ((Image)(resources.GetObject("Menu_File_Open.Image")));
+            this.Menu_File_Open.Name = "Menu_File_Open";
+            this.Menu_File_Open.Size = new System.Drawing.Size(235, 22);
+            this.Menu_File_Open.Text = "Ouvrir un dossier";
+            this.Menu_File_Open.Click += new EventHandler(this.Menu_File_Open_Click);
             // 
-            // Pan_ButtonBar
+            // Menu_File_Close
             // 
-            this.Pan_ButtonBar.Appearance = MiscCtrl.ModPanel.Appearances.None;
-            this.Pan_ButtonBar.AutoHide = false;
-            this.Pan_ButtonBar.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(241)))), ((int)(((byte)(241)))));
-            this.Pan_ButtonBar.Borders.BottomColor = System.Drawing.Color.Gray;
-            this.Pan_ButtonBar.Borders.BottomVisible = false;
-            this.Pan_ButtonBar.Borders.BottomWidth = 1;
-            this.Pan_ButtonBar.Borders.LeftColor = System.Drawing.Color.Gray;
-            this.Pan_ButtonBar.Borders.LeftVisible = false;
-            this.Pan_ButtonBar.Borders.LeftWidth = 1;
-            this.Pan_ButtonBar.Borders.RightColor = System.Drawing.Color.Gray;
-            this.Pan_ButtonBar.Borders.RightVisible = false;
-            this.Pan_ButtonBar.Borders.RightWidth = 1;
-            this.Pan_ButtonBar.Borders.TopColor = System.Drawing.Color.FromArgb(((int)(((byte)(231)))), ((int)(((byte)(231)))), ((int)(((byte)(231)))));
-            this.Pan_ButtonBar.Borders.TopVisible = true;
-            this.Pan_ButtonBar.Borders.TopWidth = 1;
-            this.Pan_ButtonBar.BottomColor = System.Drawing.Color.Silver;
-            this.Pan_ButtonBar.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
-            this.Pan_ButtonBar.Controls.Add(this.Btn_Charts);
-            this.Pan_ButtonBar.Controls.Add(this.Btn_Agenda);
-            this.Pan_ButtonBar.Controls.Add(this.Btn_Reports);
-            this.Pan_ButtonBar.Controls.Add(this.Btn_Table);
-            this.Pan_ButtonBar.Controls.Add(this.Btn_Inventory);
-            this.Pan_ButtonBar.Controls.Add(this.Btn_RentIndex);
-            this.Pan_ButtonBar.Controls.Add(this.Btn_Payment);
-            this.Pan_ButtonBar.Controls.Add(this.Btn_Rent);
-            this.Pan_ButtonBar.Controls.Add(this.Btn_Lease);
-            this.Pan_ButtonBar.Controls.Add(this.Btn_Property);
-            this.Pan_ButtonBar.Controls.Add(this.Btn_Help);
-            this.Pan_ButtonBar.Controls.Add(this.Btn_Tenant);
-            this.Pan_ButtonBar.Controls.Add(this.Btn_Owner);
-            this.Pan_ButtonBar.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Pan_ButtonBar.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.Pan_ButtonBar.GradientBackground.Color1 = System.Drawing.Color.Blue;
-            this.Pan_ButtonBar.GradientBackground.Color2 = System.Drawing.Color.White;
-            this.Pan_ButtonBar.GradientBackground.Enabled = false;
-            this.Pan_ButtonBar.GradientBackground.GradientMode = Ctrls.Properties.GradientBackground.Mode.Horizontal;
-            this.Pan_ButtonBar.GradientBackground.Margin = new System.Drawing.Rectangle(-1, -1, 2, 2);
-            this.Pan_ButtonBar.Location = new System.Drawing.Point(0, 24);
-            this.Pan_ButtonBar.Name = "Pan_ButtonBar";
-            this.Pan_ButtonBar.ShadowBottomImage = null;
-            this.Pan_ButtonBar.ShadowBottomIntensity = 0;
-            this.Pan_ButtonBar.ShadowBottomLeftImage = null;
-            this.Pan_ButtonBar.ShadowBottomRightImage = null;
-            this.Pan_ButtonBar.ShadowLeftBottomImage = null;
-            this.Pan_ButtonBar.ShadowLeftImage = null;
-            this.Pan_ButtonBar.ShadowLeftIntensity = 0;
-            this.Pan_ButtonBar.ShadowLeftTopImage = null;
-            this.Pan_ButtonBar.ShadowRightBottomImage = null;
-            this.Pan_ButtonBar.ShadowRightImage = null;
-            this.Pan_ButtonBar.ShadowRightIntensity = 0;
-            this.Pan_ButtonBar.ShadowRightTopImage = null;
-            this.Pan_ButtonBar.ShadowTopImage = null;
-            this.Pan_ButtonBar.ShadowTopIntensity = 0;
-            this.Pan_ButtonBar.ShadowTopLeftImage = null;
-            this.Pan_ButtonBar.ShadowTopRightImage = null;
-            this.Pan_ButtonBar.ShapeBackgroundColor = System.Drawing.Color.White;
-            this.Pan_ButtonBar.ShapeBorder = false;
-            this.Pan_ButtonBar.ShapeBorderColor = System.Drawing.Color.White;
-            this.Pan_ButtonBar.ShapeBorderWidth = 1;
-            this.Pan_ButtonBar.ShapeStyle = MiscCtrl.ModPanel.ShapeStyles.None;
-            this.Pan_ButtonBar.Size = new System.Drawing.Size(1008, 55);
-            this.Pan_ButtonBar.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-            this.Pan_ButtonBar.TabIndex = 296;
-            this.Pan_ButtonBar.TopColor = System.Drawing.Color.White;
+            this.Menu_File_Close.Image = ((Image)(resources.GetObject("Menu_File_Close.Image")));
+            this.Menu_File_Close.Name = "Menu_File_Close";
+            this.Menu_File_Close.Size = new System.Drawing.Size(235, 22);
+            this.Menu_File_Close.Text = "Fermer le dossier";
+            this.Menu_File_Close.Click += new EventHandler(this.Menu_File_Close_Click);
             // 
-            // Btn_Charts
+            // Menu_File_Create
             // 
-            this.Btn_Charts.Alignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Btn_Charts.BackColor = System.Drawing.Color.Transparent;
-            this.Btn_Charts.BlinkHideImage = false;
-            this.Btn_Charts.BlinkImage = false;
-            this.Btn_Charts.BlinkInterval = 700;
-            this.Btn_Charts.BlinkText = false;
-            this.Btn_Charts.Borders.BottomColor = System.Drawing.Color.Gray;
-            this.Btn_Charts.Borders.BottomVisible = false;
-            this.Btn_Charts.Borders.BottomWidth = 1;
-            this.Btn_Charts.Borders.LeftColor = System.Drawing.Color.Gray;
-            this.Btn_Charts.Borders.LeftVisible = false;
-            this.Btn_Charts.Borders.LeftWidth = 1;
-            this.Btn_Charts.Borders.RightColor = System.Drawing.Color.Gray;
-            this.Btn_Charts.Borders.RightVisible = false;
-            this.Btn_Charts.Borders.RightWidth = 1;
-            this.Btn_Charts.Borders.TopColor = System.Drawing.Color.Gray;
-            this.Btn_Charts.Borders.TopVisible = false;
-            this.Btn_Charts.Borders.TopWidth = 1;
-            this.Btn_Charts.ClickBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(215)))), ((int)(((byte)(215)))), ((int)(((byte)(215)))));
-            this.Btn_Charts.ClickBorders.BottomColor = System.Drawing.Color.Gray;
-            this.Btn_Charts.ClickBorders.BottomVisible = false;
-            this.Btn_Charts.ClickBorders.BottomWidth = 1;
-            this.Btn_Charts.ClickBorders.LeftColor = System.Drawing.Color.Gray;
-            this.Btn_Charts.ClickBorders.LeftVisible = false;
-            this.Btn_Charts.ClickBorders.LeftWidth = 1;
-            this.Btn_Charts.ClickBorders.RightColor = System.Drawing.Color.Gray;
-            this.Btn_Charts.ClickBorders.RightVisible = false;
-            this.Btn_Charts.ClickBorders.RightWidth = 1;
-            this.Btn_Charts.ClickBorders.TopColor = System.Drawing.Color.Gray;
-            this.Btn_Charts.ClickBorders.TopVisible = false;
-            this.Btn_Charts.ClickBorders.TopWidth = 1;
-            this.Btn_Charts.ClickImage = null;
-            this.Btn_Charts.ClickImageLocation = new System.Drawing.Point(0, 0);
-            this.Btn_Charts.ClickImageOpacity = 100;
-            this.Btn_Charts.ClickImageSize = new System.Drawing.Size(-1, -1);
-            this.Btn_Charts.ClickTextColor = System.Drawing.Color.Black;
-            this.Btn_Charts.ClickTextFont = null;
-            this.Btn_Charts.ClickTextLocation = new System.Drawing.Point(0, 0);
-            this.Btn_Charts.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
-            this.Btn_Charts.DisabledBackColor = System.Drawing.Color.Transparent;
-            this.Btn_Charts.DisabledImageGrayScale = 30;
-            this.Btn_Charts.DisabledTextOpacity = 100;
-            this.Btn_Charts.Dock = System.Windows.Forms.DockStyle.Left;
-            this.Btn_Charts.Font = new System.Drawing.Font("Arial", 6.75F);
-            this.Btn_Charts.ForeColor = System.Drawing.Color.DimGray;
-            this.Btn_Charts.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Charts.Image")));
-            this.Btn_Charts.Image2TextSpacing = 4;
-            this.Btn_Charts.ImageLocation = new System.Drawing.Point(0, 0);
-            this.Btn_Charts.ImageOpacity = 100;
-            this.Btn_Charts.ImageSize = new System.Drawing.Size(-1, -1);
-            this.Btn_Charts.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-            this.Btn_Charts.Location = new System.Drawing.Point(880, 0);
-            this.Btn_Charts.Name = "Btn_Charts";
-            this.Btn_Charts.OverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(225)))), ((int)(((byte)(225)))));
-            this.Btn_Charts.OverBorders.BottomColor = System.Drawing.Color.Gray;
-            this.Btn_Charts.OverBorders.BottomVisible = false;
-            this.Btn_Charts.OverBorders.BottomWidth = 1;
-            this.Btn_Charts.OverBorders.LeftColor = System.Drawing.Color.Gray;
-            this.Btn_Charts.OverBorders.LeftVisible = false;
-            this.Btn_Charts.OverBorders.LeftWidth = 1;
-            this.Btn_Charts.OverBorders.RightColor = System.Drawing.Color.Gray;
-            this.Btn_Charts.OverBorders.RightVisible = false;
-            this.Btn_Charts.OverBorders.RightWidth = 1;
-            this.Btn_Charts.OverBorders.TopColor = System.Drawing.Color.Gray;
-            this.Btn_Charts.OverBorders.TopVisible = false;
-            this.Btn_Charts.OverBorders.TopWidth = 1;
-            this.Btn_Charts.OverImage = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Charts.OverImage")));
-            this.Btn_Charts.OverImageLocation = new System.Drawing.Point(0, 0);
-            this.Btn_Charts.OverImageOpacity = 100;
-            this.Btn_Charts.OverImageSize = new System.Drawing.Size(-1, -1);
-            this.Btn_Charts.OverTextColor = System.Drawing.Color.Black;
-            this.Btn_Charts.OverTextFont = null;
-            this.Btn_Charts.OverTextLocation = new System.Drawing.Point(0, 0);
-            this.Btn_Charts.Size = new System.Drawing.Size(80, 55);
-            this.Btn_Charts.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-            this.Btn_Charts.TabIndex = 8;
-            this.Btn_Charts.TabStop = false;
-            this.Btn_Charts.Text = "Statistiques";
-            this.Btn_Charts.Text2 = "";
-            this.Btn_Charts.Text2Alignment = System.Drawing.ContentAlignment.MiddleLeft;
-            this.Btn_Charts.Text2Bound = new System.Drawing.Rectangle(4, 0, 100, 30);
-            this.Btn_Charts.Text2Color = System.Drawing.Color.SteelBlue;
-            this.Btn_Charts.Text2Font = new System.Drawing.Font("Arial", 10F);
-            this.Btn_Charts.Text2Rendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
-            this.Btn_Charts.Text2ShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Charts.Text2ShadowDepth = 0;
-            this.Btn_Charts.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.Btn_Charts.TextLocation = new System.Drawing.Point(0, 0);
-            this.Btn_Charts.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
-            this.Btn_Charts.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Charts.TextShadowDepth = 0;
-            this.Btn_Charts.Visible = false;
+            this.Menu_File_Create.Image = ((Image)(resources.GetObject("Menu_File_Create.Image")));
+            this.Menu_File_Create.Name = "Menu_File_Create";
+            this.Menu_File_Create.Size = new System.Drawing.Size(235, 22);
+            this.Menu_File_Create.Text = "Créer un dossier";
+            this.Menu_File_Create.Click += new EventHandler(this.Menu_File_Create_Click);
             // 
-            // Btn_Agenda
+            // Menu_File_Edit
             // 
-            this.Btn_Agenda.Alignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Btn_Agenda.BackColor = System.Drawing.Color.Transparent;
-            this.Btn_Agenda.BlinkHideImage = false;
-            this.Btn_Agenda.BlinkImage = false;
-            this.Btn_Agenda.BlinkInterval = 700;
-            this.Btn_Agenda.BlinkText = false;
-            this.Btn_Agenda.Borders.BottomColor = System.Drawing.Color.Gray;
-            this.Btn_Agenda.Borders.BottomVisible = false;
-            this.Btn_Agenda.Borders.BottomWidth = 1;
-            this.Btn_Agenda.Borders.LeftColor = System.Drawing.Color.Gray;
-            this.Btn_Agenda.Borders.LeftVisible = false;
-            this.Btn_Agenda.Borders.LeftWidth = 1;
-            this.Btn_Agenda.Borders.RightColor = System.Drawing.Color.Gray;
-            this.Btn_Agenda.Borders.RightVisible = false;
-            this.Btn_Agenda.Borders.RightWidth = 1;
-            this.Btn_Agenda.Borders.TopColor = System.Drawing.Color.Gray;
-            this.Btn_Agenda.Borders.TopVisible = false;
-            this.Btn_Agenda.Borders.TopWidth = 1;
-            this.Btn_Agenda.ClickBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(215)))), ((int)(((byte)(215)))), ((int)(((byte)(215)))));
-            this.Btn_Agenda.ClickBorders.BottomColor = System.Drawing.Color.Gray;
-            this.Btn_Agenda.ClickBorders.BottomVisible = false;
-            this.Btn_Agenda.ClickBorders.BottomWidth = 1;
-            this.Btn_Agenda.ClickBorders.LeftColor = System.Drawing.Color.Gray;
-            this.Btn_Agenda.ClickBorders.LeftVisible = false;
-            this.Btn_Agenda.ClickBorders.LeftWidth = 1;
-            this.Btn_Agenda.ClickBorders.RightColor = System.Drawing.Color.Gray;
-            this.Btn_Agenda.ClickBorders.RightVisible = false;
-            this.Btn_Agenda.ClickBorders.RightWidth = 1;
-            this.Btn_Agenda.ClickBorders.TopColor = System.Drawing.Color.Gray;
-            this.Btn_Agenda.ClickBorders.TopVisible = false;
-            this.Btn_Agenda.ClickBorders.TopWidth = 1;
-            this.Btn_Agenda.ClickImage = null;
-            this.Btn_Agenda.ClickImageLocation = new System.Drawing.Point(0, 0);
-            this.Btn_Agenda.ClickImageOpacity = 100;
-            this.Btn_Agenda.ClickImageSize = new System.Drawing.Size(-1, -1);
-            this.Btn_Agenda.ClickTextColor = System.Drawing.Color.Black;
-            this.Btn_Agenda.ClickTextFont = null;
-            this.Btn_Agenda.ClickTextLocation = new System.Drawing.Point(0, 0);
-            this.Btn_Agenda.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
-            this.Btn_Agenda.DisabledBackColor = System.Drawing.Color.Transparent;
-            this.Btn_Agenda.DisabledImageGrayScale = 30;
-            this.Btn_Agenda.DisabledTextOpacity = 100;
-            this.Btn_Agenda.Dock = System.Windows.Forms.DockStyle.Left;
-            this.Btn_Agenda.Font = new System.Drawing.Font("Arial", 6.75F);
-            this.Btn_Agenda.ForeColor = System.Drawing.Color.DimGray;
-            this.Btn_Agenda.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Agenda.Image")));
-            this.Btn_Agenda.Image2TextSpacing = 4;
-            this.Btn_Agenda.ImageLocation = new System.Drawing.Point(0, 0);
-            this.Btn_Agenda.ImageOpacity = 100;
-            this.Btn_Agenda.ImageSize = new System.Drawing.Size(-1, -1);
-            this.Btn_Agenda.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-            this.Btn_Agenda.Location = new System.Drawing.Point(800, 0);
-            this.Btn_Agenda.Name = "Btn_Agenda";
-            this.Btn_Agenda.OverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(225)))), ((int)(((byte)(225)))));
-            this.Btn_Agenda.OverBorders.BottomColor = System.Drawing.Color.Gray;
-            this.Btn_Agenda.OverBorders.BottomVisible = false;
-            this.Btn_Agenda.OverBorders.BottomWidth = 1;
-            this.Btn_Agenda.OverBorders.LeftColor = System.Drawing.Color.Gray;
-            this.Btn_Agenda.OverBorders.LeftVisible = false;
-            this.Btn_Agenda.OverBorders.LeftWidth = 1;
-            this.Btn_Agenda.OverBorders.RightColor = System.Drawing.Color.Gray;
-            this.Btn_Agenda.OverBorders.RightVisible = false;
-            this.Btn_Agenda.OverBorders.RightWidth = 1;
-            this.Btn_Agenda.OverBorders.TopColor = System.Drawing.Color.Gray;
-            this.Btn_Agenda.OverBorders.TopVisible = false;
-            this.Btn_Agenda.OverBorders.TopWidth = 1;
-            this.Btn_Agenda.OverImage = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Agenda.OverImage")));
-            this.Btn_Agenda.OverImageLocation = new System.Drawing.Point(0, 0);
-            this.Btn_Agenda.OverImageOpacity = 100;
-            this.Btn_Agenda.OverImageSize = new System.Drawing.Size(-1, -1);
-            this.Btn_Agenda.OverTextColor = System.Drawing.Color.Black;
-            this.Btn_Agenda.OverTextFont = null;
-            this.Btn_Agenda.OverTextLocation = new System.Drawing.Point(0, 0);
-            this.Btn_Agenda.Size = new System.Drawing.Size(80, 55);
-            this.Btn_Agenda.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-            this.Btn_Agenda.TabIndex = 12;
-            this.Btn_Agenda.TabStop = false;
-            this.Btn_Agenda.Text = "Agenda";
-            this.Btn_Agenda.Text2 = "";
-            this.Btn_Agenda.Text2Alignment = System.Drawing.ContentAlignment.MiddleLeft;
-            this.Btn_Agenda.Text2Bound = new System.Drawing.Rectangle(4, 0, 100, 30);
-            this.Btn_Agenda.Text2Color = System.Drawing.Color.SteelBlue;
-            this.Btn_Agenda.Text2Font = new System.Drawing.Font("Arial", 10F);
-            this.Btn_Agenda.Text2Rendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
-            this.Btn_Agenda.Text2ShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Agenda.Text2ShadowDepth = 0;
-            this.Btn_Agenda.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.Btn_Agenda.TextLocation = new System.Drawing.Point(0, 0);
-            this.Btn_Agenda.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
-            this.Btn_Agenda.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Agenda.TextShadowDepth = 0;
-            this.Btn_Agenda.Click += new System.EventHandler(this.Menu_Tools_Agenda_Click);
+            this.Menu_File_Edit.Image = ((Image)(resources.GetObject("Menu_File_Edit.Image")));
+            this.Menu_File_Edit.Name = "Menu_File_Edit";
+            this.Menu_File_Edit.Size = new System.Drawing.Size(235, 22);
+            this.Menu_File_Edit.Text = "Modifier le dossier";
+            this.Menu_File_Edit.Click += new EventHandler(this.Menu_File_Edit_Click);
             // 
-            // Btn_Reports
+            // Menu_File_Delete
             // 
-            this.Btn_Reports.Alignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Btn_Reports.BackColor = System.Drawing.Color.Transparent;
-            this.Btn_Reports.BlinkHideImage = false;
-            this.Btn_Reports.BlinkImage = false;
-            this.Btn_Reports.BlinkInterval = 700;
-            this.Btn_Reports.BlinkText = false;
-            this.Btn_Reports.Borders.BottomColor = System.Drawing.Color.Gray;
-            this.Btn_Reports.Borders.BottomVisible = false;
-            this.Btn_Reports.Borders.BottomWidth = 1;
-            this.Btn_Reports.Borders.LeftColor = System.Drawing.Color.Gray;
-            this.Btn_Reports.Borders.LeftVisible = false;
-            this.Btn_Reports.Borders.LeftWidth = 1;
-            this.Btn_Reports.Borders.RightColor = System.Drawing.Color.Gray;
-            this.Btn_Reports.Borders.RightVisible = false;
-            this.Btn_Reports.Borders.RightWidth = 1;
-            this.Btn_Reports.Borders.TopColor = System.Drawing.Color.Gray;
-            this.Btn_Reports.Borders.TopVisible = false;
-            this.Btn_Reports.Borders.TopWidth = 1;
-            this.Btn_Reports.ClickBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(215)))), ((int)(((byte)(215)))), ((int)(((byte)(215)))));
-            this.Btn_Reports.ClickBorders.BottomColor = System.Drawing.Color.Gray;
-            this.Btn_Reports.ClickBorders.BottomVisible = false;
-            this.Btn_Reports.ClickBorders.BottomWidth = 1;
-            this.Btn_Reports.ClickBorders.LeftColor = System.Drawing.Color.Gray;
-            this.Btn_Reports.ClickBorders.LeftVisible = false;
-            this.Btn_Reports.ClickBorders.LeftWidth = 1;
-            this.Btn_Reports.ClickBorders.RightColor = System.Drawing.Color.Gray;
-            this.Btn_Reports.ClickBorders.RightVisible = false;
-            this.Btn_Reports.ClickBorders.RightWidth = 1;
-            this.Btn_Reports.ClickBorders.TopColor = System.Drawing.Color.Gray;
-            this.Btn_Reports.ClickBorders.TopVisible = false;
-            this.Btn_Reports.ClickBorders.TopWidth = 1;
-            this.Btn_Reports.ClickImage = null;
-            this.Btn_Reports.ClickImageLocation = new System.Drawing.Point(0, 0);
-            this.Btn_Reports.ClickImageOpacity = 100;
-            this.Btn_Reports.ClickImageSize = new System.Drawing.Size(-1, -1);
-            this.Btn_Reports.ClickTextColor = System.Drawing.Color.Black;
-            this.Btn_Reports.ClickTextFont = null;
-            this.Btn_Reports.ClickTextLocation = new System.Drawing.Point(0, 0);
-            this.Btn_Reports.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
-            this.Btn_Reports.DisabledBackColor = System.Drawing.Color.Transparent;
-            this.Btn_Reports.DisabledImageGrayScale = 30;
-            this.Btn_Reports.DisabledTextOpacity = 100;
-            this.Btn_Reports.Dock = System.Windows.Forms.DockStyle.Left;
-            this.Btn_Reports.Font = new System.Drawing.Font("Arial", 6.75F);
-            this.Btn_Reports.ForeColor = System.Drawing.Color.DimGray;
-            this.Btn_Reports.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Reports.Image")));
-            this.Btn_Reports.Image2TextSpacing = 4;
-            this.Btn_Reports.ImageLocation = new System.Drawing.Point(0, 0);
-            this.Btn_Reports.ImageOpacity = 100;
-            this.Btn_Reports.ImageSize = new System.Drawing.Size(-1, -1);
-            this.Btn_Reports.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-            this.Btn_Reports.Location = new System.Drawing.Point(720, 0);
-            this.Btn_Reports.Name = "Btn_Reports";
-            this.Btn_Reports.OverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(225)))), ((int)(((byte)(225)))));
-            this.Btn_Reports.OverBorders.BottomColor = System.Drawing.Color.Gray;
-            this.Btn_Reports.OverBorders.BottomVisible = false;
-            this.Btn_Reports.OverBorders.BottomWidth = 1;
-            this.Btn_Reports.OverBorders.LeftColor = System.Drawing.Color.Gray;
-            this.Btn_Reports.OverBorders.LeftVisible = false;
-            this.Btn_Reports.OverBorders.LeftWidth = 1;
-            this.Btn_Reports.OverBorders.RightColor = System.Drawing.Color.Gray;
-            this.Btn_Reports.OverBorders.RightVisible = false;
-            this.Btn_Reports.OverBorders.RightWidth = 1;
-            this.Btn_Reports.OverBorders.TopColor = System.Drawing.Color.Gray;
-            this.Btn_Reports.OverBorders.TopVisible = false;
-            this.Btn_Reports.OverBorders.TopWidth = 1;
-            this.Btn_Reports.OverImage = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Reports.OverImage")));
-            this.Btn_Reports.OverImageLocation = new System.Drawing.Point(0, 0);
-            this.Btn_Reports.OverImageOpacity = 100;
-            this.Btn_Reports.OverImageSize = new System.Drawing.Size(-1, -1);
-            this.Btn_Reports.OverTextColor = System.Drawing.Color.Black;
-            this.Btn_Reports.OverTextFont = null;
-            this.Btn_Reports.OverTextLocation = new System.Drawing.Point(0, 0);
-            this.Btn_Reports.Size = new System.Drawing.Size(80, 55);
-            this.Btn_Reports.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-            this.Btn_Reports.TabIndex = 9;
-            this.Btn_Reports.TabStop = false;
-            this.Btn_Reports.Text = "Impressions";
-            this.Btn_Reports.Text2 = "";
-            this.Btn_Reports.Text2Alignment = System.Drawing.ContentAlignment.MiddleLeft;
-            this.Btn_Reports.Text2Bound = new System.Drawing.Rectangle(4, 0, 100, 30);
-            this.Btn_Reports.Text2Color = System.Drawing.Color.SteelBlue;
-            this.Btn_Reports.Text2Font = new System.Drawing.Font("Arial", 10F);
-            this.Btn_Reports.Text2Rendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
-            this.Btn_Reports.Text2ShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Reports.Text2ShadowDepth = 0;
-            this.Btn_Reports.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.Btn_Reports.TextLocation = new System.Drawing.Point(0, 0);
-            this.Btn_Reports.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
-            this.Btn_Reports.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Reports.TextShadowDepth = 0;
-            this.Btn_Reports.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Btn_Reports_MouseClick);
+            this.Menu_File_Delete.Image = ((Image)(resources.GetObject("Menu_File_Delete.Image")));
+            this.Menu_File_Delete.Name = "Menu_File_Delete";
+            this.Menu_File_Delete.Size = new System.Drawing.Size(235, 22);
+            this.Menu_File_Delete.Text = "Supprimer le dossier";
+            this.Menu_File_Delete.Click += new EventHandler(this.Menu_File_Delete_Click);
             // 
-            // Btn_Inventory
+            // Menu_Sep_File
             // 
-            this.Btn_Inventory.Alignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Btn_Inventory.BackColor = System.Drawing.Color.Transparent;
-            this.Btn_Inventory.BlinkHideImage = false;
-            this.Btn_Inventory.BlinkImage = false;
-            this.Btn_Inventory.BlinkInterval = 700;
-            this.Btn_Inventory.BlinkText = false;
-            this.Btn_Inventory.Borders.BottomColor = System.Drawing.Color.Gray;
-            this.Btn_Inventory.Borders.BottomVisible = false;
-            this.Btn_Inventory.Borders.BottomWidth = 1;
-            this.Btn_Inventory.Borders.LeftColor = System.Drawing.Color.Gray;
-            this.Btn_Inventory.Borders.LeftVisible = false;
-            this.Btn_Inventory.Borders.LeftWidth = 1;
-            this.Btn_Inventory.Borders.RightColor = System.Drawing.Color.Gray;
-            this.Btn_Inventory.Borders.RightVisible = false;
-            this.Btn_Inventory.Borders.RightWidth = 1;
-            this.Btn_Inventory.Borders.TopColor = System.Drawing.Color.Gray;
-            this.Btn_Inventory.Borders.TopVisible = false;
-            this.Btn_Inventory.Borders.TopWidth = 1;
-            this.Btn_Inventory.ClickBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(215)))), ((int)(((byte)(215)))), ((int)(((byte)(215)))));
-            this.Btn_Inventory.ClickBorders.BottomColor = System.Drawing.Color.Gray;
-            this.Btn_Inventory.ClickBorders.BottomVisible = false;
-            this.Btn_Inventory.ClickBorders.BottomWidth = 1;
-            this.Btn_Inventory.ClickBorders.LeftColor = System.Drawing.Color.Gray;
-            this.Btn_Inventory.ClickBorders.LeftVisible = false;
-            this.Btn_Inventory.ClickBorders.LeftWidth = 1;
-            this.Btn_Inventory.ClickBorders.RightColor = System.Drawing.Color.Gray;
-            this.Btn_Inventory.ClickBorders.RightVisible = false;
-            this.Btn_Inventory.ClickBorders.RightWidth = 1;
-            this.Btn_Inventory.ClickBorders.TopColor = System.Drawing.Color.Gray;
-            this.Btn_Inventory.ClickBorders.TopVisible = false;
-            this.Btn_Inventory.ClickBorders.TopWidth = 1;
-            this.Btn_Inventory.ClickImage = null;
-            this.Btn_Inventory.ClickImageLocation = new System.Drawing.Point(0, 2);
-            this.Btn_Inventory.ClickImageOpacity = 100;
-            this.Btn_Inventory.ClickImageSize = new System.Drawing.Size(-1, -1);
-            this.Btn_Inventory.ClickTextColor = System.Drawing.Color.Black;
-            this.Btn_Inventory.ClickTextFont = null;
-            this.Btn_Inventory.ClickTextLocation = new System.Drawing.Point(0, 0);
-            this.Btn_Inventory.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
-            this.Btn_Inventory.DisabledBackColor = System.Drawing.Color.Transparent;
-            this.Btn_Inventory.DisabledImageGrayScale = 30;
-            this.Btn_Inventory.DisabledTextOpacity = 100;
-            this.Btn_Inventory.Dock = System.Windows.Forms.DockStyle.Left;
-            this.Btn_Inventory.Font = new System.Drawing.Font("Arial", 6.75F);
-            this.Btn_Inventory.ForeColor = System.Drawing.Color.DimGray;
-            this.Btn_Inventory.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Inventory.Image")));
-            this.Btn_Inventory.Image2TextSpacing = 4;
-            this.Btn_Inventory.ImageLocation = new System.Drawing.Point(0, 0);
-            this.Btn_Inventory.ImageOpacity = 100;
-            this.Btn_Inventory.ImageSize = new System.Drawing.Size(-1, -1);
-            this.Btn_Inventory.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-            this.Btn_Inventory.Location = new System.Drawing.Point(560, 0);
-            this.Btn_Inventory.Name = "Btn_Inventory";
-            this.Btn_Inventory.OverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(225)))), ((int)(((byte)(225)))));
-            this.Btn_Inventory.OverBorders.BottomColor = System.Drawing.Color.Gray;
-            this.Btn_Inventory.OverBorders.BottomVisible = false;
-            this.Btn_Inventory.OverBorders.BottomWidth = 1;
-            this.Btn_Inventory.OverBorders.LeftColor = System.Drawing.Color.Gray;
-            this.Btn_Inventory.OverBorders.LeftVisible = false;
-            this.Btn_Inventory.OverBorders.LeftWidth = 1;
-            this.Btn_Inventory.OverBorders.RightColor = System.Drawing.Color.Gray;
-            this.Btn_Inventory.OverBorders.RightVisible = false;
-            this.Btn_Inventory.OverBorders.RightWidth = 1;
-            this.Btn_Inventory.OverBorders.TopColor = System.Drawing.Color.Gray;
-            this.Btn_Inventory.OverBorders.TopVisible = false;
-            this.Btn_Inventory.OverBorders.TopWidth = 1;
-            this.Btn_Inventory.OverImage = ((System.Drawing.Bitmap)(resources.GetObject("Btn_Inventory.OverImage")));
-            this.Btn_Inventory.OverImageLocation = new System.Drawing.Point(0, 0);
-            this.Btn_Inventory.OverImageOpacity = 100;
-            this.Btn_Inventory.OverImageSize = new System.Drawing.Size(-1, -1);
-            this.Btn_Inventory.OverTextColor = System.Drawing.Color.Black;
-            this.Btn_Inventory.OverTextFont = null;
-            this.Btn_Inventory.OverTextLocation = new System.Drawing.Point(0, 0);
-            this.Btn_Inventory.Size = new System.Drawing.Size(80, 55);
-            this.Btn_Inventory.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-            this.Btn_Inventory.TabIndex = 14;
-            this.Btn_Inventory.TabStop = false;
-            this.Btn_Inventory.Text = "Etats des lieux";
-            this.Btn_Inventory.Text2 = "";
-            this.Btn_Inventory.Text2Alignment = System.Drawing.ContentAlignment.MiddleLeft;
-            this.Btn_Inventory.Text2Bound = new System.Drawing.Rectangle(4, 0, 100, 30);
-            this.Btn_Inventory.Text2Color = System.Drawing.Color.SteelBlue;
-            this.Btn_Inventory.Text2Font = new System.Drawing.Font("Arial", 10F);
-            this.Btn_Inventory.Text2Rendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
-            this.Btn_Inventory.Text2ShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Inventory.Text2ShadowDepth = 0;
-            this.Btn_Inventory.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.Btn_Inventory.TextLocation = new System.Drawing.Point(0, 0);
-            this.Btn_Inventory.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
-            this.Btn_Inventory.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_Inventory.TextShadowDepth = 0;
-            this.Btn_Inventory.Click += new System.EventHandler(this.Menu_Inventory_List_Click);
+            this.Menu_Sep_File.Name = "Menu_Sep_File";
+            this.Menu_Sep_File.Size = new System.Drawing.Size(232, 6);
             // 
-            // Btn_RentIndex
+            // Menu_File_AutoOpen
             // 
-            this.Btn_RentIndex.Alignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Btn_RentIndex.BackColor = System.Drawing.Color.Transparent;
-            this.Btn_RentIndex.BlinkHideImage = false;
-            this.Btn_RentIndex.BlinkImage = false;
-            this.Btn_RentIndex.BlinkInterval = 700;
-            this.Btn_RentIndex.BlinkText = false;
-            this.Btn_RentIndex.Borders.BottomColor = System.Drawing.Color.Gray;
-            this.Btn_RentIndex.Borders.BottomVisible = false;
-            this.Btn_RentIndex.Borders.BottomWidth = 1;
-            this.Btn_RentIndex.Borders.LeftColor = System.Drawing.Color.Gray;
-            this.Btn_RentIndex.Borders.LeftVisible = false;
-            this.Btn_RentIndex.Borders.LeftWidth = 1;
-            this.Btn_RentIndex.Borders.RightColor = System.Drawing.Color.Gray;
-            this.Btn_RentIndex.Borders.RightVisible = false;
-            this.Btn_RentIndex.Borders.RightWidth = 1;
-            this.Btn_RentIndex.Borders.TopColor = System.Drawing.Color.Gray;
-            this.Btn_RentIndex.Borders.TopVisible = false;
-            this.Btn_RentIndex.Borders.TopWidth = 1;
-            this.Btn_RentIndex.ClickBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(215)))), ((int)(((byte)(215)))), ((int)(((byte)(215)))));
-            this.Btn_RentIndex.ClickBorders.BottomColor = System.Drawing.Color.Gray;
-            this.Btn_RentIndex.ClickBorders.BottomVisible = false;
-            this.Btn_RentIndex.ClickBorders.BottomWidth = 1;
-            this.Btn_RentIndex.ClickBorders.LeftColor = System.Drawing.Color.Gray;
-            this.Btn_RentIndex.ClickBorders.LeftVisible = false;
-            this.Btn_RentIndex.ClickBorders.LeftWidth = 1;
-            this.Btn_RentIndex.ClickBorders.RightColor = System.Drawing.Color.Gray;
-            this.Btn_RentIndex.ClickBorders.RightVisible = false;
-            this.Btn_RentIndex.ClickBorders.RightWidth = 1;
-            this.Btn_RentIndex.ClickBorders.TopColor = System.Drawing.Color.Gray;
-            this.Btn_RentIndex.ClickBorders.TopVisible = false;
-            this.Btn_RentIndex.ClickBorders.TopWidth = 1;
-            this.Btn_RentIndex.ClickImage = null;
-            this.Btn_RentIndex.ClickImageLocation = new System.Drawing.Point(0, 2);
-            this.Btn_RentIndex.ClickImageOpacity = 100;
-            this.Btn_RentIndex.ClickImageSize = new System.Drawing.Size(-1, -1);
-            this.Btn_RentIndex.ClickTextColor = System.Drawing.Color.Black;
-            this.Btn_RentIndex.ClickTextFont = null;
-            this.Btn_RentIndex.ClickTextLocation = new System.Drawing.Point(0, 0);
-            this.Btn_RentIndex.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
-            this.Btn_RentIndex.DisabledBackColor = System.Drawing.Color.Transparent;
-            this.Btn_RentIndex.DisabledImageGrayScale = 30;
-            this.Btn_RentIndex.DisabledTextOpacity = 100;
-            this.Btn_RentIndex.Dock = System.Windows.Forms.DockStyle.Left;
-            this.Btn_RentIndex.Font = new System.Drawing.Font("Arial", 6.75F);
-            this.Btn_RentIndex.ForeColor = System.Drawing.Color.DimGray;
-            this.Btn_RentIndex.Image = ((System.Drawing.Bitmap)(resources.GetObject("Btn_RentIndex.Image")));
-            this.Btn_RentIndex.Image2TextSpacing = 4;
-            this.Btn_RentIndex.ImageLocation = new System.Drawing.Point(0, 0);
-            this.Btn_RentIndex.ImageOpacity = 100;
-            this.Btn_RentIndex.ImageSize = new System.Drawing.Size(-1, -1);
-            this.Btn_RentIndex.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-            this.Btn_RentIndex.Location = new System.Drawing.Point(480, 0);
-            this.Btn_RentIndex.Name = "Btn_RentIndex";
-            this.Btn_RentIndex.OverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(225)))), ((int)(((byte)(225)))));
-            this.Btn_RentIndex.OverBorders.BottomColor = System.Drawing.Color.Gray;
-            this.Btn_RentIndex.OverBorders.BottomVisible = false;
-            this.Btn_RentIndex.OverBorders.BottomWidth = 1;
-            this.Btn_RentIndex.OverBorders.LeftColor = System.Drawing.Color.Gray;
-            this.Btn_RentIndex.OverBorders.LeftVisible = false;
-            this.Btn_RentIndex.OverBorders.LeftWidth = 1;
-            this.Btn_RentIndex.OverBorders.RightColor = System.Drawing.Color.Gray;
-            this.Btn_RentIndex.OverBorders.RightVisible = false;
-            this.Btn_RentIndex.OverBorders.RightWidth = 1;
-            this.Btn_RentIndex.OverBorders.TopColor = System.Drawing.Color.Gray;
-            this.Btn_RentIndex.OverBorders.TopVisible = false;
-            this.Btn_RentIndex.OverBorders.TopWidth = 1;
-            this.Btn_RentIndex.OverImage = ((System.Drawing.Bitmap)(resources.GetObject("Btn_RentIndex.OverImage")));
-            this.Btn_RentIndex.OverImageLocation = new System.Drawing.Point(0, 0);
-            this.Btn_RentIndex.OverImageOpacity = 100;
-            this.Btn_RentIndex.OverImageSize = new System.Drawing.Size(-1, -1);
-            this.Btn_RentIndex.OverTextColor = System.Drawing.Color.Black;
-            this.Btn_RentIndex.OverTextFont = null;
-            this.Btn_RentIndex.OverTextLocation = new System.Drawing.Point(0, 0);
-            this.Btn_RentIndex.Size = new System.Drawing.Size(80, 55);
-            this.Btn_RentIndex.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-            this.Btn_RentIndex.TabIndex = 13;
-            this.Btn_RentIndex.TabStop = false;
-            this.Btn_RentIndex.Text = "Indices";
-            this.Btn_RentIndex.Text2 = "";
-            this.Btn_RentIndex.Text2Alignment = System.Drawing.ContentAlignment.MiddleLeft;
-            this.Btn_RentIndex.Text2Bound = new System.Drawing.Rectangle(4, 0, 100, 30);
-            this.Btn_RentIndex.Text2Color = System.Drawing.Color.SteelBlue;
-            this.Btn_RentIndex.Text2Font = new System.Drawing.Font("Arial", 10F);
-            this.Btn_RentIndex.Text2Rendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
-            this.Btn_RentIndex.Text2ShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_RentIndex.Text2ShadowDepth = 0;
-            this.Btn_RentIndex.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.Btn_RentIndex.TextLocation = new System.Drawing.Point(0, 0);
-            this.Btn_RentIndex.TextRendering = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
-            this.Btn_RentIndex.TextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Btn_RentIndex.TextShadowDepth = 0;
-            this.Btn_RentIndex.Click += new System.EventHandler(this.Menu_Rent_Index_Click);
+            this.Menu_File_AutoOpen.Image = ((Image)(resources.GetObject("Menu_File_AutoOpen.Image")));
+            this.Menu_File_AutoOpen.Name = "Menu_File_AutoOpen";
+            this.Menu_File_AutoOpen.Size = new System.Drawing.Size(235, 22);
+            this.Menu_File_AutoOpen.Text = "Ouverture automatique";
             // 
-            // Btn_Payment
+            // Menu_Sep_AutoOpen
             // 
-            this.Btn_Payment.Alignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.Btn_Payment.BackColor = System.Drawing.Color.Transparent;
-            this.Btn_Payment.BlinkHideImage = false;
-            this.Btn_Payment.BlinkImage = false;
-            this.Btn_Payment.BlinkInterval = 700;
+            this.Menu_Sep_AutoOpen.Name = "Menu_Sep_AutoOpen";
+            this.Menu_Sep_AutoOpen.Size = new System.Drawing.Size(232, 6);
+            // 
+            // Menu_File_Properties
+            // 
+            this.Menu_File_Properties.Image = ((Image)(resources.GetObject("Menu_File_Properties.Image")));
+            this.Menu_File_Properties.ImageTransparentColor = System.Drawing.Color.Transparent;
+            this.Menu_File_Properties.Name = "Menu_File_Properties";
+            this.Menu_File_Properties.Size = new System.Drawing.Size(235, 22);
+            this.Menu_File_Properties.Text = "&Propriétés";
+            this.Menu_File_Properties.Click += new EventHandler(this.Menu_File_Properties_Click);
+            // 
+            // toolStripMenuItem2
+            // 
+            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
+            this.toolStripMenuItem2.Size = new System.Drawing.Size(232, 6);
+            // 
+            // Menu_File_Printer
+            // 
+            this.Menu_File_Printer.Image = ((Image)(resources.GetObject("Menu_File_Printer.Image")));
+            this.Menu_File_Printer.ImageTransparentColor = System.Drawing.Color.Fuchsia;
+            this.Menu_File_Printer.Name = "Menu_File_Printer";
+            this.Menu_File_Printer.Size = new System.Drawing.Size(235, 22);
+            this.Menu_File_Printer.Text = "Configuration de l\'&imprimante";
+            this.Menu_File_Printer.Visible = false;
+            this.Menu_File_Printer.Click += new EventHandler(this.Menu_File_Printer_Click);
+            // 
+            // Menu_File_Scanner
+            // 
+            this.Menu_File_Scanner.Image = ((Image)(resources.GetObject("Menu_File_Scanner.Image")));
+            this.Menu_File_Scanner.ImageTransparentColor = System.Drawing.Color.Transparent;
+            this.Menu_File_Scanner.Name = "Menu_File_Scanner";
+            this.Menu_File_Scanner.Size = new System.Drawing.Size(235, 22);
+            this.Menu_File_Scanner.Text = "Configuration du &scanner";
+            this.Menu_File_Scanner.Click += new EventHandler(this.Menu_File_Scanner_Click);
+            // 
+            // toolStripMenuItem4
+            // 
+            this.toolStripMenuItem4.Name = "toolStripMenuItem4";
+            this.toolStripMenuItem4.Size = new System.Drawing.Size(232, 6);
+            // 
+            // Menu_File_Exit
+            // 
+            this.Menu_File_Exit.Image = ((Image)(resources.GetObject("Menu_File_Exit.Image")));
+            this.Menu_File_Exit.ImageTransparentColor = System.Drawing.Color.Transparent;
+            this.Menu_File_Exit.Name = "Menu_File_Exit";
+            this.Menu_File_Exit.Size = new System.Drawing.Size(235, 22);
+            this.Menu_File_Exit.Text = "&Quitter";
+            this.Menu_File_Exit.Click += new EventHandler(this.Menu_File_Exit_Click);
+            // 
+            // Menu_Parameters
+            // 
+            this.Menu_Parameters.DropDownItems.AddRange(new ToolStripItem[] {
+            this.Menu_Parameters_Owner,
+            this.Menu_Parameters_Tenant,
+            this.Menu_Parameters_Property,
+            this.Menu_Parameters_Guarantee,
+            this.toolStripSeparator8,
+            this.Menu_Parameters_DocumentModelRtf});
+            this.Menu_Parameters.Name = "Menu_Parameters";
+            this.Menu_Parameters.Size = new System.Drawing.Size(78, 20);
+            this.Menu_Parameters.Text = "&Paramètres";
+            // 
+            // Menu_Parameters_Owner
+            // 
+            this.Menu_Parameters_Owner.Image = ((Image)(resources.GetObject("Menu_Parameters_Owner.Image")));
+            this.Menu_Parameters_Owner.Name = "Menu_Parameters_Owner";
+            this.Menu_Parameters_Owner.Size = new System.Drawing.Size(198, 22);
+            this.Menu_Parameters_Owner.Text = "&Bailleurs";
+            this.Menu_Parameters_Owner.Click += new EventHandler(this.Menu_Parameters_Owner_Click);
+            // 
+            // Menu_Parameters_Tenant
+            // 
+            this.Menu_Parameters_Tenant.Image = ((Image)(resources.GetObject("Menu_Parameters_Tenant.Image")));
+            this.Menu_Parameters_Tenant.Name = "Menu_Parameters_Tenant";
+            this.Menu_Parameters_Tenant.Size = new System.Drawing.Size(198, 22);
+            this.Menu_Parameters_Tenant.Text = "&Locataires";
+            this.Menu_Parameters_Tenant.Click += new EventHandler(this.Menu_Parameters_Tenant_Click);
+            // 
+            // Menu_Parameters_Property
+            // 
+            this.Menu_Parameters_Property.Image = ((Image)(resources.GetObject("Menu_Parameters_Property.Image")));
+            this.Menu_Parameters_Property.Name = "Menu_Parameters_Property";
+            this.Menu_Parameters_Property.Size = new System.Drawing.Size(198, 22);
+            this.Menu_Parameters_Property.Text = "&Biens";
+            this.Menu_Parameters_Property.Click += new EventHandler(this.Menu_Parameters_Property_Click);
+            // 
+            // Menu_Parameters_Guarantee
+            // 
+            this.Menu_Parameters_Guarantee.Image = ((Image)(resources.GetObject("Menu_Parameters_Guarantee.Image")));
+            this.Menu_Parameters_Guarantee.Name = "Menu_Parameters_Guarantee";
+            this.Menu_Parameters_Guarantee.Size = new System.Drawing.Size(198, 22);
+            this.Menu_Parameters_Guarantee.Text = "Garants";
+            this.Menu_Parameters_Guarantee.Click += new EventHandler(this.Menu_Parameters_Guarantee_Click);
+            // 
+            // toolStripSeparator8
+            // 
+            this.toolStripSeparator8.Name = "toolStripSeparator8";
+            this.toolStripSeparator8.Size = new System.Drawing.Size(195, 6);
+            this.toolStripSeparator8.Visible = false;
+            // 
+            // Menu_Parameters_DocumentModelRtf
+            // 
+            this.Menu_Parameters_DocumentModelRtf.Name = "Menu_Parameters_DocumentModelRtf";
+            this.Menu_Parameters_DocumentModelRtf.Size = new System.Drawing.Size(198, 22);
+            this.Menu_Parameters_DocumentModelRtf.Text = "Modèles de documents";
+            this.Menu_Parameters_DocumentModelRtf.Visible = false;
+            this.Menu_Parameters_DocumentModelRtf.Click += new EventHandler(this.Menu_Parameters_DocumentModelRtf_Click);
+            // 
+            // Menu_Charts
+            // 
+            this.Menu_Charts.Name = "Menu_Charts";
+            this.Menu_Charts.Size = new System.Drawing.Size(79, 20);
+            this.Menu_Charts.Text = "&Statistiques";
+            this.Menu_Charts.Visible = false;
+            // 
+            // Menu_Reports
+            // 
+            this.Menu_Reports.Name = "Menu_Reports";
+            this.Menu_Reports.Size = new System.Drawing.Size(82, 20);
+            this.Menu_Reports.Text = "&Impressions";
+            // 
+            // Menu_Tools
+            // 
+            this.Menu_Tools.DropDownItems.AddRange(new ToolStripItem[] {
+            this.Menu_Tools_Backup,
+            this.toolStripMenuItem9,
+            this.Menu_Tools_Import,
+            this.Menu_Tools_Export,
+            this.toolStripSeparator6,
+            this.Menu_Tools_Agenda,
+            this.Menu_Tools_Calendar,
+            this.toolStripSeparator7,
+            this.Menu_Tools_NumberToWords,
+            this.Menu_Tools_Calc});
+            this.Menu_Tools.Name = "Menu_Tools";
+            this.Menu_Tools.Size = new System.Drawing.Size(50, 20);
+            this.Menu_Tools.Text = "&Outils";
+            // 
+            // Menu_Tools_Backup
+            // 
+            this.Menu_Tools_Backup.DropDownItems.AddRange(new ToolStripItem[] {
+            this.Menu_Tools_Backup_Save,
+            this.Menu_Tools_Backup_Restore,
+            this.toolStripMenuItem3,
+            this.Menu_Tools_Backup_Repare,
+            this.Menu_Tools_Data_SepLocation,
+            this.Menu_Tools_Data_Location,
+            this.toolStripSeparator1,
+            this.Menu_Tools_Backup_Log,
+            this.toolStripMenuItem6,
+            this.Menu_Tools_Data_EraseAll});
+            this.Menu_Tools_Backup.Image = ((Image)(resources.GetObject("Menu_Tools_Backup.Image")));
+            this.Menu_Tools_Backup.ImageTransparentColor = System.Drawing.Color.Transparent;
+            this.Menu_Tools_Backup.Name = "Menu_Tools_Backup";
+            this.Menu_Tools_Backup.Size = new System.Drawing.Size(263, 22);
+            this.Menu_Tools_Backup.Text = "&Base de données";
+            // 
+            // Menu_Tools_Backup_Save
+            // 
+            this.Menu_Tools_Backup_Save.Image = ((Image)(resources.GetObject("Menu_Tools_Backup_Save.Image")));
+            this.Menu_Tools_Backup_Save.ImageTransparentColor = System.Drawing.Color.Transparent;
+            this.Menu_Tools_Backup_Save.Name = "Menu_Tools_Backup_Save";
+            this.Menu_Tools_Backup_Save.Size = new System.Drawing.Size(230, 22);
+            this.Menu_Tools_Backup_Save.Text = "&Sauvegarde";
+            this.Menu_Tools_Backup_Save.Click += new EventHandler(this.Menu_Tools_Backup_Save_Click);
+            // 
+            // Menu_Tools_Backup_Restore
+            // 
+            this.Menu_Tools_Backup_Restore.Image = ((Image)(resources.GetObject("Menu_Tools_Backup_Restore.Image")));
+            this.Menu_Tools_Backup_Restore.ImageTransparentColor = System.Drawing.Color.Transparent;
+            this.Menu_Tools_Backup_Restore.Name = "Menu_Tools_Backup_Restore";
+            this.Menu_Tools_Backup_Restore.Size = new System.Drawing.Size(230, 22);
+            this.Menu_Tools_Backup_Restore.Text = "&Restauration";
+            this.Menu_Tools_Backup_Restore.Click += new EventHandler(this.Menu_Tools_Backup_Restore_Click);
+            // 
+            // toolStripMenuItem3
+            // 
+            this.toolStripMenuItem3.Name = "toolStripMenuItem3";
+            this.toolStripMenuItem3.Size = new System.Drawing.Size(227, 6);
+            // 
+            // Menu_Tools_Backup_Repare
+            // 
+            this.Menu_Tools_Backup_Repare.Image = ((Image)(resources.GetObject("Menu_Tools_Backup_Repare.Image")));
+            this.Menu_Tools_Backup_Repare.ImageTransparentColor = System.Drawing.Color.Transparent;
+            this.Menu_Tools_Backup_Repare.Name = "Menu_Tools_Backup_Repare";
+            this.Menu_Tools_Backup_Repare.Size = new System.Drawing.Size(230, 22);
+            this.Menu_Tools_Backup_Repare.Text = "&Compacter/Réparer";
+            this.Menu_Tools_Backup_Repare.Click += new EventHandler(this.Menu_Tools_Backup_Repare_Click);
+            // 
+            // Menu_Tools_Data_SepLocation
+            // 
+            this.Menu_Tools_Data_SepLocation.Name = "Menu_Tools_Data_SepLocation";
+            this.Menu_Tools_Data_SepLocation.Size = new System.Drawing.Size(227, 6);
+            // 
+            // Menu_Tools_Data_Location
+            // 
+            this.Menu_Tools_Data_Location.Image = ((Image)(resources.GetObject("Menu_Tools_Data_Location.Image")));
+            this.Menu_Tools_Data_Location.ImageTransparentColor = System.Drawing.Color.Transparent;
+            this.Menu_Tools_Data_Location.Name = "Menu_Tools_Data_Location";
+            this.Menu_Tools_Data_Location.Size = new System.Drawing.Size(230, 22);
+            this.Menu_Tools_Data_Location.Text = "&Localisation de données";
+            this.Menu_Tools_Data_Location.Click += new EventHandler(this.Menu_Tools_Data_Location_Click);
+            // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(227, 6);
+            // 
+            // Menu_Tools_Backup_Log
+            // 
+            this.Menu_Tools_Backup_Log.Image = ((Image)(resources.GetObject("Menu_Tools_Backup_Log.Image")));
+            this.Menu_Tools_Backup_Log.ImageTransparentColor = System.Drawing.Color.Transparent;
+            this.Menu_Tools_Backup_Log.Name = "Menu_Tools_Backup_Log";
+            this.Menu_Tools_Backup_Log.Size = new System.Drawing.Size(230, 22);
+            this.Menu_Tools_Backup_Log.Text = "&Journal";
+            this.Menu_Tools_Backup_Log.Click += new EventHandler(this.Menu_Tools_Backup_Log_Click);
+            // 
+            // toolStripMenuItem6
+            // 
+            this.toolStripMenuItem6.Name = "toolStripMenuItem6";
+            this.toolStripMenuItem6.Size = new System.Drawing.Size(227, 6);
+            // 
+            // Menu_Tools_Data_EraseAll
+            // 
+            this.Menu_Tools_Data_EraseAll.Image = ((Image)(resources.GetObject("Menu_Tools_Data_EraseAll.Image")));
+            this.Menu_Tools_Data_EraseAll.Name = "Menu_Tools_Data_EraseAll";
+            this.Menu_Tools_Data_EraseAll.Size = new System.Drawing.Size(230, 22);
+            this.Menu_Tools_Data_EraseAll.Text = "Supprimer toutes les données";
+            this.Menu_Tools_Data_EraseAll.Click += new EventHandler(this.Menu_Tools_Data_EraseAll_Click);
+            // 
+            // toolStripMenuItem9
+            // 
+            this.toolStripMenuItem9.Name = "toolStripMenuItem9";
+            this.toolStripMenuItem9.Size = new System.Drawing.Size(260, 6);
+            this.toolStripMenuItem9.Visible = false;
+            // 
+            // Menu_Tools_Import
+            // 
+            this.Menu_Tools_Import.Image = ((Image)(resources.GetObject("Menu_Tools_Import.Image")));
+            this.Menu_Tools_Import.Name = "Menu_Tools_Import";
+            this.Menu_Tools_Import.Size = new System.Drawing.Size(263, 22);
+            this.Menu_Tools_Import.Text = "&Importation d\'articles (format texte)";
+            this.Menu_Tools_Import.Visible = false;
+            // 
+            // Menu_Tools_Export
+            // 
+            this.Menu_Tools_Export.Image = ((Image)(resources.GetObject("Menu_Tools_Export.Image")));
+            this.Menu_Tools_Export.Name = "Menu_Tools_Export";
+            this.Menu_Tools_Export.Size = new System.Drawing.Size(263, 22);
+            this.Menu_Tools_Export.Text = "&Exportation d\'articles (format texte)";
+            this.Menu_Tools_Export.Visible = false;
+            // 
+            // toolStripSeparator6
+            // 
+            this.toolStripSeparator6.Name = "toolStripSeparator6";
+            this.toolStripSeparator6.Size = new System.Drawing.Size(260, 6);
+            // 
+            // Menu_Tools_Agenda
+            // 
+            this.Menu_Tools_Agenda.Image = ((Image)(resources.GetObject("Menu_Tools_Agenda.Image")));
+            this.Menu_Tools_Agenda.Name = "Menu_Tools_Agenda";
+            this.Menu_Tools_Agenda.Size = new System.Drawing.Size(263, 22);
+            this.Menu_Tools_Agenda.Text = "&Agenda";
+            this.Menu_Tools_Agenda.Click += new EventHandler(this.Menu_Tools_Agenda_Click);
+            // 
+            // Menu_Tools_Calendar
+            // 
+            this.Menu_Tools_Calendar.Image = ((Image)(resources.GetObject("Menu_Tools_Calendar.Image")));
+            this.Menu_Tools_Calendar.Name = "Menu_Tools_Calendar";
+            this.Menu_Tools_Calendar.Size = new System.Drawing.Size(263, 22);
+            this.Menu_Tools_Calendar.Text = "&Calendrier";
+            this.Menu_Tools_Calendar.Click += new EventHandler(this.Menu_Tools_Calendar_Click);
+            // 
+            // toolStripSeparator7
+            // 
+            this.toolStripSeparator7.Name = "toolStripSeparator7";
+            this.toolStripSeparator7.Size = new System.Drawing.Size(260, 6);
+            // 
+            // Menu_Tools_NumberToWords
+            // 
+            this.Menu_Tools_NumberToWords.Image = ((Image)(resources.GetObject("Menu_Tools_NumberToWords.Image")));
+            this.Menu_Tools_NumberToWords.Name = "Menu_Tools_NumberToWords";
+            this.Menu_Tools_NumberToWords.Size = new System.Drawing.Size(263, 22);
+            this.Menu_Tools_NumberToWords.Text = "C&onversion de chiffres en lettres";
+            this.Menu_Tools_NumberToWords.Click += new EventHandler(this.Menu_Tools_NumberToWords_Click);
+            // 
+            // Menu_Tools_Calc
+            // 
+            this.Menu_Tools_Calc.Image = ((Image)(resources.GetObject("Menu_Tools_Calc.Image")));
+            this.Menu_Tools_Calc.Name = "Menu_Tools_Calc";
+            this.Menu_Tools_Calc.Size = new System.Drawing.Size(263, 22);
+            this.Menu_Tools_Calc.Text = "C&alculatrice";
+            this.Menu_Tools_Calc.Click += new EventHandler(this.Menu_Tools_Calc_Click);
+            // 
+            // Menu_Registration
+            // 
+            this.Menu_Registration.DropDownItems.AddRange(new ToolStripItem[] {
+            this.Menu_Registration_OnLine,
+            this.Menu_Registration_Mail,
+            this.toolStripMenuItem1,
+            this.Menu_Registration_Key});
+            this.Menu_Registration.Name = "Menu_Registration";
+            this.Menu_Registration.Size = new System.Drawing.Size(151, 20);
+            this.Menu_Registration.Text = "&Enregistrement Premium";
+            this.Menu_Registration.Visible = false;
+            // 
+            // Menu_Registration_OnLine
+            // 
+            this.Menu_Registration_OnLine.Image = ((Image)(resources.GetObject("Menu_Registration_OnLine.Image")));
+            this.Menu_Registration_OnLine.Name = "Menu_Registration_OnLine";
+            this.Menu_Registration_OnLine.Size = new System.Drawing.Size(248, 22);
+            this.Menu_Registration_OnLine.Text = "Passer à la version Premium";
+            this.Menu_Registration_OnLine.Click += new EventHandler(this.Menu_Registration_OnLine_Click);
+            // 
+            // Menu_Registration_Mail
+            // 
+            this.Menu_Registration_Mail.Image = ((Image)(resources.GetObject("Menu_Registration_Mail.Image")));
+            this.Menu_Registration_Mail.Name = "Menu_Registration_Mail";
+            this.Menu_Registration_Mail.Size = new System.Drawing.Size(248, 22);
+            this.Menu_Registration_Mail.Text = "Par courrier (Chèque ou Mandat)";
+            this.Menu_Registration_Mail.Visible = false;
+            this.Menu_Registration_Mail.Click += new EventHandler(this.Menu_Registration_Mail_Click);
+            // 
+            // toolStripMenuItem1
+            // 
+            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
+            this.toolStripMenuItem1.Size = new System.Drawing.Size(245, 6);
+            // 
+            // Menu_Registration_Key
+            // 
+            this.Menu_Registration_Key.Image = ((Image)(resources.GetObject("Menu_Registration_Key.Image")));
+            this.Menu_Registration_Key.Name = "Menu_Registration_Key";
+            this.Menu_Registration_Key.Size = new System.Drawing.Size(248, 22);
+            this.Menu_Registration_Key.Text = "Saisie de la clé de déblocage";
+            this.Menu_Registration_Key.Click += new EventHandler(this.Menu_Registration_Key_Click);
+            // 
+            // Menu_Help
+            // 
+            this.Menu_Help.BackColor = System.Drawing.Color.Transparent;
+            this.Menu_Help.DropDownItems.AddRange(new ToolStripItem[] {
+            this.Menu_Help_Doc,
+            this.Menu_Help_WebSite,
+            this.toolStripSeparator4,
+            this.Menu_Help_Update,
+            this.Menu_Help_Update_Separator,
+            this.Menu_Help_About});
+            this.Menu_Help.Name = "Menu_Help";
+            this.Menu_Help.Size = new System.Drawing.Size(24, 20);
+            this.Menu_Help.Text = "?";
+            // 
+            // Menu_Help_Doc
+            // 
+            this.Menu_Help_Doc.BackColor = System.Drawing.SystemColors.Control;
+            this.Menu_Help_Doc.Image = ((Image)(resources.GetObject("Menu_Help_Doc.Image")));
+            this.Menu_Help_Doc.ImageTransparentColor = System.Drawing.Color.Transparent;
+            this.Menu_Help_Doc.Name = "Menu_Help_Doc";
+            this.Menu_Help_Doc.Size = new System.Drawing.Size(272, 22);
+            this.Menu_Help_Doc.Text = "&Documentation";
+            this.Menu_Help_Doc.Click += new EventHandler(this.Menu_Help_Doc_Click);
+            // 
+            // Menu_Help_WebSite
+            // 
+            this.Menu_Help_WebSite.BackColor = System.Drawing.SystemColors.Control;
+            this.Menu_Help_WebSite.Image = ((Image)(resources.GetObject("Menu_Help_WebSite.Image")));
+            this.Menu_Help_WebSite.ImageTransparentColor = System.Drawing.Color.Transparent;
+            this.Menu_Help_WebSite.Name = "Menu_Help_WebSite";
+            this.Menu_Help_WebSite.Size = new System.Drawing.Size(272, 22);
+            this.Menu_Help_WebSite.Text = "&Site web";
+            this.Menu_Help_WebSite.Click += new EventHandler(this.Menu_Help_WebSite_Click);
+            // 
+            // toolStripSeparator4
+            // 
+            this.toolStripSeparator4.BackColor = System.Drawing.SystemColors.Control;
+            this.toolStripSeparator4.Name = "toolStripSeparator4";
+            this.toolStripSeparator4.Size = new System.Drawing.Size(269, 6);
+            // 
+            // Menu_Help_Update
+            // 
+            this.Menu_Help_Update.BackColor = System.Drawing.SystemColors.Control;
+            this.Menu_Help_Update.Image = ((Image)(resources.GetObject("Menu_Help_Update.Image")));
+            this.Menu_Help_Update.ImageTransparentColor = System.Drawing.Color.Transparent;
+            this.Menu_Help_Update.Name = "Menu_Help_Update";
+            this.Menu_Help_Update.Size = new System.Drawing.Size(272, 22);
+            this.Menu_Help_Update.Text = "&Vérifier la disponibilité de mises à jour";
+            this.Menu_Help_Update.Click += new EventHandler(this.Menu_Help_Update_Click);
+            // 
+            // Menu_Help_Update_Separator
+            // 
+            this.Menu_Help_Update_Separator.BackColor = System.Drawing.SystemColors.Control;
+            this.Menu_Help_Update_Separator.Name = "Menu_Help_Update_Separator";
+            this.Menu_Help_Update_Separator.Size = new System.Drawing.Size(269, 6);
+            // 
+            // Menu_Help_About
+            // 
+            this.Menu_Help_About.BackColor = System.Drawing.SystemColors.Control;
+            this.Menu_Help_About.Image = ((Image)(resources.GetObject("Menu_Help_About.Image")));
+            this.Menu_Help_About.ImageTransparentColor = System.Drawing.Color.Transparent;
+            this.Menu_Help_About.Name = "Menu_Help_About";
+            this.Menu_Help_About.Size = new System.Drawing.Size(272, 22);
+            this.Menu_Help_About.Text = "&A propos";
+            this.Menu_Help_About.Click += new EventHandler(this.Menu_Help_About_Click);
+            // 
+            // MainMenu
+            // 
+            this.MainMenu.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.MainMenu.Items.AddRange(new ToolStripItem[] {
+            this.Menu_File,
+            this.Menu_Parameters,
+            this.Menu_Lease,
+            this.Menu_Rent,
+            this.Menu_Expense,
+            this.Menu_Inventory,
+            this.Menu_Manage,
+            this.Menu_Charts,
+            this.Menu_Reports,
+            this.Menu_Tools,
+            this.Menu_Registration,
+            this.Menu_Help});
+            this.MainMenu.Location = new System.Drawing.Point(0, 0);
+            this.MainMenu.Name = "MainMenu";
+            this.MainMenu.Size = new System.Drawing.Size(1008, 24);
+            this.MainMenu.TabIndex = 4;
+            this.MainMenu.Text = "menuStrip1";
+            // 
+            // Menu_Lease
+            // 
+            this.Menu_Lease.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
+            this.Menu_Lease.DropDownItems.AddRange(new ToolStripItem[] {
+            this.Menu_Lease_List,
+            this.toolStripMenuItem11,
+            this.Menu_Lease_Close,
+            this.toolStripMenuItem7,
+            this.Menu_Lease_ContractModel});
+            this.Menu_Lease.Name = "Menu_Lease";
+            this.Menu_Lease.Size = new System.Drawing.Size(45, 20);
+            this.Menu_Lease.Text = "Baux";
+            // 
+            // Menu_Lease_List
+            // 
+            this.Menu_Lease_List.Image = ((Image)(resources.GetObject("Menu_Lease_List.Image")));
+            this.Menu_Lease_List.Name = "Menu_Lease_List";
+            this.Menu_Lease_List.Size = new System.Drawing.Size(176, 22);
+            this.Menu_Lease_List.Text = "Liste des baux";
+            this.Menu_Lease_List.Click += new EventHandler(this.Menu_Lease_List_Click);
+            // 
+            // toolStripMenuItem11
+            // 
+            this.toolStripMenuItem11.Name = "toolStripMenuItem11";
+            this.toolStripMenuItem11.Size = new System.Drawing.Size(173, 6);
+            // 
+            // Menu_Lease_Close
+            // 
+            this.Menu_Lease_Close.Image = ((Image)(resources.GetObject("Menu_Lease_Close.Image")));
+            this.Menu_Lease_Close.Name = "Menu_Lease_Close";
+            this.Menu_Lease_Close.Size = new System.Drawing.Size(176, 22);
+            this.Menu_Lease_Close.Text = "Baux clôturés";
+            this.Menu_Lease_Close.Click += new EventHandler(this.Menu_Lease_Close_Click);
+            // 
+            // toolStripMenuItem7
+            // 
+            this.toolStripMenuItem7.Name = "toolStripMenuItem7";
+            this.toolStripMenuItem7.Size = new System.Drawing.Size(173, 6);
+            // 
+            // Menu_Lease_ContractModel
+            // 
+            this.Menu_Lease_ContractModel.Image = ((Image)(resources.GetObject("Menu_Lease_ContractModel.Image")));
+            this.Menu_Lease_ContractModel.Name = "Menu_Lease_ContractModel";
+            this.Menu_Lease_ContractModel.Size = new System.Drawing.Size(176, 22);
+            this.Menu_Lease_ContractModel.Text = "Modèles de contrat";
+            this.Menu_Lease_ContractModel.Click += new EventHandler(this.Menu_Lease_ContractModel_Click);
+            // 
+            // Menu_Rent
+            // 
+            this.Menu_Rent.DropDownItems.AddRange(new ToolStripItem[] {
+            this.Menu_Rent_Call,
+            this.Menu_Rent_CallList,
+            this.toolStripSeparator2,
+            this.Menu_Rent_Payment,
+            this.Menu_Rent_Scan,
+            this.Menu_Rent_PaymentBook,
+            this.Menu_Rent_Repayment,
+            this.toolStripMenuItem12,
+            this.Menu_Rent_Index,
+            this.Menu_Rent_Revaluation,
+            this.Menu_Rent_Revaluation_List,
+            this.toolStripMenuItem15,
+            this.Menu_Rent_Deposit,
+            this.Menu_Deposit_Payment,
+            this.Menu_Deposit_PaymentBook});
+            this.Menu_Rent.Name = "Menu_Rent";
+            this.Menu_Rent.Size = new System.Drawing.Size(53, 20);
+            this.Menu_Rent.Text = "Loyers";
+            // 
+            // Menu_Rent_Call
+            // 
+            this.Menu_Rent_Call.Image = ((Image)(resources.GetObject("Menu_Rent_Call.Image")));
+            this.Menu_Rent_Call.Name = "Menu_Rent_Call";
+            this.Menu_Rent_Call.Size = new System.Drawing.Size(338, 22);
+            this.Menu_Rent_Call.Text = "Appeler les loyers";
+            this.Menu_Rent_Call.Click += new EventHandler(this.Menu_Rent_Call_Click);
+            // 
+            // Menu_Rent_CallList
+            // 
+            this.Menu_Rent_CallList.Image = ((Image)(resources.GetObject("Menu_Rent_CallList.Image")));
+            this.Menu_Rent_CallList.Name = "Menu_Rent_CallList";
+            this.Menu_Rent_CallList.Size = new System.Drawing.Size(338, 22);
+            this.Menu_Rent_CallList.Text = "Liste des loyers appelés";
+            this.Menu_Rent_CallList.Click += new EventHandler(this.Menu_Rent_CallList_Click);
+            // 
+            // toolStripSeparator2
+            // 
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(335, 6);
+            this.toolStripSeparator2.Visible = false;
+            // 
+            // Menu_Rent_Payment
+            // 
+            this.Menu_Rent_Payment.Image = ((Image)(resources.GetObject("Menu_Rent_Payment.Image")));
+            this.Menu_Rent_Payment.Name = "Menu_Rent_Payment";
+            this.Menu_Rent_Payment.Size = new System.Drawing.Size(338, 22);
+            this.Menu_Rent_Payment.Text = "Encaisser un loyer";
+            this.Menu_Rent_Payment.Click += new EventHandler(this.Menu_Rent_Payment_Click);
+            // 
+            // Menu_Rent_Scan
+            // 
+            this.Menu_Rent_Scan.Image = ((Image)(resources.GetObject("Menu_Rent_Scan.Image")));
+            this.Menu_Rent_Scan.Name = "Menu_Rent_Scan";
+            this.Menu_Rent_Scan.Size = new System.Drawing.Size(338, 22);
+            this.Menu_Rent_Scan.Text = "Scanner un coupon réponse";
+            this.Menu_Rent_Scan.Visible = false;
+            this.Menu_Rent_Scan.Click += new EventHandler(this.Btn_Express_Scan_Click);
+            // 
+            // Menu_Rent_PaymentBook
+            // 
+            this.Menu_Rent_PaymentBook.Image = ((Image)(resources.GetObject("Menu_Rent_PaymentBook.Image")));
+            this.Menu_Rent_PaymentBook.Name = "Menu_Rent_PaymentBook";
+            this.Menu_Rent_PaymentBook.Size = new System.Drawing.Size(338, 22);
+            this.Menu_Rent_PaymentBook.Text = "Registre des loyers encaissés";
+            this.Menu_Rent_PaymentBook.Click += new EventHandler(this.Menu_Rent_PaymentBook_Click);
+            // 
+            // Menu_Rent_Repayment
+            // 
+            this.Menu_Rent_Repayment.Image = ((Image)(resources.GetObject("Menu_Rent_Repayment.Image")));
+            this.Menu_Rent_Repayment.Name = "Menu_Rent_Repayment";
+            this.Menu_Rent_Repayment.Size = new System.Drawing.Size(338, 22);
+            this.Menu_Rent_Repayment.Text = "Encaissement libre (ajustement - remboursement)";
+            this.Menu_Rent_Repayment.Visible = false;
+            this.Menu_Rent_Repayment.Click += new EventHandler(this.Menu_Rent_Repayment_Click);
+            // 
+            // toolStripMenuItem12
+            // 
+            this.toolStripMenuItem12.Name = "toolStripMenuItem12";
+            this.toolStripMenuItem12.Size = new System.Drawing.Size(335, 6);
+            // 
+            // Menu_Rent_Index
+            // 
+            this.Menu_Rent_Index.Image = ((Image)(resources.GetObject("Menu_Rent_Index.Image")));
+            this.Menu_Rent_Index.Name = "Menu_Rent_Index";
+            this.Menu_Rent_Index.Size = new System.Drawing.Size(338, 22);
+            this.Menu_Rent_Index.Text = "Indices de référence";
+            this.Menu_Rent_Index.Click += new EventHandler(this.Menu_Rent_Index_Click);
+            // 
+            // Menu_Rent_Revaluation
+            // 
+            this.Menu_Rent_Revaluation.Image = ((Image)(resources.GetObject("Menu_Rent_Revaluation.Image")));
+            this.Menu_Rent_Revaluation.Name = "Menu_Rent_Revaluation";
+            this.Menu_Rent_Revaluation.Size = new System.Drawing.Size(338, 22);
+            this.Menu_Rent_Revaluation.Text = "Révision des loyers";
+            this.Menu_Rent_Revaluation.Click += new EventHandler(this.Menu_Rent_Revaluation_Click);
+            // 
+            // Menu_Rent_Revaluation_List
+            // 
+            this.Menu_Rent_Revaluation_List.Image = ((Image)(resources.GetObject("Menu_Rent_Revaluation_List.Image")));
+            this.Menu_Rent_Revaluation_List.Name = "Menu_Rent_Revaluation_List";
+            this.Menu_Rent_Revaluation_List.Size = new System.Drawing.Size(338, 22);
+            this.Menu_Rent_Revaluation_List.Text = "Journal des révisions";
+            this.Menu_Rent_Revaluation_List.Click += new EventHandler(this.Menu_Rent_Revaluation_List_Click);
+            // 
+            // toolStripMenuItem15
+            // 
+            this.toolStripMenuItem15.Name = "toolStripMenuItem15";
+            this.toolStripMenuItem15.Size = new System.Drawing.Size(335, 6);
+            // 
+            // Menu_Rent_Deposit
+            // 
+            this.Menu_Rent_Deposit.Image = ((Image)(resources.GetObject("Menu_Rent_Deposit.Image")));
+            this.Menu_Rent_Deposit.Name = "Menu_Rent_Deposit";
+            this.Menu_Rent_Deposit.Size = new System.Drawing.Size(338, 22);
+            this.Menu_Rent_Deposit.Text = "Dépôts de garantie";
+            this.Menu_Rent_Deposit.Click += new EventHandler(this.Menu_Rent_Deposit_Click);
+            // 
+            // Menu_Deposit_Payment
+            // 
+            this.Menu_Deposit_Payment.Image = ((Image)(resources.GetObject("Menu_Deposit_Payment.Image")));
+            this.Menu_Deposit_Payment.Name = "Menu_Deposit_Payment";
+            this.Menu_Deposit_Payment.Size = new System.Drawing.Size(338, 22);
+            this.Menu_Deposit_Payment.Text = "Encaisser un dépôt de garantie";
+            this.Menu_Deposit_Payment.Click += new EventHandler(this.Menu_Deposit_Payment_Click);
+            // 
+            // Menu_Deposit_PaymentBook
+            // 
+            this.Menu_Deposit_PaymentBook.Image = ((Image)(resources.GetObject("Menu_Deposit_PaymentBook.Image")));
+            this.Menu_Deposit_PaymentBook.Name = "Menu_Deposit_PaymentBook";
+            this.Menu_Deposit_PaymentBook.Size = new System.Drawing.Size(338, 22);
+            this.Menu_Deposit_PaymentBook.Text = "Registre des dépôts de garantie encaissés";
+            this.Menu_Deposit_PaymentBook.Click += new EventHandler(this.Menu_Deposit_PaymentBook_Click);
+            // 
+            // Menu_Expense
+            // 
+            this.Menu_Expense.DropDownItems.AddRange(new ToolStripItem[] {
+            this.Menu_Expense_Enter,
+            this.toolStripSeparator3,
+            this.Menu_Expense_Payment,
+            this.Menu_Expense_PaymentBook,
+            this.toolStripSeparator5,
+            this.Menu_Expense_Adjustement,
+            this.Menu_Expense_Adjustement_List,
+            this.toolStripMenuItem16,
+            this.Menu_Expense_Adjustement_Payment,
+            this.Menu_Expense_Scan,
+            this.Menu_Expense_Adjustement_PaymentBook,
+            this.toolStripMenuItem8,
+            this.Menu_Expense_Type});
+            this.Menu_Expense.Name = "Menu_Expense";
+            this.Menu_Expense.Size = new System.Drawing.Size(62, 20);
+            this.Menu_Expense.Text = "Charges";
+            // 
+            // Menu_Expense_Enter
+            // 
+            this.Menu_Expense_Enter.Image = ((Image)(resources.GetObject("Menu_Expense_Enter.Image")));
+            this.Menu_Expense_Enter.Name = "Menu_Expense_Enter";
+            this.Menu_Expense_Enter.Size = new System.Drawing.Size(275, 22);
+            this.Menu_Expense_Enter.Text = "Saisie des charges";
+            this.Menu_Expense_Enter.Click += new EventHandler(this.Menu_Expense_Enter_Click);
+            // 
+            // toolStripSeparator3
+            // 
+            this.toolStripSeparator3.Name = "toolStripSeparator3";
+            this.toolStripSeparator3.Size = new System.Drawing.Size(272, 6);
+            this.toolStripSeparator3.Visible = false;
+            // 
+            // Menu_Expense_Payment
+            // 
+            this.Menu_Expense_Payment.Image = ((Image)(resources.GetObject("Menu_Expense_Payment.Image")));
+            this.Menu_Expense_Payment.Name = "Menu_Expense_Payment";
+            this.Menu_Expense_Payment.Size = new System.Drawing.Size(275, 22);
+            this.Menu_Expense_Payment.Text = "Encaisser directement une charge";
+            this.Menu_Expense_Payment.Visible = false;
+            this.Menu_Expense_Payment.Click += new EventHandler(this.Menu_Expense_Payment_Click);
+            // 
+            // Menu_Expense_PaymentBook
+            // 
+            this.Menu_Expense_PaymentBook.Image = ((Image)(resources.GetObject("Menu_Expense_PaymentBook.Image")));
+            this.Menu_Expense_PaymentBook.Name = "Menu_Expense_PaymentBook";
+            this.Menu_Expense_PaymentBook.Size = new System.Drawing.Size(275, 22);
+            this.Menu_Expense_PaymentBook.Text = "Registre des charges encaissées";
+            this.Menu_Expense_PaymentBook.Visible = false;
+            // 
+            // toolStripSeparator5
+            // 
+            this.toolStripSeparator5.Name = "toolStripSeparator5";
+            this.toolStripSeparator5.Size = new System.Drawing.Size(272, 6);
+            // 
+            // Menu_Expense_Adjustement
+            // 
+            this.Menu_Expense_Adjustement.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.Menu_Expense_Adjustement.Image = ((Image)(resources.GetObject("Menu_Expense_Adjustement.Image")));
+            this.Menu_Expense_Adjustement.Name = "Menu_Expense_Adjustement";
+            this.Menu_Expense_Adjustement.Size = new System.Drawing.Size(275, 22);
+            this.Menu_Expense_Adjustement.Text = "Régularisation de charges";
+            this.Menu_Expense_Adjustement.Click += new EventHandler(this.Menu_Expense_Adjustement_Click);
+            // 
+            // Menu_Expense_Adjustement_List
+            // 
+            this.Menu_Expense_Adjustement_List.Image = ((Image)(resources.GetObject("Menu_Expense_Adjustement_List.Image")));
+            this.Menu_Expense_Adjustement_List.Name = "Menu_Expense_Adjustement_List";
+            this.Menu_Expense_Adjustement_List.Size = new System.Drawing.Size(275, 22);
+            this.Menu_Expense_Adjustement_List.Text = "Journal des régularisations";
+            this.Menu_Expense_Adjustement_List.Click += new EventHandler(this.Menu_Expense_Adjustement_List_Click);
+            // 
+            // toolStripMenuItem16
+            // 
+            this.toolStripMenuItem16.Name = "toolStripMenuItem16";
+            this.toolStripMenuItem16.Size = new System.Drawing.Size(272, 6);
+            this.toolStripMenuItem16.Visible = false;
+            // 
+            // Menu_Expense_Adjustement_Payment
+            // 
+            this.Menu_Expense_Adjustement_Payment.Image = ((Image)(resources.GetObject("Menu_Expense_Adjustement_Payment.Image")));
+            this.Menu_Expense_Adjustement_Payment.Name = "Menu_Expense_Adjustement_Payment";
+            this.Menu_Expense_Adjustement_Payment.Size = new System.Drawing.Size(275, 22);
+            this.Menu_Expense_Adjustement_Payment.Text = "Encaisser une régularisation";
+            this.Menu_Expense_Adjustement_Payment.Click += new EventHandler(this.Menu_Expense_Adjustement_Payment_Click);
+            // 
+            // Menu_Expense_Scan
+            // 
+            this.Menu_Expense_Scan.Image = ((Image)(resources.GetObject("Menu_Expense_Scan.Image")));
+            this.Menu_Expense_Scan.Name = "Menu_Expense_Scan";
+            this.Menu_Expense_Scan.Size = new System.Drawing.Size(275, 22);
+            this.Menu_Expense_Scan.Text = "Scanner un coupon réponse";
+            this.Menu_Expense_Scan.Visible = false;
+            this.Menu_Expense_Scan.Click += new EventHandler(this.Btn_Express_Scan_Click);
+            // 
+            // Menu_Expense_Adjustement_PaymentBook
+            // 
+            this.Menu_Expense_Adjustement_PaymentBook.Image = ((Image)(resources.GetObject("Menu_Expense_Adjustement_PaymentBook.Image")));
+            this.Menu_Expense_Adjustement_PaymentBook.Name = "Menu_Expense_Adjustement_PaymentBook";
+            this.Menu_Expense_Adjustement_PaymentBook.Size = new System.Drawing.Size(275, 22);
+            this.Menu_Expense_Adjustement_PaymentBook.Text = "Registre des régularisations encaissées";
+            this.Menu_Expense_Adjustement_PaymentBook.Click += new EventHandler(this.Menu_Expense_Adjustement_PaymentBook_Click);
+            // 
+            // toolStripMenuItem8
+            // 
+            this.toolStripMenuItem8.Name = "toolStripMenuItem8";
+            this.toolStripMenuItem8.Size = new System.Drawing.Size(272, 6);
+            // 
+            // Menu_Expense_Type
+            // 
+            this.Menu_Expense_Type.Image = ((Image)(resources.GetObject("Menu_Expense_Type.Image")));
+            this.Menu_Expense_Type.Name = "Menu_Expense_Type";
+            this.Menu_Expense_Type.Size = new System.Drawing.Size(275, 22);
+            this.Menu_Expense_Type.Text = "Types de charges";
+            this.Menu_Expense_Type.Click += new EventHandler(this.Menu_Expense_Type_Click);
+            // 
+            // Menu_Inventory
+            // 
+            this.Menu_Inventory.DropDownItems.AddRange(new ToolStripItem[] {
+            this.Menu_Inventory_List,
+            this.toolStripMenuItem10,
+            this.Menu_Inventory_Model,
+            this.Menu_Inventory_MeterType});
+            this.Menu_Inventory.Name = "Menu_Inventory";
+            this.Menu_Inventory.Size = new System.Drawing.Size(93, 20);
+            this.Menu_Inventory.Text = "Etats des lieux";
+            // 
+            // Menu_Inventory_List
+            // 
+            this.Menu_Inventory_List.Image = ((Image)(resources.GetObject("Menu_Inventory_List.Image")));
+            this.Menu_Inventory_List.Name = "Menu_Inventory_List";
+            this.Menu_Inventory_List.Size = new System.Drawing.Size(196, 22);
+            this.Menu_Inventory_List.Text = "Liste des états des lieux";
+            this.Menu_Inventory_List.Click += new EventHandler(this.Menu_Inventory_List_Click);
+            // 
+            // toolStripMenuItem10
+            // 
+            this.toolStripMenuItem10.Name = "toolStripMenuItem10";
+            this.toolStripMenuItem10.Size = new System.Drawing.Size(193, 6);
+            // 
+            // Menu_Inventory_Model
+            // 
+            this.Menu_Inventory_Model.Image = ((Image)(resources.GetObject("Menu_Inventory_Model.Image")));
+            this.Menu_Inventory_Model.Name = "Menu_Inventory_Model";
+            this.Menu_Inventory_Model.Size = new System.Drawing.Size(196, 22);
+            this.Menu_Inventory_Model.Text = "Définitions type";
+            this.Menu_Inventory_Model.Visible = false;
+            this.Menu_Inventory_Model.Click += new EventHandler(this.Menu_Inventory_Model_Click);
+            // 
+            // Menu_Inventory_MeterType
+            // 
+            this.Menu_Inventory_MeterType.Image = ((Image)(resources.GetObject("Menu_Inventory_MeterType.Image")));
+            this.Menu_Inventory_MeterType.Name = "Menu_Inventory_MeterType";
+            this.Menu_Inventory_MeterType.Size = new System.Drawing.Size(196, 22);
+            this.Menu_Inventory_MeterType.Text = "Types de compteurs";
+            this.Menu_Inventory_MeterType.Click += new EventHandler(this.Menu_Inventory_MeterType_Click);
+            // 
+            // Menu_Manage
+            // 
+            this.Menu_Manage.DropDownItems.AddRange(new ToolStripItem[] {
+            this.Menu_Manage_DashBoard});
+            this.Menu_Manage.Name = "Menu_Manage";
+            this.Menu_Manage.Size = new System.Drawing.Size(59, 20);
+            this.Menu_Manage.Text = "Gestion";
+            // 
+            // Menu_Manage_DashBoard
+            // 
+            this.Menu_Manage_DashBoard.Image = ((Image)(resources.GetObject("Menu_Manage_DashBoard.Image")));
+            this.Menu_Manage_DashBoard.Name = "Menu_Manage_DashBoard";
+            this.Menu_Manage_DashBoard.Size = new System.Drawing.Size(264, 22);
+            this.Menu_Manage_DashBoard.Text = "Tableau de bord (Synthèse annuelle)";
+            this.Menu_Manage_DashBoard.Click += new EventHandler(this.Menu_Manage_DashBoard_Click);
+            // 
+            // Btn_Table
+            // 
+            this.Btn_Table.Alignment = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Btn_Table.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_Table.BlinkHideImage = false;
+            this.Btn_Table.BlinkImage = false;
+            this.Btn_Table.BlinkInterval = 700;
+            this.Btn_Table.BlinkText = false;
+            this.Btn_Table.Borders.BottomColor = System.Drawing.Color.Gray;
+            this.Btn_Table.Borders.BottomVisible = false;
+            this.Btn_Table.Borders.BottomWidth = 1;
+            this.Btn_Table.Borders.LeftColor = System.Drawing.Color.Gray;
+            this.Btn_Table.Borders.LeftVisible = false;
+            this.Btn_Table.Borders.LeftWidth = 1;
+            this.Btn_Table.Borders.RightColor = System.Drawing.Color.Gray;
+            this.Btn_Table.Borders.RightVisible = false;
+            this.Btn_Table.Borders.RightWidth = 1;
+            this.Btn_Table.Borders.TopColor = System.Drawing.Color.Gray;
+            this.Btn_Table.Borders.TopVisible = false;
+            this.Btn_Table.Borders.TopWidth = 1;
+            this.Btn_Table.ClickBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(215)))), ((int)(((byte)(215)))), ((int)(((byte)(215)))));
+            this.Btn_Table.ClickBorders.BottomColor = System.Drawing.Color.Gray;
+            this.Btn_Table.ClickBorders.BottomVisible = false;
+            this.Btn_Table.ClickBorders.BottomWidth = 1;
+            this.Btn_Table.ClickBorders.LeftColor = System.Drawing.Color.Gray;
+            this.Btn_Table.ClickBorders.LeftVisible = false;
+            this.Btn_Table.ClickBorders.LeftWidth = 1;
+            this.Btn_Table.ClickBorders.RightColor = System.Drawing.Color.Gray;
+            this.Btn_Table.ClickBorders.RightVisible = false;
+            this.Btn_Table.ClickBorders.RightWidth = 1;
+            this.Btn_Table.ClickBorders.TopColor = System.Drawing.Color.Gray;
+            this.Btn_Table.ClickBorders.TopVisible = false;
+            this.Btn_Table.ClickBorders.TopWidth = 1;
+            this.Btn_Table.ClickImage = null;
+            this.Btn_Table.ClickImageLocation = new System.Drawing.Point(0, 0);
+            this.Btn_Table.ClickImageOpacity = 100;
+            this.Btn_Table.ClickImageSize = new System.Drawing.Size(-1, -1);
+            this.Btn_Table.ClickTextColor = System.Drawing.Color.Black;
+            this.Btn_Table.ClickTextFont = null;
+            this.Btn_Table.ClickTextLocation = new System.Drawing.Point(0, 0);
+            this.Btn_Table.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;
+            this.Btn_Table.DisabledBackColor = System.Drawing.Color.Transparent;
+            this.Btn_Table.DisabledImageGrayScale = 30;
+            this.Btn_Table.DisabledTextOpacity = 100;
+            this.Btn_Table.Dock = DockStyle.Left;
+            this.Btn_Table.Font = new System.Drawing.Font("Arial", 6.75F);
+            this.Btn_Table.ForeColor = System.Drawing.Color.DimGray;
+            this.Btn_Table.Image = ((Bitmap)(resources.GetObject("Btn_Table.Image")));
+            this.Btn_Table.Image2TextSpacing = 4;
+            this.Btn_Table.ImageLocation = new System.Drawing.Point(0, 0);
+            this.Btn_Table.ImageOpacity = 100;
+            this.Btn_Table.ImageSize = new System.Drawing.Size(-1, -1);
+            this.Btn_Table.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+            this.Btn_Table.Location = new System.Drawing.Point(640, 0);
+            this.Btn_Table.Name = "Btn_Table";
+            this.Btn_Table.OverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(225)))), ((int)(((byte)(225)))), ((int)(((byte)(225)))));
+            this.Btn_Table.OverBorders.BottomColor = System.Drawing.Color.Gray;
+            this.Btn_Table.OverBorders.BottomVisible = false;
+            this.Btn_Table.OverBorders.BottomWidth = 1;
+            this.Btn_Table.OverBorders.LeftColor = System.Drawing.Color.Gray;
+            this.Btn_Table.OverBorders.LeftVisible = false;
+            this.Btn_Table.OverBorders.LeftWidth = 1;
+            this.Btn_Table.OverBorders.RightColor = System.Drawing.Color.Gray;
+            this.Btn_Table.OverBorders.RightVisible = false;
+            this.Btn_Table.OverBorders.RightWidth = 1;
+            this.Btn_Table.OverBorders.TopColor = System.Drawing.Color.Gray;
+            this.Btn_Table.OverBorders.TopVisible = false;
+            this.Btn_Table.OverBorders.TopWidth = 1;
+            this.Btn_Table.OverImage = ((Bitmap)(resources.GetObject("Btn_Table.OverImage")));
+            this.Btn_Table.OverImageLocation = new System.Drawing.Point(0, 0);
+            this.Btn_Table.OverImageOpacity = 100;
+            this.Btn_Table.OverImageSize = new System.Drawing.Size(-1, -1);
+            this.Btn_Table.OverTextColor = System.Drawing.Color.Black;
+            this.Btn_Table.OverTextFont = null;
+            this.Btn_Table.OverTextLocation = new System.Drawing.Point(0, 0);
+            this.Btn_Table.Size = new System.Drawing.Size(80, 55);
+            this.Btn_Table.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+            this.Btn_Table.TabIndex = 15;
+            this.Btn_Table.TabStop = false;
+            this.Btn_Table.Text = "Tableau de bord";
+            this.Btn_Table.Text2 = "";
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
         }
     }
 }

@@ -227,7 +227,7 @@ namespace TelreRio
     
         // Part 3 of the designer code: the additional-lines page, the print and e-mail menus and
         // the buttons whose handlers are in EnterRentCall.cs (their layout was lost; the page
-        // mirrors the base-lines page of Part 2).
+        // mirrors the base-lines page of Part 4).
         void InitializeComponentPart3()
         {
             this.RentAdditionalDetail.Controls.Add(this.RentAdditionalDetailListCtrl);
