@@ -246,6 +246,23 @@ namespace PdfLib
 			
 		}
 		
+		/// <summary>
+		/// Scales a width and height down, keeping their ratio, until both fit on the page.
+		/// </summary>
+		private static void FitInPage(PdfPage _Page, ref double _Width, ref double _Height)
+		{
+			if(_Width > _Page.Width)
+			{
+				_Height = _Height*_Page.Width/_Width;
+				_Width = _Page.Width;
+			}
+			if(_Height > _Page.Height)
+			{
+				_Width = _Width*_Page.Height/_Height;
+				_Height = _Page.Height;
+			}
+		}
+
 		public static ImageCodecInfo GetEncoder(ImageFormat format)
 		{     
 			// Searches the decoders; for JPEG this yields the same codec used for encoding.
@@ -328,16 +345,7 @@ namespace PdfLib
 									width = page.Width;
 									height = page.Width*ImageInfos.Ratio;
 								}
-								if(width > page.Width)
-								{
-									height = height*page.Width/width;
-									width = page.Width;
-								}
-								if(height > page.Height)
-								{
-									width = width*page.Height/height;
-									height = page.Height;
-								}
+								FitInPage(page, ref width, ref height);
 								
 								px = (page.Width - width)/2;
 								py = (page.Height - height)/2;
@@ -543,16 +551,7 @@ namespace PdfLib
 								pwidth = page.Width;
 								pheight = page.Width*Convert.ToDouble(height)/Convert.ToDouble(width);
 							}
-							if(pwidth > page.Width)
-							{
-								pheight = pheight*page.Width/pwidth;
-								pwidth = page.Width;
-							}
-							if(pheight > page.Height)
-							{
-								pwidth = pwidth*page.Height/pheight;
-								pheight = page.Height;
-							}
+							FitInPage(page, ref pwidth, ref pheight);
 								
 							px = (page.Width - pwidth)/2;
 							py = (page.Height - pheight)/2;
