@@ -115,7 +115,7 @@ namespace TelreRio
             // Line total including VAT as loaded, taken before any edit and used by Btn_Ok_Click to take the old
             // amount out of the overall total. For example, amount 100 with a 10% discount and
             // quantity 2 gives (100 - 10) * 2 = 180 before VAT.
-            DetailAmount = Financial.TVA.GetTTC((Ed_HT_Amount.Value - (Ed_HT_Amount.Value * (Ed_DiscountPercent.Value / 100))) * Ed_Quantity.Value, Ed_VatRate.Value, Check_VatRound.Checked);
+            DetailAmount = LineTotalTTC();
             // RentBase and RentDetail lines are totalled under the Rent type. The category filter
             // is None.
             TotalAmount = Rent.Calc.TotalTTC(Id_Ref, (DetailType == Rent.Detail.Type.Item.RentBase || DetailType == Rent.Detail.Type.Item.RentDetail ? Rent.Detail.Type.Item.Rent : DetailType), Rent.Detail.Category.Type.Item.None);
@@ -157,7 +157,7 @@ namespace TelreRio
 
         private void Btn_Ok_Click(object sender, EventArgs e)
         {
-            decimal Rest = TotalAmount - DetailAmount + Financial.TVA.GetTTC((Ed_HT_Amount.Value - (Ed_HT_Amount.Value * (Ed_DiscountPercent.Value / 100))) * Ed_Quantity.Value, Ed_VatRate.Value, Check_VatRound.Checked);
+            decimal Rest = TotalAmount - DetailAmount + LineTotalTTC();
 
             if (Rest >= 0)
             {
@@ -265,6 +265,12 @@ namespace TelreRio
             Query_Line.SetField("Mod_Date", DateTime.Now);
         }
 
+        // The line total as entered: discounted unit amount times quantity, with VAT.
+        private decimal LineTotalTTC()
+        {
+            return Financial.TVA.GetTTC((Ed_HT_Amount.Value - (Ed_HT_Amount.Value * (Ed_DiscountPercent.Value / 100))) * Ed_Quantity.Value, Ed_VatRate.Value, Check_VatRound.Checked);
+        }
+
         private void UpdateAmount()
         {
             decimal HT_Unit_WithDiscount = Ed_HT_Amount.Value - (Ed_HT_Amount.Value * (Ed_DiscountPercent.Value / 100));
@@ -274,7 +280,7 @@ namespace TelreRio
 
             // TTC is computed on the discounted total, using the rounding choice from
             // Check_VatRound.
-            decimal TTC_Total = Financial.TVA.GetTTC(HT_Unit_WithDiscount * Ed_Quantity.Value, Ed_VatRate.Value, Check_VatRound.Checked);
+            decimal TTC_Total = LineTotalTTC();
 
             Ed_TTC_Total.Text = TTC_Total.ToString(CommonLib.Culture.Format.CurrencyString());
 
