@@ -75,9 +75,8 @@ namespace TelreRio
 				_QueryDataSet.SetField("Id_File", AppData.Id_File);
 				_QueryDataSet.SetField("Id_Lease", _LeaseId);
 				_QueryDataSet.SetField("Id_Ref", _RefId);
-				// Saving a payment keeps its current adjustment link, so a payment used for a
-				// charge adjustment stays tied to it.
-				_QueryDataSet.SetField("Id_Adjustement", DataBaseLib.DB.Direct.GetField("PAYMENT", "Id_Adjustement", _PaymentId));
+				// Id_Adjustement is left as loaded, so a payment used for a charge adjustment stays
+				// tied to it.
 				_QueryDataSet.SetField("Mod_Date", System.DateTime.Now);
 				_QueryDataSet.SetField("PaymentType", _PaymentType);
 				_QueryDataSet.SetField("PaymentDate", _PaymentDate);
@@ -392,6 +391,17 @@ namespace TelreRio
 				return Convert.ToDateTime(DataBaseLib.DB.Direct.GetField("PAYMENT", "PaymentDate", _Id));
 			}
 
+			// None adds no type condition, so First() and Last() take the payments of any kind in
+			// the current file; Rent again covers subsidies too.
+			private static string TypeCondition(Operation.Type.Item _PaymentType)
+			{
+				if (_PaymentType == Operation.Type.Item.Rent)
+					return " AND ([PAYMENT].[PaymentType]=" + Convert.ToInt32(TelreRio.Operation.Type.Item.Rent).ToString() + " OR [PAYMENT].[PaymentType]=" + Convert.ToInt32(TelreRio.Operation.Type.Item.Subsidy).ToString() + ")";
+				else if (_PaymentType != Operation.Type.Item.None)
+					return " AND [PAYMENT].[PaymentType]=" + Convert.ToInt32(_PaymentType).ToString();
+				return "";
+			}
+
 			public static System.DateTime First()
 			{
 				return First(Operation.Type.Item.None);
@@ -410,13 +420,7 @@ namespace TelreRio
 			public static System.DateTime First(Operation.Type.Item _PaymentType, string _Where)
 			{
 				System.DateTime _Date = System.DateTime.MinValue;
-				string _Type = "";
-				// None adds no type condition, so First() returns the earliest payment of any kind
-				// in the current file; Rent again covers subsidies too.
-				if (_PaymentType == Operation.Type.Item.Rent)
-					_Type = " AND ([PAYMENT].[PaymentType]=" + Convert.ToInt32(TelreRio.Operation.Type.Item.Rent).ToString() + " OR [PAYMENT].[PaymentType]=" + Convert.ToInt32(TelreRio.Operation.Type.Item.Subsidy).ToString() + ")";
-				else if (_PaymentType != Operation.Type.Item.None)
-					_Type = " AND [PAYMENT].[PaymentType]=" + Convert.ToInt32(_PaymentType).ToString();
+				string _Type = TypeCondition(_PaymentType);
 
 				// The shared payment SELECT is turned into an aggregate by replacing its "DISTINCT
 				// " prefix, so this relies on that expression containing exactly that text.
@@ -449,11 +453,7 @@ namespace TelreRio
 			public static System.DateTime Last(Operation.Type.Item _PaymentType, string _Where)
 			{
 				System.DateTime _Date = System.DateTime.MinValue;
-				// As in First, None adds no type condition, so Last() returns the latest payment
-				// of any kind in the current file.
-				string _Type = (_PaymentType != Operation.Type.Item.None ? " AND [PAYMENT].[PaymentType]=" + Convert.ToInt32(_PaymentType).ToString() : "");
-				if (_PaymentType == Operation.Type.Item.Rent)
-					_Type = " AND ([PAYMENT].[PaymentType]=" + Convert.ToInt32(TelreRio.Operation.Type.Item.Rent).ToString() + " OR [PAYMENT].[PaymentType]=" + Convert.ToInt32(TelreRio.Operation.Type.Item.Subsidy).ToString() + ")";
+				string _Type = TypeCondition(_PaymentType);
 
 				object _Value = DataBaseLib.DB.Command.ExeScalar(Sql.Expression.Payment.Command.Select.ToString().Replace("DISTINCT ", "MAX([PAYMENT].[PaymentDate]), "), Sql.Expression.Payment.Command.From.ToString(),
 																(_Where != "" ? _Where + " AND " : "") + "[PAYMENT].[Id_File]=" + AppLib.AppData.Id_File.ToString() + _Type);
