@@ -1250,10 +1250,10 @@ namespace TelreRio
             {
                 decimal r_Result = 0;
 
-                string l_SqlText = "SELECT " + Sql.Expression.Rent.Detail.TTC.Sum.ToString()
+                // The balance of each open call, payments already taken off, is owed when negative.
+                string l_SqlText = "SELECT -SUM(" + Sql.Expression.Rent.Call.Balance.ToString(false) + ")"
                     + " FROM [RENT] LEFT JOIN LEASE ON [RENT].[Id_Lease] = [LEASE].[Id] LEFT JOIN TENANT ON [LEASE].[Id_Tenant] = [TENANT].[Id] LEFT JOIN PROPERTY ON [LEASE].[Id_Property] = [PROPERTY].[Id] LEFT JOIN OWNER ON [PROPERTY].[Id_Owner] = [OWNER].[Id]"
-                    + " LEFT JOIN RENTDETAIL ON [RENTDETAIL].[Id_Ref] = [RENT].[Id]"
-                    + " WHERE [LEASE].[Closed]=0 AND [RENT].[Closed]=0 AND [RENTDETAIL].[Id_File]=" + AppLib.AppData.Id_File.ToString() + " AND ([RENTDETAIL].[DetailType]=" + Convert.ToInt32(Detail.Type.Item.RentBase).ToString() + " OR [RENTDETAIL].[DetailType]=" + Convert.ToInt32(Detail.Type.Item.RentDetail).ToString() + ")"
+                    + " WHERE [LEASE].[Closed]=0 AND [RENT].[Closed]=0 AND [RENT].[Id_File]=" + AppLib.AppData.Id_File.ToString()
                     + (_AlarmOnly ? " AND " + DataBaseLib.Sql.SQLite.Date.CompareExpression("[RENT].[DueDate]", "<", DateTime.Now) : "");
                 object l_Data = DataBaseLib.DB.Command.ExeScalar(l_SqlText);
                 if (l_Data != DBNull.Value) r_Result = Convert.ToDecimal(l_Data);
@@ -2075,7 +2075,8 @@ namespace TelreRio
                         DateTime l_FirstRentDate = DateTime.Now;
                         if (l_SQLiteDataReader["FirstRentDate"] != DBNull.Value) l_FirstRentDate = Convert.ToDateTime(l_SQLiteDataReader["FirstRentDate"]);
 
-                        DateTime l_EndDate = DateTime.Now;
+                        // A missing end date means no upper bound, so no period is cut short by it.
+                        DateTime l_EndDate = DateTime.MaxValue;
                         if (l_SQLiteDataReader["End_Date"] != DBNull.Value) l_EndDate = Convert.ToDateTime(l_SQLiteDataReader["End_Date"]);
 
                         int l_RentFrequency = 1;
@@ -2267,9 +2268,9 @@ namespace TelreRio
                             DateTime l_FirstRentDate = DateTime.Now;
                             if (l_SQLiteDataReader["FirstRentDate"] != DBNull.Value) l_FirstRentDate = Convert.ToDateTime(l_SQLiteDataReader["FirstRentDate"]);
 
-                            // A missing end date means no upper bound here. This differs from
-                            // Count and TotalAmount, where a missing end date stops at the current
-                            // month.
+                            // A missing end date means no upper bound here, as in TotalAmount.
+                            // This differs from Count, where a missing end date stops at the
+                            // current month.
                             DateTime l_EndDate = DateTime.MaxValue;
                             if (l_SQLiteDataReader["End_Date"] != DBNull.Value) l_EndDate = Convert.ToDateTime(l_SQLiteDataReader["End_Date"]);
 

@@ -53,6 +53,11 @@ namespace TelreRio.Tests
             // A 10 % discount on March's rent line, as the rent-line window saves it.
             DB.Direct.SetField("RENTDETAIL", "DiscountPercent", DB.Command.GetId("RENTDETAIL", "Id_Ref=" + MarchId + " AND Title='Loyer'"), 10m);
             Assert.Equal(590m, Rent.Call.Calc.TotalTTC(MarchId));
+
+            // A lease with no end date is called for the whole of the current month.
+            int OpenEnded = AddLease(new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1));
+            DB.Direct.SetField("LEASE", "End_Date", OpenEnded, DBNull.Value);
+            Assert.Equal(650m, Rent.ToCall.TotalAmount("[LEASE].[Id]=" + OpenEnded, DateTime.Now));
         }
 
         [Fact]
@@ -86,6 +91,10 @@ namespace TelreRio.Tests
                 List.PaymentState = Payment.State.Type.Item.None;
                 Assert.Empty(List.GetData().Rows);
             }
+
+            // What is left to cash: February less the 100 already paid on it.
+            Payment.Add(LeaseId, DB.Command.GetId("RENT", "MonthPeriod=2"), new DateTime(2024, 2, 5), Operation.Type.Item.Rent, "", "Virement", 100m, "Loyer");
+            Assert.Equal(550m, Rent.Call.ToPayTotalAmount(false));
         }
 
         // The register of every kind (the toolbar's "Encaissements"): its kind tabs and the years of its payments.
