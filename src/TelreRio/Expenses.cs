@@ -532,7 +532,7 @@ namespace TelreRio
                 SQl = "SELECT " + Sql.Expression.Expenses.Adjustement.TotalTTC.Sum.ToString(false) + " - " +
                     "SUM(" + Sql.Expression.Expenses.Adjustement.Payment.TotalTTC.ToString(false) + ") as Amount ";
 
-                SQl += Sql.Expression.Expenses.Adjustement.Command.From.ToString() + " ";
+                SQl += Sql.Expression.Expenses.Adjustement.Command.From.ToString(false) + " ";
 
                 SQl += "WHERE [EXPENSESADJUSTEMENT].[Id_File]=" + AppData.Id_File.ToString() + " AND " +
                     "[EXPENSESADJUSTEMENT].[Amount] <> " + Sql.Expression.Expenses.Adjustement.Payment.TotalTTC.ToString(false);

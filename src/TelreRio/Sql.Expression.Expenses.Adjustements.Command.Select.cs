@@ -28,9 +28,17 @@ namespace TelreRio
                         {
                             public static string ToString()
                             {
-                                // Always includes the tenants. The trailing space lets a WHERE
-                                // clause be appended directly.
-                                return "FROM [EXPENSESADJUSTEMENT] LEFT JOIN LEASE ON [EXPENSESADJUSTEMENT].[Id_Lease] = [LEASE].[Id] LEFT JOIN LEASETENANTSLIST ON [LEASE].[Id] = [LEASETENANTSLIST].[Id_Lease] LEFT JOIN TENANT ON [TENANT].[Id] = [LEASETENANTSLIST].[Id_Tenant] LEFT JOIN PROPERTY ON [LEASE].[Id_Property] = [PROPERTY].[Id] LEFT JOIN OWNER ON [PROPERTY].[Id_Owner] = [OWNER].[Id] ";
+                                return ToString(true);
+                            }
+
+                            /// <summary>
+                            /// Passing false drops the tenant joins, which keeps each adjustment on
+                            /// a single row so that sums over it are not multiplied. The trailing
+                            /// space lets a WHERE clause be appended directly.
+                            /// </summary>
+                            public static string ToString(bool _WithTenant)
+                            {
+                                return "FROM [EXPENSESADJUSTEMENT] LEFT JOIN LEASE ON [EXPENSESADJUSTEMENT].[Id_Lease] = [LEASE].[Id] " + (_WithTenant ? "LEFT JOIN LEASETENANTSLIST ON [LEASE].[Id] = [LEASETENANTSLIST].[Id_Lease] LEFT JOIN TENANT ON [TENANT].[Id] = [LEASETENANTSLIST].[Id_Tenant] " : "") + "LEFT JOIN PROPERTY ON [LEASE].[Id_Property] = [PROPERTY].[Id] LEFT JOIN OWNER ON [PROPERTY].[Id_Owner] = [OWNER].[Id] ";
                             }
                         }
                     }

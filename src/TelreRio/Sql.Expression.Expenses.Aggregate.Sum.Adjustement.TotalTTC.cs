@@ -43,9 +43,9 @@ namespace TelreRio
                                 public static string ToString(bool _Alias, string _AliasName, string _Expression)
                                 {
 
-                                    // This From includes the tenant joins, so an adjustment with
-                                    // several tenants adds its amount once per tenant.
-                                    string _SubQuery = Sql.Expression.Expenses.Adjustement.Command.From.ToString() + " WHERE [EXPENSESADJUSTEMENT].[Id_File] = [USERFILE].[Id]" + (_Expression != string.Empty ? " AND " : "") + _Expression;
+                                    // The From leaves out the tenant joins, so an adjustment with
+                                    // several tenants adds its amount once.
+                                    string _SubQuery = Sql.Expression.Expenses.Adjustement.Command.From.ToString(false) + " WHERE [EXPENSESADJUSTEMENT].[Id_File] = [USERFILE].[Id]" + (_Expression != string.Empty ? " AND " : "") + _Expression;
 
                                     return Sql.Expression.Expenses.Adjustement.TotalTTC.Sum.ToString(_Alias, Sql.Alias.ToString(_Alias, _AliasName, " as ExpenseAdjustementTotalTTC"), _SubQuery, true);
                                 }

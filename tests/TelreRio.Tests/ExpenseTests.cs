@@ -318,7 +318,10 @@ namespace TelreRio.Tests
                 Assert.Equal(0, List.RowCount);
             }
 
-            // What is left to cash on the owner's adjustments: 200 - 50 and 100 - 30.
+            // What is left to cash on the owner's adjustments: 200 - 50 and 100 - 30, each once
+            // although the lease has two tenants.
+            AddRecord("LEASETENANTSLIST", "Id_Lease", LeaseId, "Id_Tenant", AddTenant("Martin"), "Main", true);
+            AddRecord("LEASETENANTSLIST", "Id_Lease", LeaseId, "Id_Tenant", AddTenant("Durand"), "Main", false);
             int Second = Expense.Adjustement.Add(LeaseId, Date, Date, Date.AddDays(10), new DateTime(2024, 1, 1), 100m, "");
             Payment.Add(LeaseId, ForOwner, Date, Operation.Type.Item.ExpensesAdjustement, "", "Chèque", 50m, "Régularisation");
             Payment.Add(LeaseId, Second, Date, Operation.Type.Item.ExpensesAdjustement, "", "Chèque", 30m, "Régularisation");

@@ -120,6 +120,11 @@ namespace TelreRio.Tests
             Assert.Contains("<b>" + 650m.ToString(Format) + "&nbsp;", Html);
             // Another year has no rent call.
             Assert.DoesNotContain(600m.ToString(Format), DashBoard.Rent.Aggregate.Html.ToString(2023, OwnerId, ""));
+
+            // An adjustment of 120 on the lease, which has two tenants, counts once in the year.
+            AddRecord("LEASETENANTSLIST", "Id_Lease", LeaseId, "Id_Tenant", AddRecord("TENANT", "Name1", "Durand"), "EnterDate", new DateTime(2024, 3, 1), "Main", false);
+            Expense.Adjustement.Add(LeaseId, new DateTime(2024, 12, 31), new DateTime(2024, 12, 31), new DateTime(2025, 1, 10), new DateTime(2024, 3, 1), 120m, "");
+            Assert.Contains(">" + 120m.ToString(Format) + "&nbsp;<", DashBoard.Expense.Aggregate.Html.ToString(2024, OwnerId, ""));
         }
 
         [Fact]
