@@ -166,9 +166,8 @@ namespace Ctrls
             }
 
             /// <summary>
-            /// The setter stores the unscaled width, but the getter returns it passed through the
-            /// screen scale factor. Reading a width and writing it back stores the scaled value, so
-            /// it grows on every round trip whenever the factor is not 1.
+            /// The widths are stored and returned unscaled, so reading one and writing it back keeps
+            /// it as it was; drawing code passes them through the screen scale factor.
             /// </summary>
             public Int32 LeftWidth
             {
@@ -178,10 +177,7 @@ namespace Ctrls
                 }
                 get
                 {
-                    // Drawing code should use this getter rather than the field so that the edge
-                    // thickness follows the display scaling. The three other width getters work
-                    // the same way.
-                    return GfxLib.Screen.Scale.Factor.ToInt(_LeftWidth);
+                    return _LeftWidth;
                 }
             }
 
@@ -193,7 +189,7 @@ namespace Ctrls
                 }
                 get
                 {
-                    return GfxLib.Screen.Scale.Factor.ToInt(_TopWidth);
+                    return _TopWidth;
                 }
             }
 
@@ -205,7 +201,7 @@ namespace Ctrls
                 }
                 get
                 {
-                    return GfxLib.Screen.Scale.Factor.ToInt(_RightWidth);
+                    return _RightWidth;
                 }
             }
 
@@ -217,7 +213,7 @@ namespace Ctrls
                 }
                 get
                 {
-                    return GfxLib.Screen.Scale.Factor.ToInt(_BottomWidth);
+                    return _BottomWidth;
                 }
             }
         }

@@ -62,14 +62,17 @@ namespace MiscCtrl
         public static void Borders(Graphics _G, Rectangle _R, Ctrls.Properties.Border _B)
         {
             if (_B == null) return;
-            if (_B.LeftVisible && _B.LeftWidth > 0)
-                using (SolidBrush Br = new SolidBrush(_B.LeftColor)) _G.FillRectangle(Br, _R.Left, _R.Top, _B.LeftWidth, _R.Height);
-            if (_B.TopVisible && _B.TopWidth > 0)
-                using (SolidBrush Br = new SolidBrush(_B.TopColor)) _G.FillRectangle(Br, _R.Left, _R.Top, _R.Width, _B.TopWidth);
-            if (_B.RightVisible && _B.RightWidth > 0)
-                using (SolidBrush Br = new SolidBrush(_B.RightColor)) _G.FillRectangle(Br, _R.Right - _B.RightWidth, _R.Top, _B.RightWidth, _R.Height);
-            if (_B.BottomVisible && _B.BottomWidth > 0)
-                using (SolidBrush Br = new SolidBrush(_B.BottomColor)) _G.FillRectangle(Br, _R.Left, _R.Bottom - _B.BottomWidth, _R.Width, _B.BottomWidth);
+            // The stored widths are unscaled; the edges follow the display scaling.
+            int Left = GfxLib.Screen.Scale.Factor.ToInt(_B.LeftWidth), Top = GfxLib.Screen.Scale.Factor.ToInt(_B.TopWidth);
+            int Right = GfxLib.Screen.Scale.Factor.ToInt(_B.RightWidth), Bottom = GfxLib.Screen.Scale.Factor.ToInt(_B.BottomWidth);
+            if (_B.LeftVisible && Left > 0)
+                using (SolidBrush Br = new SolidBrush(_B.LeftColor)) _G.FillRectangle(Br, _R.Left, _R.Top, Left, _R.Height);
+            if (_B.TopVisible && Top > 0)
+                using (SolidBrush Br = new SolidBrush(_B.TopColor)) _G.FillRectangle(Br, _R.Left, _R.Top, _R.Width, Top);
+            if (_B.RightVisible && Right > 0)
+                using (SolidBrush Br = new SolidBrush(_B.RightColor)) _G.FillRectangle(Br, _R.Right - Right, _R.Top, Right, _R.Height);
+            if (_B.BottomVisible && Bottom > 0)
+                using (SolidBrush Br = new SolidBrush(_B.BottomColor)) _G.FillRectangle(Br, _R.Left, _R.Bottom - Bottom, _R.Width, Bottom);
         }
 
         //----------------------------------------------------------------------------------------
