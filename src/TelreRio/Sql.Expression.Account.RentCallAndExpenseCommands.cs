@@ -112,10 +112,6 @@ namespace TelreRio
                         /// </summary>
                         public static string ToString(string _Where, bool _OperationDateSorted, bool _IncludeRentExpensePartPayment)
                         {
-                            // Unlike the rent and adjustment builders, the ORDER BY is only
-                            // appended when _IncludeRentExpensePartPayment is true; with it false,
-                            // _OperationDateSorted has no effect and the rows come back in
-                            // whatever order the UNION yields.
                             string lsSql = "";
                             string lsOperationRefType = "'Charges (' || [EXPENSESTYPE].[Code] || ')'";
                             string strOperationRefType2 = "'Paiement - charges (' || [PAYMENT].[MethodOfPayment] || ')'";
@@ -148,9 +144,9 @@ namespace TelreRio
                                 // tenant stay filter is applied to it, even when _Where filters by
                                 // tenant.
                                 lsSql += "UNION SELECT DISTINCT [PAYMENT].[Add_Date] as Add_Date, [PAYMENT].[Mod_Date] as Mod_Date, [PAYMENT].[PaymentDate] as OperationDate, " + strOperationRefType4 + " as OperationRef, CASE WHEN [PAYMENT].[Amount]<0 THEN [PAYMENT].[Amount] ELSE 0.00 END as OperationDebit, CASE WHEN [PAYMENT].[Amount]>0 THEN [PAYMENT].[Amount] ELSE 0.00 END as OperationCredit, [PAYMENT].[Title] " + " as OperationTitle FROM [RENT] LEFT JOIN PAYMENT ON [PAYMENT].[Id_Ref] = [RENT].[Id] LEFT JOIN LEASE ON [RENT].[Id_Lease] = [LEASE].[Id] LEFT JOIN LEASETENANTSLIST ON [LEASE].[Id] = [LEASETENANTSLIST].[Id_Lease] WHERE " + _Where + " AND [PAYMENT].[PaymentType]=" + Convert.ToInt32(Operation.Type.Item.ExpensesProvisions).ToString();
-                                if (_OperationDateSorted)
-                                    lsSql += " ORDER BY OperationDate, Add_Date, Mod_Date";
                             }
+                            if (_OperationDateSorted)
+                                lsSql += " ORDER BY OperationDate, Add_Date, Mod_Date";
 
                             return lsSql;
 
