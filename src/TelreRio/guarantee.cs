@@ -106,16 +106,16 @@ namespace TelreRio
         }
 
         /// <summary>
-        /// Formats the name and first e-mail of the first row the query returns only, with no
-        /// Id_File filter. It returns an empty string when the table is empty.
+        /// Formats the name and first e-mail of the guarantor AId. It returns an empty string when
+        /// no guarantor has that Id.
         /// </summary>
-        public static string GetFormatedEmailString()
+        public static string GetFormatedEmailString(int AId)
         {
             String vResult = "";
             DB.QueryDataSet vQuery = new DB.QueryDataSet();
             vQuery.Sql.Lines.Add("SELECT [GUARANTEE].[Id], ");
             vQuery.Sql.Lines.Add("[GUARANTEE].[CompanyName], [GUARANTEE].[Name], [GUARANTEE].[ForeName], [GUARANTEE].[Email1]");
-            vQuery.Sql.Lines.Add("FROM [GUARANTEE]");
+            vQuery.Sql.Lines.Add("FROM [GUARANTEE] WHERE [GUARANTEE].[Id]=" + AId.ToString());
             vQuery.Open();
             if (!vQuery.IsEmpty())
             {
