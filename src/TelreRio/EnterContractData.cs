@@ -338,9 +338,9 @@ namespace TelreRio
 
     private void button1_Click(object sender, EventArgs e)
     {
-      // Adds the five standard annexes with fixed numbers 1 to 5. Each click issues all five Add
-      // calls again; nothing here looks at the annexes already on the lease or refreshes the annex
-      // list afterwards.
+      // Adds the five standard annexes with fixed numbers 1 to 5, only to a lease that has no
+      // annex yet, then shows them in the annex list.
+      if (Lease.Contract.Annex.Count(LeaseId) > 0) return;
       Lease.Contract.Annex.Add(LeaseId, 1, "Extrait du règlement concernant la destination de l'immeuble, la jouissance et l'usage des parties privatives et communes, et précisant la quote-part afférente au lot loué dans chacune des catégories de charges.");
 
       // The text keeps a non-breaking space before the colon and CR-LF line breaks, so the list
@@ -354,6 +354,7 @@ namespace TelreRio
       Lease.Contract.Annex.Add(LeaseId, 4, "Etat des lieux (L'état des lieux d'entrée est établi lors de la remise des clés, dont la date peut être ultérieure à celle de conclusion du contrat).");
 
       Lease.Contract.Annex.Add(LeaseId, 5, "Acte(s) de cautionnement.");
+      LeaseContractAnnexListCtrl.RefreshList(-1);
     }
 
     private void Check_Contract_ExpensesSharingParticipation_Load(object sender, EventArgs e)
