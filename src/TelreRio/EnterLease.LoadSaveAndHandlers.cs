@@ -583,6 +583,9 @@ namespace TelreRio
                             InventoryExitDlg();
                         }
 
+                        // Closing is blocked while the exit inventory remains unlocked after the dialog.
+                        if (Common.Inventory.IsLocked(Id_Inventory_Exit) == false) Close = false;
+
                     }
 
                 }
@@ -593,7 +596,7 @@ namespace TelreRio
                     if (Result == DialogResult.Yes)
                     {
                         InventoryExitDlg();    
-                        if (Common.Inventory.IsLocked(Id_Inventory_Exit) == false) Close = false;
+                        if (Common.Inventory.IsLocked(Common.Inventory.GetInventoryId(Id_Lease, Common.Inventory.Type.Item.Exit)) == false) Close = false;
                     }
 
                 }                
